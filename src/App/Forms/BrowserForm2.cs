@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+namespace App.Forms
+{
+    public sealed partial class BrowserForm2 : Form
+    {
+        private WebBrowser webBrowser1;
+		private IContainer components = StaticHolder212.Container;
+
+		public BrowserForm2(string url)
+		{
+			this.svc();
+			// The url is passed to webBrowser1 only after svc() has run.
+			awb.abmr(this.webBrowser1, url);
+		}
+	}
+}

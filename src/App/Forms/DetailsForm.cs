@@ -1,0 +1,125 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using DevExpress.XtraEditors;
+
+namespace App.Forms
+{
+    public sealed partial class DetailsForm : Form
+    {
+        // CLASS variables
+        public // GLOBAL variables
+        string
+            SelectedCode,
+            SelectedName,
+            SelectedValue;
+
+        #region DESIGNER
+
+        private IContainer
+            components = StaticHolder212.Container;
+        // Required designer variable.
+
+        private PanelControl
+            panelControl1;
+
+        private XtraScrollableControl
+            scrollableControl1;
+
+        private GroupControl
+            groupControl1;
+
+        private SimpleButton
+            saveButton;
+
+        private GroupControl
+            groupControl2;
+
+        private ComboBoxEdit
+            comboBoxEdit1;
+
+        private TextEdit
+            textEdit1;
+
+        private LabelControl
+            labelControl1,
+            labelControl2;
+
+        private TextEdit
+            textEdit2;
+
+        private LabelControl
+            labelControl3;
+
+        private TextEdit
+            textEdit3;
+
+        private LabelControl
+            labelControl4;
+
+        private TextEdit
+            textEdit4;
+
+        private LabelControl
+            labelControl5;
+
+        private TextEdit
+            textEdit5;
+
+        private LabelControl
+            labelControl6;
+
+        private TextEdit
+            textEdit6;
+
+        private LabelControl
+            labelControl7;
+
+        /// <summary>
+        /// resultEdit is public, unlike the other editors, so code outside the form can reach it.
+        /// </summary>
+        public TextEdit
+            resultEdit;
+
+        private LabelControl
+            labelControl8;
+
+        #endregion
+
+        // Contructor
+        public DetailsForm()
+        {
+            // InitializeComponent must come before the read-only block, so the controls exist when
+            // they are enumerated.
+            InitializeComponent();
+
+            // PERMISSION
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            {
+                // In read-only mode the order is: show the warning, configure the form, then give
+                // every child control the same enabled flag from the table.
+                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
+                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+                try
+                {
+                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    {
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(764476) != 0);
+                    } // while
+                }
+                finally
+                {
+                    // The enumerator is released in finally even if a control throws while its
+                    // enabled state is being set.
+                    IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
+                    if (_disposable != null) Singleton018.Release(_disposable);
+                } // finally
+            }
+            // PERMISSION
+        } // DetailsForm()
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,182 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+using MySql.Data.MySqlClient;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace App.Forms
+{
+    public sealed partial class GridScreen : Form
+    {
+        // CLASS variables
+        public // GLOBAL variables
+        string
+            ReportName,
+            ReportCode,
+            ReportOwner;
+
+        // Other variables
+        private string
+            layoutPath = "";
+        // STRING
+
+        // OBJ variables
+        private MySqlDataAdapter dataAdapter;
+        // MySLQ
+
+        private DataTable dataTable;
+        // DATATABLE
+
+        #region DESIGNER
+
+        private IContainer
+            components = StaticHolder212.Container;
+        // Required designer variable.
+
+        private BarManager
+            barManager;
+
+        private Bar
+            statusBar;
+
+        private BarDockControl
+            barDockControlTop,
+            barDockControlBottom,
+            barDockControlLeft,
+            barDockControlRight;
+
+        private RepositoryItemTextEdit
+            repositoryItemTextEdit1,
+            repositoryItemTextEdit2;
+
+        /// <summary>
+        /// gridControl and gridView are assigned in InitializeComponent. The constructor reads
+        /// gridView after that call.
+        /// </summary>
+        private DevExpress.XtraGrid.GridControl
+            gridControl;
+
+        private GridView
+            gridView;
+
+        private BarStaticItem
+            statusItem;
+
+        #endregion
+
+        // Contructor
+        public GridScreen()
+        {
+            // InitializeComponent has to run first: gridView and the other designer fields are
+            // null until it does, and everything below uses them.
+            InitializeComponent();
+
+            // GET DATA
+            if ((BooleanConverter.Exists(PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1593515))) ? 1 : 0) == CodeTable.GetValue(762852))
+            {
+                // The file check is turned into 1 or 0 and compared with a code-table value, so
+                // which outcome shows this message depends on that value, not on the bool alone.
+                // On this branch no layout is restored and layoutPath stays empty.
+                MessageBoxHelper.Show(PropertyNameResolver.GetString(615250));
+            }
+            else
+            {
+                // The per-user, per-terminal path is joined from six pieces in this order: base
+                // directory, fixed text, user code, fixed text, terminal code, fixed text. The
+                // array length and every slot index come from the code table and must agree, or
+                // the indexer throws IndexOutOfRangeException.
+                string[] parts = ArrayFactory.CreateStringArray(CodeTable.GetValue(762856));
+                parts[CodeTable.GetValue(762860)] = AppSettings.BaseDirectory;
+                parts[CodeTable.GetValue(762864)] = PropertyNameResolver.GetString(1593372);
+                parts[CodeTable.GetValue(762868)] = AppSettings.UserCode;
+                parts[CodeTable.GetValue(762872)] = PropertyNameResolver.GetString(614850);
+                parts[CodeTable.GetValue(762876)] = AppSettings.TerminalCode;
+                parts[CodeTable.GetValue(762880)] = PropertyNameResolver.GetString(614853);
+                // The outcome of this check picks the layout file: either the shared file under
+                // the base directory or the per-user, per-terminal path.
+                if ((BooleanConverter.Exists(ArrayJoiner.Join(parts)) ? 1 : 0) == CodeTable.GetValue(762884))
+                {
+                    layoutPath = PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1593515));
+                }
+                else
+                {
+                    // Rebuilds the same path as above. The pieces and their order must stay
+                    // identical to the first array, or the restored path differs from the one that
+                    // was checked.
+                    string[] userParts = ArrayFactory.CreateStringArray(CodeTable.GetValue(762888));
+                    userParts[CodeTable.GetValue(762892)] = AppSettings.BaseDirectory;
+                    userParts[CodeTable.GetValue(762896)] = PropertyNameResolver.GetString(1593372);
+                    userParts[CodeTable.GetValue(762900)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetValue(762904)] = PropertyNameResolver.GetString(614850);
+                    userParts[CodeTable.GetValue(762908)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetValue(762912)] = PropertyNameResolver.GetString(614853);
+                    layoutPath = ArrayJoiner.Join(userParts);
+                }
+
+                // The layout is restored before any permission flags are set below, so those flags
+                // override whatever the saved layout holds.
+                GridBinder2.RestoreLayout(gridView, layoutPath, CommandFactory.CreateLayoutOptions());
+            }
+            // GET DATA
+
+            // PERMISSION
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, PropertyNameResolver.GetString(1)) == true)
+            {
+                // One permission value only shows a message. Data loads only for a second value,
+                // so any other value leaves the grid empty and shows nothing.
+                MessageBoxHelper.Show(PropertyNameResolver.GetString(12));
+            }
+
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, PropertyNameResolver.GetString(65)) == true)
+            {
+                LoadData();
+            }
+
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            {
+                // This runs after LoadData, so rows are already filled when every input is
+                // disabled. Every control returned by ChildFinder gets the same table flag.
+                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
+                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+                try
+                {
+                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    {
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(762916) != 0);
+                    } // while
+                }
+                finally
+                {
+                    // The finally block releases the enumerator even if enabling a control throws
+                    // part way through.
+                    IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
+                    if (_disposable != null) Singleton018.Release(_disposable);
+                } // finally
+            }
+            // PERMISSION
+
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, PropertyNameResolver.GetString(65)) == true) { GridMenuOption.SetColumnMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762920) != 0); }
+            // Each setting is compared with the same string twice, once for equal and once for
+            // different, and each test applies its own table flag. If both tests pass, the later
+            // one wins.
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, PropertyNameResolver.GetString(65)) == true) { GridMenuOption.SetColumnMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762924) != 0); }
+
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, PropertyNameResolver.GetString(65)) == true) { Singleton270.SetFooterMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762928) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, PropertyNameResolver.GetString(65)) == true) { Singleton270.SetFooterMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762932) != 0); }
+
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, PropertyNameResolver.GetString(65)) == true) { Singleton264.SetAllowFilter(Singleton274.GetCustomizationOptions(gridView), CodeTable.GetValue(762936) != 0); }
+            // Only the not-granted branch also sets the filter panel mode, cast from a table
+            // integer to ShowFilterPanelMode. The granted branch leaves the mode as the restored
+            // layout set it.
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, PropertyNameResolver.GetString(65)) == true) { Singleton264.SetAllowFilter(Singleton274.GetCustomizationOptions(gridView), CodeTable.GetValue(762940) != 0); Singleton276.SetFilterPanelMode(GridViewAccessor.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetValue(762944)); }
+        } // GridScreen()
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,145 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+
+namespace App.Forms
+{
+	public sealed partial class LookupForm : Form
+	{
+		public string FirstFilter;
+
+		public string SecondFilter;
+
+		public string ThirdFilter;
+
+		private string queryText;
+
+		private string filterText;
+
+		private string orderText;
+
+		private string codeText;
+
+		private string nameText;
+
+		private string typeText;
+
+		private MySqlDataAdapter dataAdapter;
+
+		private DataTable dataTable;
+
+		private IContainer components;
+
+		private PanelControl mainPanel;
+
+		private GroupControl filterGroup;
+
+		private GroupControl gridGroup;
+
+		private GridControl grid;
+
+		private GridView gridView;
+
+		private GroupControl detailGroup;
+
+		public ButtonEdit CodeEdit;
+
+		private LabelControl codeLabel;
+
+		public TextEdit NameEdit;
+
+		private LabelControl nameLabel;
+
+		public ComboBoxEdit TypeComboBox;
+
+		private LabelControl typeLabel;
+
+		public ComboBoxEdit GroupComboBox;
+
+		private LabelControl groupLabel;
+
+		private GroupControl categoryGroup;
+
+		public ComboBoxEdit CategoryComboBox;
+
+		private LabelControl categoryLabel;
+
+		private GroupControl noteGroup;
+
+		public TextEdit NoteEdit;
+
+		private LabelControl noteLabel;
+
+		public ButtonEdit PathButtonEdit;
+
+		private LabelControl pathLabel;
+
+		private CheckEdit activeCheck;
+
+		private SimpleButton saveButton;
+
+		private SimpleButton deleteButton;
+
+		private SimpleButton closeButton;
+
+		private XtraScrollableControl scrollableControl;
+
+		public LookupForm()
+		{
+			// The private query parts start as empty strings rather than null, so later
+			// comparisons and concatenation need no null check. FirstFilter, SecondFilter and
+			// ThirdFilter get no value here and stay null until a caller assigns them.
+			this.queryText = "";
+			this.filterText = "";
+			this.orderText = "";
+			this.codeText = "";
+			this.nameText = "";
+			this.typeText = "";
+			this.components = StaticHolder212.Container;
+			this.InitializeComponent();
+			// The lock check runs before any data is loaded, so the grid and combos below still
+			// load even after every control has been disabled.
+			if (AccessChecker.AreEqual(AppSettings.RestrictFlag, ResourceLookup.GetString(65)))
+			{
+				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				// Works like foreach: walk the controls, then dispose the enumerator in finally if
+				// it implements IDisposable, even when SetEnabled throws.
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+				try
+				{
+					while (EnumeratorAdapter.MoveNext(enumerator))
+					{
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
+						// Every control gets the same enabled state, taken from this code entry; a
+						// nonzero value means enabled.
+						ControlEnabler.SetEnabled(control, CodeTable.Get(154300) != 0);
+					}
+				}
+				finally
+				{
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
+					if (disposable != null)
+					{
+						Singleton018.Dispose(disposable);
+					}
+				}
+			}
+			this.LoadGrid();
+			// Combos must be filled before the category index is looked up and selected below.
+			// Otherwise the lookups search an empty item list.
+			this.LoadCombos();
+			int num = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
+			int num1 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));
+			int num2 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60744));
+			ComboResetter.SetSelectedIndex(this.CategoryComboBox, CodeTable.Get(154304));
+			ComboLoader.Focus(this.CodeEdit);
+		}
+	}
+}

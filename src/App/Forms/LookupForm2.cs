@@ -1,0 +1,185 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+
+namespace App.Forms
+{
+	public sealed partial class LookupForm2 : Form
+	{
+		public string SearchKey;
+
+		public string SearchValue;
+
+		private MySqlDataAdapter dataAdapter;
+
+		private DataTable dataTable;
+
+		private DateTime startDate;
+
+		private DateTime endDate;
+
+		private string textValue1;
+
+		private string textValue2;
+
+		private string textValue3;
+
+		private string textValue4;
+
+		private DevExpress.XtraBars.BarManager barManager;
+
+		private DevExpress.XtraBars.Bar mainBar;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+
+		private DevExpress.XtraBars.Bar statusBar;
+
+		private DevExpress.XtraBars.BarStaticItem statusItem;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlTop;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlRight;
+
+		private DevExpress.XtraBars.Docking.DockManager dockManager;
+
+		private GridControl gridControl;
+
+		private GridView gridView;
+
+		private GridView gridView2;
+
+		private DevExpress.XtraBars.Docking.DockPanel dockPanel;
+
+		private DevExpress.XtraBars.Docking.ControlContainer dockPanelContainer;
+
+		private ComboBoxEdit periodCombo;
+
+		private LabelControl labelControl1;
+
+		private LabelControl labelControl2;
+
+		private LabelControl labelControl3;
+
+		public SearchLookUpEdit CustomerLookup;
+
+		private GridView customerLookupView;
+
+		public SearchLookUpEdit ProductLookup;
+
+		private GridView productLookupView;
+
+		private ComboBoxEdit comboBoxEdit2;
+
+		private LabelControl labelControl4;
+
+		private ComboBoxEdit comboBoxEdit3;
+
+		private LabelControl labelControl5;
+
+		private DevExpress.XtraBars.BarEditItem barEditItem;
+
+		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox;
+
+		/// <summary>
+		/// Field initializers, including components, dataFolder and queryText, run before the
+		/// constructor body, so they are set before InitializeComponent.
+		/// </summary>
+		public string SelectedCustomer = "";
+
+		public string SelectedProduct = "";
+
+		public string SelectedRegion = "";
+
+		private string selectedText = "";
+
+		private string dataFolder = PathBuilder.Combine(AppSettings.DataFolder, PropertyNameResolver.GetText(623870));
+
+		private string queryText = PropertyNameResolver.GetText(1293403);
+
+		private IContainer components = StaticHolder212.Container;
+
+		/// <summary>
+		/// Builds the lookup form in this order: designer setup, grid setup, three combos, then
+		/// lookups and data. Construction here does not consult the lock state.
+		/// </summary>
+		public LookupForm2()
+		{
+			InitializeComponent();
+			InitializeGrid();
+			// These are the same twelve text ids, in the same order, as the period combo of
+			// MainForm4, so an index means the same entry on both forms.
+			int num = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936263));
+			int num2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936282));
+			int num3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936299));
+			int num4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936316));
+			int num5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936333));
+			int num6 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936352));
+			int num7 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936371));
+			int num8 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615331));
+			int num9 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615342));
+			int num10 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615359));
+			int num11 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615370));
+			int num12 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615383));
+			ComboResetter.SetIndex(periodCombo, CodeTable.GetValue(438648));
+			// comboBoxEdit2 and comboBoxEdit3 get three entries each. Their last entry uses the
+			// same text id as the period combo's last entry.
+			int num13 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(961337));
+			int num14 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(961352));
+			int num15 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(615383));
+			// Each combo gets its index right after its own items are added, so the index always
+			// refers to one of them.
+			ComboResetter.SetIndex(comboBoxEdit2, CodeTable.GetValue(438652));
+			int num16 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(939832));
+			int num17 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(952644));
+			int num18 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(615383));
+			ComboResetter.SetIndex(comboBoxEdit3, CodeTable.GetValue(438656));
+			// LoadLookups comes before LoadData, and both come after every combo has a selection.
+			// Whatever LoadData reads from the lookups or the combos is therefore already in
+			// place.
+			LoadLookups();
+			LoadData();
+		}
+
+		[Serializable]
+		internal sealed class ValueCallbacks
+		{
+			public static Func<string, string> Transformer;
+
+			public static readonly ValueCallbacks Instance = InstanceHolder157.Create();
+
+			public ValueCallbacks()
+			{
+			}
+
+			/// <summary>
+			/// Forwards to Holder066.Apply. On failure it reports the exception with this instance
+			/// and the input, then rethrows with 'throw;', keeping the original stack trace.
+			/// </summary>
+			internal string Decode(string e)
+			{
+				try
+				{
+					return Holder066.Apply(e);
+				}
+				catch (Exception ex)
+				{
+					ExceptionReporter.Report(ex, this, e);
+					throw;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,246 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+
+namespace App.Forms
+{
+	public sealed partial class MainForm4 : Form
+	{
+		public string SearchKey;
+
+		public string SearchCode;
+
+		public string ProductCode;
+
+		public string ProductName;
+
+		public string ProductGroup;
+
+		private string filterText;
+
+		private string dataFolder;
+
+		private string queryText;
+
+		private MySqlDataAdapter dataAdapter;
+
+		private DataTable dataTable;
+
+		private DateTime startDate;
+
+		private DateTime endDate;
+
+		private string selectedPeriod;
+
+		private List<double> values;
+
+		private IContainer components;
+
+		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
+
+		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
+
+		private DevExpress.XtraBars.BarManager barManager;
+
+		private DevExpress.XtraBars.Bar mainBar;
+
+		private DevExpress.XtraBars.BarSubItem barSubItem;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+
+		private DevExpress.XtraBars.Bar statusBar;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlTop;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+
+		private DevExpress.XtraBars.BarDockControl barDockControlRight;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem3;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem6;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem8;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem9;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem10;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem11;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem12;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem13;
+
+		private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage3;
+
+		private DevExpress.XtraBars.Docking.DockManager dockManager;
+
+		private PanelControl panelControl;
+
+		private GridControl gridControl;
+
+		private GridView gridView;
+
+		private DevExpress.XtraBars.Docking.DockPanel dockPanel1;
+
+		private DevExpress.XtraBars.Docking.ControlContainer dockPanel1Container;
+
+		private DevExpress.XtraBars.Docking.DockPanel dockPanel2;
+
+		private DevExpress.XtraBars.Docking.ControlContainer dockPanel2Container;
+
+		private ComboBoxEdit periodCombo;
+
+		private LabelControl labelControl1;
+
+		private LabelControl labelControl2;
+
+		private LabelControl labelControl3;
+
+		private ComboBoxEdit comboBoxEdit2;
+
+		private LabelControl labelControl4;
+
+		private LabelControl labelControl5;
+
+		private LabelControl labelControl6;
+
+		private LabelControl labelControl7;
+
+		private LabelControl labelControl8;
+
+		private LabelControl labelControl9;
+
+		private LabelControl labelControl10;
+
+		private DevExpress.XtraBars.BarStaticItem statusItem;
+
+		private CheckEdit checkEdit1;
+
+		private DevExpress.XtraBars.BarButtonItem barButtonItem14;
+
+		private DevExpress.XtraBars.BarEditItem barEditItem;
+
+		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox;
+
+		private CheckEdit checkEdit2;
+
+		/// <summary>
+		/// Builds the monthly report view. String fields start empty rather than null, and the
+		/// values list exists before any load step runs.
+		/// </summary>
+		public MainForm4()
+		{
+			ProductCode = "";
+			ProductName = "";
+			ProductGroup = "";
+			filterText = "";
+			dataFolder = PathBuilder.Combine(AppSettings.DataFolder, PropertyNameResolver.GetText(623870));
+			queryText = PropertyNameResolver.GetText(1287092);
+			values = new List<double>();
+			components = StaticHolder212.Container;
+			InitializeComponent();
+			InitializeGrid();
+			// Period entries can only be added once InitializeComponent has created periodCombo.
+			// The twelve are added in a fixed order, so a stored index selects the same entry
+			// every time. Reordering them changes what each index means.
+			int num = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936263));
+			int num2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936282));
+			int num3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936299));
+			int num4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936316));
+			int num5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936333));
+			int num6 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936352));
+			int num7 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936371));
+			int num8 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615331));
+			int num9 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615342));
+			int num10 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615359));
+			int num11 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615370));
+			int num12 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615383));
+			// The selection is set after the items are added, so the index refers to one of them.
+			ComboResetter.SetIndex(periodCombo, CodeTable.GetValue(428384));
+			// The order is period selection, then filters, then data. LoadData runs last, so
+			// anything it reads from the period or the filters is already set.
+			LoadFilters();
+			LoadData();
+			// The lock check runs after the data is loaded, so a locked form still holds its rows.
+			// When the state matches, the message is shown first. StartupHelper then configures
+			// the form, and each enumerated control gets its enabled state.
+			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			{
+				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
+				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+				try
+				{
+					while (EnumeratorAdapter.MoveNext(enumerator))
+					{
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
+						// One flag from the table applies to every control, whatever its type.
+						ControlEnabler.SetEnabled(control, CodeTable.GetValue(428388) != 0);
+					}
+				}
+				finally
+				{
+					// This works like foreach. The enumerator is released only if it implements
+					// IDisposable, and it is released even when a SetEnabled call throws.
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
+					if (disposable != null)
+					{
+						Singleton018.Release(disposable);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Static holder around Holder066.Apply. Instance is built once by the factory when the
+		/// type is first used.
+		/// </summary>
+		[Serializable]
+		internal sealed class DecodeCallbacks
+		{
+			public static Func<string, string> Transformer;
+
+			public static readonly DecodeCallbacks Instance = MainFormCallbackFactory.Create();
+
+			public DecodeCallbacks()
+			{
+			}
+
+			/// <summary>
+			/// A failure is reported with this instance and the input. It is then rethrown with
+			/// 'throw;', so the caller gets the original exception and stack trace.
+			/// </summary>
+			internal string Decode(string e)
+			{
+				try
+				{
+					return Holder066.Apply(e);
+				}
+				catch (Exception ex)
+				{
+					ExceptionReporter.Report(ex, this, e);
+					throw;
+				}
+			}
+		}
+	}
+}

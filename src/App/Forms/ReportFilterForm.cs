@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace App.Forms
+{
+	public sealed partial class ReportFilterForm : Form
+	{
+		public string FilterCode;
+
+		public string FilterName;
+
+		public string FilterType;
+
+		private IContainer components;
+
+		private PanelControl panelControl;
+
+		private ComboBoxEdit comboBoxEdit1;
+
+		private LabelControl labelControl1;
+
+		private SimpleButton simpleButton1;
+
+		private SimpleButton simpleButton2;
+
+		private SimpleButton simpleButton3;
+
+		private SimpleButton simpleButton4;
+
+		private ComboBoxEdit comboBoxEdit2;
+
+		private LabelControl labelControl2;
+
+		private LabelControl labelControl3;
+
+		private ComboBoxEdit comboBoxEdit3;
+
+		/// <summary>
+		/// Apart from lock handling, nothing happens beyond designer setup. When the lock state
+		/// does not match, the form stays as InitializeComponent built it.
+		/// </summary>
+		public ReportFilterForm()
+		{
+			components = StaticHolder212.Container;
+			InitializeComponent();
+			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			{
+				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
+				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+				try
+				{
+					while (EnumeratorAdapter.MoveNext(enumerator))
+					{
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetValue(433120) != 0);
+					}
+				}
+				finally
+				{
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
+					if (disposable != null)
+					{
+						Singleton018.Release(disposable);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Static callbacks for text conversion and file matching. Instance is created once by the
+		/// factory.
+		/// </summary>
+		[Serializable]
+		internal sealed class FileCallbacks
+		{
+			public static Func<string, string> Decoder;
+
+			public static Func<FileInfo, bool> FileFilter;
+
+			public static readonly FileCallbacks Instance = ReportFilterCallbackFactory.Create();
+
+			public FileCallbacks()
+			{
+			}
+
+			internal string Decode(string e)
+			{
+				try
+				{
+					return Holder066.Apply(e);
+				}
+				catch (Exception ex)
+				{
+					ExceptionReporter.Report(ex, this, e);
+					throw;
+				}
+			}
+
+			/// <summary>
+			/// True when the converted file name passes the TextHelper check against a fixed text.
+			/// A failure is reported with the FileInfo and rethrown unchanged.
+			/// </summary>
+			internal bool IsMatchingFile(FileInfo e)
+			{
+				try
+				{
+					return TextHelper.Check(InstanceHolder036.Convert(FileNameReader.GetName(e)), PropertyNameResolver.GetText(75960));
+				}
+				catch (Exception ex)
+				{
+					ExceptionReporter.Report(ex, this, e);
+					throw;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,285 @@
+using MySql.Data.MySqlClient;
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace App.Forms
+{
+    public sealed partial class ReportForm4 : Form
+    {
+        /// <summary>
+        /// The summary query and the fifteen detail queries are built once in the constructor and
+        /// each is bound to its own view. Nothing in this file builds them again.
+        /// </summary>
+        private string summaryQuery;
+        private string detailQuery01;
+        private string detailQuery02;
+        private string detailQuery03;
+        private string detailQuery04;
+        private string detailQuery05;
+        private string detailQuery06;
+        private string detailQuery07;
+        private string detailQuery08;
+        private string detailQuery09;
+        private string detailQuery10;
+        private string detailQuery11;
+        private string detailQuery12;
+        private string detailQuery13;
+        private string detailQuery14;
+        private string detailQuery15;
+
+        public string SelectedKey;
+        public string SelectedLabel;
+        public string SelectedTitle;
+        private MySqlDataAdapter dataAdapter01;//Талбайн дата адаптер
+        private DataTable dataTable01;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter02;//Талбайн дата адаптер
+        private DataTable dataTable02;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter03;//Талбайн дата адаптер
+        private DataTable dataTable03;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter04;//Талбайн дата адаптер
+        private DataTable dataTable04;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter05;//Талбайн дата адаптер
+        private DataTable dataTable05;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter06;//Талбайн дата адаптер
+        private DataTable dataTable06;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter07;//Талбайн дата адаптер
+        private DataTable dataTable07;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter08;//Талбайн дата адаптер
+        private DataTable dataTable08;//Талбайн дата адаптер-н datatable
+
+        private MySqlDataAdapter dataAdapter09;//Талбайн дата адаптер
+        private DataTable dataTable09;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter10;//Талбайн дата адаптер
+        private DataTable dataTable10;//Талбайн дата адаптер-н datatable
+
+        private MySqlDataAdapter dataAdapter11;//Талбайн дата адаптер
+        private DataTable dataTable11;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter12;//Талбайн дата адаптер
+        private DataTable dataTable12;//Талбайн дата адаптер-н datatable
+
+        private MySqlDataAdapter dataAdapter13;//Талбайн дата адаптер
+        private DataTable dataTable13;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter14;//Талбайн дата адаптер
+        private DataTable dataTable14;//Талбайн дата адаптер-н datatable
+
+        private MySqlDataAdapter dataAdapter15;//Талбайн дата адаптер
+        private DataTable dataTable15;//Талбайн дата адаптер-н datatable
+        private MySqlDataAdapter dataAdapter16;//Талбайн дата адаптер
+        private DataTable dataTable16;//Талбайн дата адаптер-н datatable
+		private System.DateTime firstDate;		private System.DateTime secondDate;        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl topPanel;
+        private DevExpress.XtraTab.XtraTabControl mainTabControl;
+        private DevExpress.XtraTab.XtraTabPage tabPage01;
+        private DevExpress.XtraTab.XtraTabPage tabPage02;
+        private DevExpress.XtraGrid.GridControl summaryGridControl;
+        public DevExpress.XtraGrid.Views.Grid.GridView SummaryView;
+        private DevExpress.XtraEditors.PanelControl filterPanel;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraTab.XtraTabPage tabPage03;
+        private DevExpress.XtraTab.XtraTabPage tabPage04;
+        private DevExpress.XtraTab.XtraTabPage tabPage05;
+        private DevExpress.XtraTab.XtraTabPage tabPage06;
+        private DevExpress.XtraTab.XtraTabPage tabPage07;
+        private DevExpress.XtraTab.XtraTabPage tabPage08;
+        private DevExpress.XtraTab.XtraTabPage tabPage09;
+        private DevExpress.XtraTab.XtraTabPage tabPage10;
+        private DevExpress.XtraTab.XtraTabPage tabPage11;
+        private DevExpress.XtraTab.XtraTabPage tabPage12;
+        private DevExpress.XtraEditors.SimpleButton simpleButton;
+        private DevExpress.XtraGrid.GridControl detailGridControl01;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView01;
+        private DevExpress.XtraTab.XtraTabControl innerTabControl1;
+        private DevExpress.XtraTab.XtraTabPage tabPage13;
+        private DevExpress.XtraGrid.GridControl detailGridControl02;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView02;
+        private DevExpress.XtraTab.XtraTabPage tabPage14;
+        private DevExpress.XtraGrid.GridControl detailGridControl03;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView03;
+        private DevExpress.XtraEditors.DateEdit monthEndDateEdit;
+        private DevExpress.XtraEditors.DateEdit currentDateEdit;
+        private DevExpress.XtraGrid.GridControl detailGridControl04;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView04;
+        private DevExpress.XtraGrid.GridControl detailGridControl05;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView05;
+        private DevExpress.XtraGrid.GridControl detailGridControl06;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView06;
+        private DevExpress.XtraGrid.GridControl detailGridControl07;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView07;
+        private DevExpress.XtraGrid.GridControl detailGridControl08;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView08;
+        private DevExpress.XtraGrid.GridControl detailGridControl09;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView09;
+        private DevExpress.XtraGrid.GridControl detailGridControl10;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView10;
+        private DevExpress.XtraGrid.GridControl detailGridControl11;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView11;
+        private DevExpress.XtraGrid.GridControl detailGridControl12;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView12;
+        private System.Windows.Forms.Label infoLabel;
+        private DevExpress.XtraEditors.PanelControl bottomPanel;
+        private Timer refreshTimer;
+        private DevExpress.XtraTab.XtraTabPage tabPage15;
+        private DevExpress.XtraGrid.GridControl detailGridControl13;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView13;
+        private DevExpress.XtraTab.XtraTabControl innerTabControl2;
+        private DevExpress.XtraTab.XtraTabPage tabPage16;
+        private DevExpress.XtraTab.XtraTabPage tabPage17;
+        private DevExpress.XtraGrid.GridControl detailGridControl14;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView14;
+        private DevExpress.XtraTab.XtraTabPage tabPage18;
+        private DevExpress.XtraGrid.GridControl detailGridControl15;
+        public DevExpress.XtraGrid.Views.Grid.GridView DetailView15;
+        /// <summary>
+        /// Builds and binds all sixteen queries in a fixed order, the summary first and then
+        /// DetailView01 to DetailView15, and then fills the two date fields. All of this runs while
+        /// the form is being constructed, before it can be shown.
+        /// </summary>
+        public ReportForm4()
+        {
+            // All sixteen queries start empty, so a block that shows the prompt leaves an empty
+            // string rather than null in its field.
+            summaryQuery=""; detailQuery01 = ""; detailQuery02 = ""; detailQuery03 = ""; detailQuery04 = ""; detailQuery05 = ""; detailQuery06 = ""; detailQuery07 = ""; detailQuery08 = ""; detailQuery09 = ""; detailQuery10 = ""; detailQuery11 = ""; detailQuery12 = ""; detailQuery13 = ""; detailQuery14 = ""; detailQuery15 = "";
+			// InitializeComponent has to stay ahead of this point, because SummaryView, the detail
+			// views and the two date edits are first used after it. Each of the sixteen blocks
+			// below runs its own aepb test and shows the same prompt when the test passes, so one
+			// opening of the form can show that message up to sixteen times. A block that shows
+			// the prompt leaves its query empty and binds nothing to its view.
+			InitializeComponent();             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent1.tdr,r1.name"))             {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                // The composed text is built twice, once for the aepb test and once for the
+                // assignment, so both copies must stay identical. When aepb returns true for it,
+                // the query falls back to AppSettings.fsf with only the fixed ordering by
+                // rent1.tdr, then r1.name.
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) summaryQuery = AppSettings.fsf + " ORDER BY rent1.tdr,r1.name";
+                else summaryQuery = AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                // The query string is handed over at bind time. A later assignment to summaryQuery
+                // does not rebind the view; the bind call has to run again. CommandFactory.aaik is
+                // called anew for each of the sixteen binds.
+                GridBinder2.aezx(SummaryView, summaryQuery, CommandFactory.aaik());
+            }
+            // From here on, the aliases run one ahead of the view number: DetailView01 orders by
+            // rent2 and r2, and so on up to DetailView15 with rent16 and r16. Between blocks only
+            // the ResourceLookup.gil id and the aliases change. The tail from AppSettings.fts
+            // onward is shared by all sixteen, so editing it in one block and not the others makes
+            // the grids disagree.
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery01 = AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView01, detailQuery01, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery02 = AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView02, detailQuery02, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery03 = AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView03, detailQuery03, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery04 = AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView04, detailQuery04, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery05 = AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView05, detailQuery05, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery06 = AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView06, detailQuery06, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery07 = AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView07, detailQuery07, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery08 = AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView08, detailQuery08, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery09 = AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView09, detailQuery09, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery10 = AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView10, detailQuery10, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery11 = AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView11, detailQuery11, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery12 = AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView12, detailQuery12, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery13 = AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView13, detailQuery13, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery14 = AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView14, detailQuery14, CommandFactory.aaik());
+            }
+            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"))            {
+                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery15 = AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                GridBinder2.aezx(DetailView15, detailQuery15, CommandFactory.aaik());
+            }
+            // The current date goes in exactly as aarp returns it. The month end below is built
+            // from year, month and day, so its time of day is always midnight.
+            currentDateEdit.EditValue = DateProvider.aarp();
+            // Starting from the first of the month keeps AddMonths from clamping a late day such
+            // as the 31st. The first of the next month minus one day is always the last day of
+            // this one: in a February of a leap year that gives the 29th, in April the 30th, and
+            // in December the year rolls over and back to the 31st. Year, Month and the value on
+            // the line above come from three separate DateProvider.aarp calls.
+            monthEndDateEdit.EditValue = new DateTime(DateProvider.aarp().Year, DateProvider.aarp().Month, 1).AddMonths(1).AddDays(-1);
+        }
+    }
+}

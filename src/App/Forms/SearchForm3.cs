@@ -1,0 +1,150 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraEditors;
+namespace App.Forms
+{
+    public sealed partial class SearchForm3 : Form
+    {
+        public string FilterCode;
+
+		public string FilterName;
+
+		public string FilterNote;
+
+		private string n;
+		private string connectionString;
+
+		private string root;
+
+		private MySqlDataAdapter da;
+
+		private DataTable dt;
+		private string kod;
+
+		private string kdu;
+
+		private string tat;
+
+		private string bat;
+
+		private string dosya;
+		private IContainer components;
+		private Bar bar1;
+		private BarDockControl barDockControlTop;
+		private BarManager barManager1;
+		private Bar bar2;
+		private BarButtonItem barButtonItem5;
+		private BarButtonItem barButtonItem15;
+		private Bar bar3;
+		private BarStaticItem barStaticItem1;
+		private BarDockControl barDockControlBottom;
+		private BarDockControl barDockControlLeft;
+		private BarDockControl barDockControlRight;
+		private GridControl gridControl1;
+		private GridView gridView2;
+		private GridView gridView1;
+		private GridView gridView3;
+		private DockManager dockManager1;
+		private DockPanel dockPanel1;
+		private ControlContainer dockPanel1_Container;
+		private ComboBoxEdit comboBoxEdit1;
+		private LabelControl labelControl4;
+		private CheckEdit checkEdit2;
+		public SearchLookUpEdit ownerLookup;
+		private GridView gridView4;
+		private LabelControl labelControl2;
+		public SearchLookUpEdit branchLookup;
+		private LabelControl labelControl3;
+		private GridView gridView5;
+		private BarEditItem barEditItem11;
+		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox11;
+
+		/// <summary>
+		/// Sets every string field before sng() runs, fills and selects the year combo, runs the
+		/// setup calls, then applies the access rule to every child control.
+		/// </summary>
+		public SearchForm3()
+		{
+			this.FilterNote = "";
+			this.n = "";
+			this.connectionString = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
+			this.root = ResourceLookup.gil(1416476);
+			this.kod = "";
+			this.kdu = "";
+			this.tat = "";
+			this.bat = "";
+			this.dosya = "";
+			// Set here so the container is already in place when sng() runs.
+			this.components = StaticHolder212.Container;
+			this.sng();
+			ComboLoader.afko(this.ownerLookup);
+			DateTime now = DateProvider.aarp();
+			ts.zll(bfs.acex(ref now));
+			// Added before the loop, so this entry comes ahead of every year value.
+			ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), ResourceLookup.gil(615383));
+			int year = CodeTable.gho(565660);
+			// Adds year values from the start value up to, but not including, the bound, moving by
+			// the table step. The step must be positive or the loop never exits. With start 10,
+			// step 1 and bound 13 it adds 10, 11 and 12. If the start already reaches the bound,
+			// nothing is added.
+			while (true)
+			{
+				string yearFormat = ResourceLookup.gil(804565);
+				now = Singleton025.afwc(DateProvider.aarp());
+				// The bound is rebuilt from the clock on every pass, not once before the loop.
+				if (year >= yd.ztt(Singleton239.aiuz(yearFormat, Singleton021.afud(ref now, CodeTable.gho(565668)))))
+				{
+					break;
+				}
+				ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), year);
+				year += CodeTable.gho(565664);
+			}
+			ComboResetter.adhd(this.comboBoxEdit1, CodeTable.gho(565672));
+			DateTime selected = Singleton025.afwc(DateProvider.aarp());
+			// Runs after the combo is filled. It selects the entry whose text matches the current
+			// date in the same format string the bound uses.
+			Singleton235.aitq(this.comboBoxEdit1, Singleton239.aiuz(ResourceLookup.gil(804565), selected));
+			this.snd();
+			this.sne();
+			this.snf();
+			this.snb();
+			if (AccessChecker.aaun(AppSettings.gen, ResourceLookup.gil(65)))
+			{
+				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
+				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				// Disposed in finally, as foreach would do, so the enumerator is released even if
+				// setting a control throws.
+				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				try
+				{
+					while (EnumeratorAdapter.aaeg(enumerator))
+					{
+						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						// The table value becomes the enabled flag: nonzero is true, zero is
+						// false.
+						ControlEnabler.adph(control, CodeTable.gho(565676) != 0);
+					}
+				}
+				finally
+				{
+					IDisposable disposable = DisposableCast.abno(enumerator);
+					if (disposable != null)
+					{
+						Singleton018.afsv(disposable);
+					}
+				}
+			}
+		}
+	}
+}

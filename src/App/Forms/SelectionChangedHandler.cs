@@ -1,0 +1,7 @@
+namespace App.Forms
+{
+    /// <summary>
+    /// Handlers receive a ParsedValuesEventArgs; only this assembly can use this type.
+    /// </summary>
+    internal delegate void SelectionChangedHandler(object sender, ParsedValuesEventArgs e);
+}

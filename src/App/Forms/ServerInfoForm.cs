@@ -1,0 +1,112 @@
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace App.Forms
+{
+    public sealed partial class ServerInfoForm : System.Windows.Forms.Form
+    {
+        #region Class-level declarations
+
+        private System.Threading.Thread workerThread;
+        public string ServerAddress;
+        public string DatabaseName;
+        public string UserName;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
+        public DevExpress.XtraEditors.TextEdit InfoTextEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        public DevExpress.XtraEditors.TextEdit PortEdit;
+        public DevExpress.XtraEditors.TextEdit DatabaseEdit;
+        public DevExpress.XtraEditors.TextEdit UserEdit;
+        public DevExpress.XtraEditors.TextEdit ServerEdit;
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.DateEdit dateEdit1;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.DateEdit dateEdit2;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        public DevExpress.XtraEditors.TextEdit CaptionEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        public DevExpress.XtraEditors.TextEdit OptionOneEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        public DevExpress.XtraEditors.TextEdit OptionTwoEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        public DevExpress.XtraEditors.TextEdit OptionThreeEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        public DevExpress.XtraEditors.TextEdit OptionFourEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        public DevExpress.XtraEditors.TextEdit OptionFiveEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl13;
+        public DevExpress.XtraEditors.TextEdit OptionSixEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        public DevExpress.XtraEditors.TextEdit OptionSevenEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        public DevExpress.XtraEditors.TextEdit OptionEightEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        public DevExpress.XtraEditors.TextEdit OptionNineEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        public DevExpress.XtraEditors.TextEdit OptionTenEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        public DevExpress.XtraEditors.TextEdit OptionElevenEdit;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.GroupControl groupControl5;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private DevExpress.XtraEditors.LabelControl labelControl22;
+        private DevExpress.XtraEditors.LabelControl labelControl23;
+        public DevExpress.XtraEditors.TextEdit SummaryEditOne;
+        public DevExpress.XtraEditors.TextEdit SummaryEditTwo;
+        public DevExpress.XtraEditors.TextEdit SummaryEditThree;
+        public DevExpress.XtraEditors.TextEdit SummaryEditFour;
+        private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
+        /// <summary>
+        /// Field initializers run before the constructor body, so this container exists before hsu
+        /// is called.
+        /// </summary>
+        private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
+
+        #endregion
+
+        public ServerInfoForm()
+        {
+            // The edit fields are used right after this call and not assigned here, so hsu must
+            // have created them.
+            this.hsu();
+
+            ExeConfigurationFileMap fileMap23 = new ExeConfigurationFileMap();
+            fileMap23.ExeConfigFilename = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(65779));
+            // There is no try/catch here. A missing key leaves Settings[...] null, .Value throws,
+            // and the form is not constructed.
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap23, (ConfigurationUserLevel)CodeTable.gho(76372));
+
+            ServerEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
+            DatabaseEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
+            PortEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
+            // The summary edits repeat the main values in reverse name order: Four gets the server
+            // key, Three the database key, Two the port key and One the 74263 key. They start out
+            // identical to ServerEdit, DatabaseEdit and PortEdit.
+            SummaryEditFour.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
+            SummaryEditThree.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
+            SummaryEditTwo.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
+            // Unlike the values above, this one skips yjq and appears exactly as stored in the
+            // file.
+            SummaryEditOne.Text = configuration.AppSettings.Settings[ResourceLookup.gil(74263)].Value;
+            ComboLoader.afko(InfoTextEdit);
+            dateEdit2.EditValue = DateProvider.aarp();
+            CaptionEdit.EditValue = string.Format(ResourceLookup.gil(804565), DateProvider.aarp());
+            // An empty menu takes the place of InfoTextEdit's default right-click menu.
+            ContextMenu contextMenu = new ContextMenu();
+            InfoTextEdit.ContextMenu = contextMenu;
+
+            // hsp runs last, after every edit above already holds its loaded value.
+            this.hsp();
+        }
+    }
+}

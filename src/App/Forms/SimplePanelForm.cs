@@ -1,0 +1,20 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+namespace App.Forms
+{
+    public sealed partial class SimplePanelForm : Form
+    {
+        public PanelControl contentPanel;
+		public TextEdit contentEdit;
+		private LabelControl labelControl2;
+		/// <summary>
+		/// Initialized at declaration, which C# runs before suz() in the constructor.
+		/// </summary>
+		private IContainer components = StaticHolder212.Container;
+		public SimplePanelForm()
+		{
+			this.suz();
+		}
+	}
+}

@@ -1,0 +1,145 @@
+using System.Windows.Forms;
+using System.Data;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Management;
+using System.Data.SqlClient;
+using System.ServiceProcess;
+using System.ServiceModel;
+using FastReport;
+using FastReport.Design.StandardDesigner;
+using FastReport.Data;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraBars.Docking;
+using MySql.Data.MySqlClient;
+namespace App.Forms
+{
+    public sealed partial class GridForm : System.Windows.Forms.Form
+    {
+        #region Degiskenler
+        public string FilterCode;
+        public string FilterName;
+        private string layoutPath = "";
+        private MySqlDataAdapter dataAdapter;
+        private System.Data.DataTable dataTable;
+        System.ComponentModel.IContainer components;
+        #endregion
+        private DevExpress.XtraEditors.PanelControl panelControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
+        public DevExpress.XtraGrid.Views.Grid.GridView DataView;
+        private DevExpress.XtraEditors.Controls.CalendarControl calendarControl1;
+        private DevExpress.XtraEditors.Controls.CalendarControl calendarControl2;
+        private DevExpress.XtraBars.Docking.DockManager dockManager;
+        private DockPanel dockPanel;
+        private ControlContainer dockPanelContainer;
+        private DevExpress.XtraEditors.SimpleButton simpleButton;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBox;
+        private DevExpress.XtraEditors.LabelControl label;
+        private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
+        public GridForm()
+        {
+            // The shared container is set before InitializeComponent runs, so every GridForm holds
+            // the same instance as its components.
+            components = StaticHolder212.Container;
+            InitializeComponent();
+            // The data folder is checked first. On a match the user gets a warning, no layout is
+            // restored, and layoutPath keeps its initial value.
+            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1606352))) ? 1 : 0) == CodeTable.gho(778416))
+            {
+                MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+            }
+            else
+            {
+                // This builds the same joined path as the fallback below, so the two arrays must
+                // stay identical.
+                if ((BooleanConverter.aepb(ArrayJoiner.abuc(new string[] { AppSettings.fsf, ResourceLookup.gil(1605982), AppSettings.fts, ResourceLookup.gil(614850), AppSettings.ftv, ResourceLookup.gil(614853) })) ? 1 : 0) == CodeTable.gho(778448))
+                {
+                    // If the joined per-setting path fails the check, the plain folder path tested
+                    // above is used instead.
+                    this.layoutPath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1606352));
+                }
+                else
+                {
+                    this.layoutPath = ArrayJoiner.abuc(new string[] { AppSettings.fsf, ResourceLookup.gil(1605982), AppSettings.fts, ResourceLookup.gil(614850), AppSettings.ftv, ResourceLookup.gil(614853) });
+                }
+                // The layout is applied only in this branch, after layoutPath has been chosen.
+                GridBinder2.aezx(DataView, this.layoutPath, CommandFactory.aaik());
+            }
+            // Each lookup reads the combo's column list as InitializeComponent left it. They must
+            // run before the reset below, which changes that combo.
+            int t1 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(952644));
+            int t2 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(952678));
+            int t3 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(1605806));
+            int t4 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(1021656));
+            ComboResetter.adhd(comboBox, CodeTable.gho(778480));
+        }
+    }
+    /// <summary>
+    /// The toolbar carries two combo filters, each a BarEditItem backed by its own
+    /// RepositoryItemComboBox, above the result grid.
+    /// </summary>
+    public sealed class PriceListForm : System.Windows.Forms.Form
+    {
+        #region Degiskenler
+        public string Title;
+        public string Notes;
+        public string Reference;
+        public string Category;
+        private string text1;
+        private string text2;
+        private string text3;
+        private MySqlDataAdapter dataAdapter;
+        private System.Data.DataTable dataTable;
+        private Dictionary<int, decimal> amounts;
+        System.ComponentModel.IContainer components;
+        #endregion
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.Bar bar;
+        private DevExpress.XtraBars.BarDockControl barDockControl1;
+        private DevExpress.XtraBars.BarDockControl barDockControl2;
+        private DevExpress.XtraBars.BarDockControl barDockControl3;
+        private DevExpress.XtraBars.BarDockControl barDockControl4;
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem1;
+        private DevExpress.XtraBars.BarEditItem barEditItem1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private DevExpress.XtraBars.BarStaticItem barStaticItem2;
+        private DevExpress.XtraBars.BarEditItem barEditItem2;
+        DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
+    }
+
+    internal sealed class StaticHolder010
+    {
+        internal static DALRONOR.UyumSoftEfatura.InvoiceLogItem[] Entries;
+    }
+
+    internal sealed class StaticHolder018
+    {
+        internal static byte[] Bytes;
+    }
+
+    internal sealed class StaticHolder076
+    {
+        internal static DALRONOR.UyumSoftEfatura.InvoiceInfo Info;
+    }
+
+    internal sealed class StaticHolder139
+    {
+        internal static DALRONOR.UyumSoftEIrsaliye.OrderReferenceType[] Items;
+    }
+
+    internal sealed class StaticHolder206
+    {
+        internal static DALRONOR.UyumSoftEfatura.PaymentTermsType Terms;
+    }
+
+    /// <summary>
+    /// Every GridForm takes this one static container as its components, so all open instances
+    /// share it.
+    /// </summary>
+    internal sealed class StaticHolder212
+    {
+        internal static System.ComponentModel.IContainer Container;
+    }
+}
