@@ -539,6 +539,14 @@ namespace App.Forms
 
     internal sealed class StartupHelper
     {
+        private static readonly AlertControl notice = new AlertControl();
+
+        /// <summary>Shows the notice that a form opens view-only.</summary>
+        internal static void fon(Form form, string caption, string text) => notice.Show(form, caption, text);
+        internal static void Apply(Form form, string caption, string text) => fon(form, caption, text);
+        internal static void Configure(Form form, string caption, string text) => fon(form, caption, text);
+        internal static void Prepare(Form form, string caption, string text) => fon(form, caption, text);
+        internal static void ShowLockedScreen(Form form, string caption, string text) => fon(form, caption, text);
     }
 
     internal sealed partial class AssemblyResolver

@@ -1,3 +1,6 @@
+using System.Configuration;
+using System.Reflection;
+
 namespace App.Forms
 {
 	/// <summary>
@@ -49,5 +52,14 @@ namespace App.Forms
 		public static string Query41;
 		public static string Query42;
 		public static string Query43;
+
+		/// <summary>Reads the query and setting texts from the settings file, one key per field name.</summary>
+		internal void jqy()
+		{
+			foreach (FieldInfo field in typeof(QueryStrings).GetFields(BindingFlags.Public | BindingFlags.Static))
+			{
+				field.SetValue(null, ConfigurationManager.AppSettings[field.Name]);
+			}
+		}
 	}
 }

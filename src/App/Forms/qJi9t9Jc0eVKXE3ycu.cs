@@ -6,10 +6,6 @@ using System.Management;
 using System.Data.SqlClient;
 using System.ServiceProcess;
 using System.ServiceModel;
-using FastReport;
-using FastReport.Design.StandardDesigner;
-using FastReport.Data;
-using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraBars.Docking;
 using MySql.Data.MySqlClient;
 namespace App.Forms

@@ -526,4 +526,58 @@ namespace DALRONOR.UyumSoftEIrsaliye {
             }
         }
     }
+    
+    public partial class DespatchListItemBase {
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    public partial class VerificationResult {
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    public partial class ViewResult {
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class InboxDespatchListItem : DespatchListItemBase {
+    }
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public partial class OutboxDespatchListItemLine {
+    }
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public enum DespatchStatus {
+    }
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public enum DespatchTypeEnum {
+    }
+    
+    [XmlType(Namespace="http://tempuri.org/")]
+    public enum DespatchProfileType {
+    }
+    
+    [XmlType(Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    public partial class OrderReferenceType {
+    }
 }
