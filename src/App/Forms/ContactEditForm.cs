@@ -1,24 +1,12 @@
-using DevExpress.Pdf;
-using DevExpress.Pdf.Native;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraPrinting;
 using FastReport;
-using FastReport.Code;
-using FastReport.Data;
-using FastReport.Design;
-using FastReport.Export.Email;
-using FastReport.Export.Pdf;
 using MySql.Data.MySqlClient;
 using System.ComponentModel;
 using System.Drawing;
@@ -28,7 +16,6 @@ using MySqlConnectionStringBuilder = MySql.Data.MySqlClient.MySqlConnectionStrin
 using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
 using MySqlCommand = MySql.Data.MySqlClient.MySqlCommand;
 using MySqlDataReader = MySql.Data.MySqlClient.MySqlDataReader;
-using DevExpress.XtraEditors.Mask;
 using System.Windows.Forms.Layout;
 
 namespace App.Forms

@@ -4,11 +4,8 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections;
@@ -18,12 +15,8 @@ using System.Data;
 using System.Runtime.Versioning;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.XtraPrinting;
 using Microsoft.Win32;
 namespace App.Forms
 {

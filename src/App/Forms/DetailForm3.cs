@@ -1,18 +1,8 @@
-using DevExpress.Pdf;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using FastReport;
-using FastReport.Code;
-using FastReport.Data;
-using FastReport.Design;
-using FastReport.Export.Email;
-using FastReport.Export.Pdf;
 using MySql.Data.MySqlClient;
 using System;
 using System.ComponentModel;
@@ -23,12 +13,10 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrinting;
 using MySqlConnectionStringBuilder = MySql.Data.MySqlClient.MySqlConnectionStringBuilder;
 using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
 using MySqlCommand = MySql.Data.MySqlClient.MySqlCommand;
 using MySqlDataReader = MySql.Data.MySqlClient.MySqlDataReader;
-using DevExpress.XtraEditors.Mask;
 using System.Windows.Forms.Layout;
 
 namespace App.Forms

@@ -11,11 +11,8 @@ using Microsoft.Win32;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraPdfViewer;
-using DevExpress.XtraPrinting;
 using FastReport;
-using FastReport.Barcode;
 using NCalc;
 using MySql.Data.MySqlClient;
 

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using FastReport;
-using FastReport.Data;
 using DevExpress.XtraEditors.Repository;
-using FastReport.Export.Pdf;
 using DevExpress.XtraGrid.Columns;
 
 namespace App.Forms

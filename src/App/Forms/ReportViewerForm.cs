@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using FastReport;
-using FastReport.Utils;
 namespace App.Forms
 {
     public sealed partial class ReportViewerForm : Form

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
 namespace App.Forms
 {
     public sealed partial class ScheduleForm : Form

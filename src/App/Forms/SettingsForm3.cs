@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using MySql.Data.MySqlClient;
 using System.ComponentModel;

@@ -6,6 +6,7 @@ using System.Management;
 using System.Data.SqlClient;
 using System.ServiceProcess;
 using System.ServiceModel;
+using FastReport;
 using DevExpress.XtraBars.Docking;
 using MySql.Data.MySqlClient;
 namespace App.Forms
