@@ -92,6 +92,30 @@ namespace App.Forms
             this.barButtonItem4 = new BarButtonItem();
             this.barButtonItem5 = new BarButtonItem();
             this.barButtonItem6 = new BarButtonItem();
+            this.barButtonItem27 = new BarButtonItem();
+            this.barButtonItem28 = new BarButtonItem();
+            this.barButtonItem29 = new BarButtonItem();
+            this.barButtonItem30 = new BarButtonItem();
+            this.barButtonItem31 = new BarButtonItem();
+            this.barButtonItem32 = new BarButtonItem();
+            this.barButtonItem33 = new BarButtonItem();
+            this.barButtonItem34 = new BarButtonItem();
+            this.barButtonItem35 = new BarButtonItem();
+            this.barButtonItem36 = new BarButtonItem();
+            this.barButtonItem37 = new BarButtonItem();
+            this.barButtonItem38 = new BarButtonItem();
+            this.barButtonItem39 = new BarButtonItem();
+            this.barButtonItem40 = new BarButtonItem();
+            this.barButtonItem41 = new BarButtonItem();
+            this.barButtonItem42 = new BarButtonItem();
+            this.barButtonItem43 = new BarButtonItem();
+            this.barButtonItem44 = new BarButtonItem();
+            this.barButtonItem45 = new BarButtonItem();
+            this.barButtonItem46 = new BarButtonItem();
+            this.barButtonItem47 = new BarButtonItem();
+            this.barButtonItem48 = new BarButtonItem();
+            this.barButtonItem49 = new BarButtonItem();
+            this.barButtonItem50 = new BarButtonItem();
             this.ribbonStatusBar1 = new RibbonStatusBar();
             this.barStaticItem1 = new BarStaticItem();
             this.barStaticItem2 = new BarStaticItem();
@@ -320,31 +344,55 @@ namespace App.Forms
             // 
             // ribbonPageGroup9
             // 
+            this.ribbonPageGroup9.ItemLinks.Add(this.barButtonItem27);
+            this.ribbonPageGroup9.ItemLinks.Add(this.barButtonItem28);
+            this.ribbonPageGroup9.ItemLinks.Add(this.barButtonItem29);
+            this.ribbonPageGroup9.ItemLinks.Add(this.barButtonItem30);
             this.ribbonPageGroup9.Name = "ribbonPageGroup9";
             this.ribbonPageGroup9.Text = "ribbonPageGroup9";
             // 
             // ribbonPageGroup10
             // 
+            this.ribbonPageGroup10.ItemLinks.Add(this.barButtonItem31);
+            this.ribbonPageGroup10.ItemLinks.Add(this.barButtonItem32);
+            this.ribbonPageGroup10.ItemLinks.Add(this.barButtonItem33);
+            this.ribbonPageGroup10.ItemLinks.Add(this.barButtonItem34);
             this.ribbonPageGroup10.Name = "ribbonPageGroup10";
             this.ribbonPageGroup10.Text = "ribbonPageGroup10";
             // 
             // ribbonPageGroup11
             // 
+            this.ribbonPageGroup11.ItemLinks.Add(this.barButtonItem35);
+            this.ribbonPageGroup11.ItemLinks.Add(this.barButtonItem36);
+            this.ribbonPageGroup11.ItemLinks.Add(this.barButtonItem37);
+            this.ribbonPageGroup11.ItemLinks.Add(this.barButtonItem38);
             this.ribbonPageGroup11.Name = "ribbonPageGroup11";
             this.ribbonPageGroup11.Text = "ribbonPageGroup11";
             // 
             // ribbonPageGroup12
             // 
+            this.ribbonPageGroup12.ItemLinks.Add(this.barButtonItem39);
+            this.ribbonPageGroup12.ItemLinks.Add(this.barButtonItem40);
+            this.ribbonPageGroup12.ItemLinks.Add(this.barButtonItem41);
+            this.ribbonPageGroup12.ItemLinks.Add(this.barButtonItem42);
             this.ribbonPageGroup12.Name = "ribbonPageGroup12";
             this.ribbonPageGroup12.Text = "ribbonPageGroup12";
             // 
             // ribbonPageGroup13
             // 
+            this.ribbonPageGroup13.ItemLinks.Add(this.barButtonItem43);
+            this.ribbonPageGroup13.ItemLinks.Add(this.barButtonItem44);
+            this.ribbonPageGroup13.ItemLinks.Add(this.barButtonItem45);
+            this.ribbonPageGroup13.ItemLinks.Add(this.barButtonItem46);
             this.ribbonPageGroup13.Name = "ribbonPageGroup13";
             this.ribbonPageGroup13.Text = "ribbonPageGroup13";
             // 
             // ribbonPageGroup14
             // 
+            this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem47);
+            this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem48);
+            this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem49);
+            this.ribbonPageGroup14.ItemLinks.Add(this.barButtonItem50);
             this.ribbonPageGroup14.Name = "ribbonPageGroup14";
             this.ribbonPageGroup14.Text = "ribbonPageGroup14";
             // 
@@ -500,6 +548,174 @@ namespace App.Forms
             this.barButtonItem6.Name = "barButtonItem6";
             this.barButtonItem6.ItemClick += new ItemClickEventHandler(this.barButtonItem6_ItemClick);
             // 
+            // barButtonItem27
+            // 
+            this.barButtonItem27.Caption = "AnalysisForm";
+            this.barButtonItem27.Id = 27;
+            this.barButtonItem27.Name = "barButtonItem27";
+            this.barButtonItem27.ItemClick += new ItemClickEventHandler(this.barButtonItem27_ItemClick);
+            // 
+            // barButtonItem28
+            // 
+            this.barButtonItem28.Caption = "DashboardForm";
+            this.barButtonItem28.Id = 28;
+            this.barButtonItem28.Name = "barButtonItem28";
+            this.barButtonItem28.ItemClick += new ItemClickEventHandler(this.barButtonItem28_ItemClick);
+            // 
+            // barButtonItem29
+            // 
+            this.barButtonItem29.Caption = "DetailEditForm2";
+            this.barButtonItem29.Id = 29;
+            this.barButtonItem29.Name = "barButtonItem29";
+            this.barButtonItem29.ItemClick += new ItemClickEventHandler(this.barButtonItem29_ItemClick);
+            // 
+            // barButtonItem30
+            // 
+            this.barButtonItem30.Caption = "FilterForm2";
+            this.barButtonItem30.Id = 30;
+            this.barButtonItem30.Name = "barButtonItem30";
+            this.barButtonItem30.ItemClick += new ItemClickEventHandler(this.barButtonItem30_ItemClick);
+            // 
+            // barButtonItem31
+            // 
+            this.barButtonItem31.Caption = "GridScreen";
+            this.barButtonItem31.Id = 31;
+            this.barButtonItem31.Name = "barButtonItem31";
+            this.barButtonItem31.ItemClick += new ItemClickEventHandler(this.barButtonItem31_ItemClick);
+            // 
+            // barButtonItem32
+            // 
+            this.barButtonItem32.Caption = "MainRibbonForm";
+            this.barButtonItem32.Id = 32;
+            this.barButtonItem32.Name = "barButtonItem32";
+            this.barButtonItem32.ItemClick += new ItemClickEventHandler(this.barButtonItem32_ItemClick);
+            // 
+            // barButtonItem33
+            // 
+            this.barButtonItem33.Caption = "RecordEditForm3";
+            this.barButtonItem33.Id = 33;
+            this.barButtonItem33.Name = "barButtonItem33";
+            this.barButtonItem33.ItemClick += new ItemClickEventHandler(this.barButtonItem33_ItemClick);
+            // 
+            // barButtonItem34
+            // 
+            this.barButtonItem34.Caption = "OptionsForm2";
+            this.barButtonItem34.Id = 34;
+            this.barButtonItem34.Name = "barButtonItem34";
+            this.barButtonItem34.ItemClick += new ItemClickEventHandler(this.barButtonItem34_ItemClick);
+            // 
+            // barButtonItem35
+            // 
+            this.barButtonItem35.Caption = "ComboPanelForm";
+            this.barButtonItem35.Id = 35;
+            this.barButtonItem35.Name = "barButtonItem35";
+            this.barButtonItem35.ItemClick += new ItemClickEventHandler(this.barButtonItem35_ItemClick);
+            // 
+            // barButtonItem36
+            // 
+            this.barButtonItem36.Caption = "GridViewForm";
+            this.barButtonItem36.Id = 36;
+            this.barButtonItem36.Name = "barButtonItem36";
+            this.barButtonItem36.ItemClick += new ItemClickEventHandler(this.barButtonItem36_ItemClick);
+            // 
+            // barButtonItem37
+            // 
+            this.barButtonItem37.Caption = "SearchForm2";
+            this.barButtonItem37.Id = 37;
+            this.barButtonItem37.Name = "barButtonItem37";
+            this.barButtonItem37.ItemClick += new ItemClickEventHandler(this.barButtonItem37_ItemClick);
+            // 
+            // barButtonItem38
+            // 
+            this.barButtonItem38.Caption = "PdfViewerForm";
+            this.barButtonItem38.Id = 38;
+            this.barButtonItem38.Name = "barButtonItem38";
+            this.barButtonItem38.ItemClick += new ItemClickEventHandler(this.barButtonItem38_ItemClick);
+            // 
+            // barButtonItem39
+            // 
+            this.barButtonItem39.Caption = "PreviewReportForm";
+            this.barButtonItem39.Id = 39;
+            this.barButtonItem39.Name = "barButtonItem39";
+            this.barButtonItem39.ItemClick += new ItemClickEventHandler(this.barButtonItem39_ItemClick);
+            // 
+            // barButtonItem40
+            // 
+            this.barButtonItem40.Caption = "ProgressInputForm";
+            this.barButtonItem40.Id = 40;
+            this.barButtonItem40.Name = "barButtonItem40";
+            this.barButtonItem40.ItemClick += new ItemClickEventHandler(this.barButtonItem40_ItemClick);
+            // 
+            // barButtonItem41
+            // 
+            this.barButtonItem41.Caption = "RecordListForm";
+            this.barButtonItem41.Id = 41;
+            this.barButtonItem41.Name = "barButtonItem41";
+            this.barButtonItem41.ItemClick += new ItemClickEventHandler(this.barButtonItem41_ItemClick);
+            // 
+            // barButtonItem42
+            // 
+            this.barButtonItem42.Caption = "ReportForm3";
+            this.barButtonItem42.Id = 42;
+            this.barButtonItem42.Name = "barButtonItem42";
+            this.barButtonItem42.ItemClick += new ItemClickEventHandler(this.barButtonItem42_ItemClick);
+            // 
+            // barButtonItem43
+            // 
+            this.barButtonItem43.Caption = "ReportForm6";
+            this.barButtonItem43.Id = 43;
+            this.barButtonItem43.Name = "barButtonItem43";
+            this.barButtonItem43.ItemClick += new ItemClickEventHandler(this.barButtonItem43_ItemClick);
+            // 
+            // barButtonItem44
+            // 
+            this.barButtonItem44.Caption = "RibbonMainForm";
+            this.barButtonItem44.Id = 44;
+            this.barButtonItem44.Name = "barButtonItem44";
+            this.barButtonItem44.ItemClick += new ItemClickEventHandler(this.barButtonItem44_ItemClick);
+            // 
+            // barButtonItem45
+            // 
+            this.barButtonItem45.Caption = "SearchForm";
+            this.barButtonItem45.Id = 45;
+            this.barButtonItem45.Name = "barButtonItem45";
+            this.barButtonItem45.ItemClick += new ItemClickEventHandler(this.barButtonItem45_ItemClick);
+            // 
+            // barButtonItem46
+            // 
+            this.barButtonItem46.Caption = "SearchForm3";
+            this.barButtonItem46.Id = 46;
+            this.barButtonItem46.Name = "barButtonItem46";
+            this.barButtonItem46.ItemClick += new ItemClickEventHandler(this.barButtonItem46_ItemClick);
+            // 
+            // barButtonItem47
+            // 
+            this.barButtonItem47.Caption = "ServerInfoForm";
+            this.barButtonItem47.Id = 47;
+            this.barButtonItem47.Name = "barButtonItem47";
+            this.barButtonItem47.ItemClick += new ItemClickEventHandler(this.barButtonItem47_ItemClick);
+            // 
+            // barButtonItem48
+            // 
+            this.barButtonItem48.Caption = "SettingsForm2";
+            this.barButtonItem48.Id = 48;
+            this.barButtonItem48.Name = "barButtonItem48";
+            this.barButtonItem48.ItemClick += new ItemClickEventHandler(this.barButtonItem48_ItemClick);
+            // 
+            // barButtonItem49
+            // 
+            this.barButtonItem49.Caption = "SimplePanelForm";
+            this.barButtonItem49.Id = 49;
+            this.barButtonItem49.Name = "barButtonItem49";
+            this.barButtonItem49.ItemClick += new ItemClickEventHandler(this.barButtonItem49_ItemClick);
+            // 
+            // barButtonItem50
+            // 
+            this.barButtonItem50.Caption = "TrialNoticeForm";
+            this.barButtonItem50.Id = 50;
+            this.barButtonItem50.Name = "barButtonItem50";
+            this.barButtonItem50.ItemClick += new ItemClickEventHandler(this.barButtonItem50_ItemClick);
+            // 
             // ribbonStatusBar1
             // 
             this.ribbonStatusBar1.ItemLinks.Add(this.barStaticItem1);
@@ -602,6 +818,126 @@ namespace App.Forms
         private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.ShowChild(new PriceListForm());
+        }
+
+        private void barButtonItem27_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new AnalysisForm());
+        }
+
+        private void barButtonItem28_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DashboardForm());
+        }
+
+        private void barButtonItem29_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailEditForm2());
+        }
+
+        private void barButtonItem30_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterForm2());
+        }
+
+        private void barButtonItem31_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridScreen());
+        }
+
+        private void barButtonItem32_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new MainRibbonForm());
+        }
+
+        private void barButtonItem33_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordEditForm3());
+        }
+
+        private void barButtonItem34_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new OptionsForm2());
+        }
+
+        private void barButtonItem35_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ComboPanelForm());
+        }
+
+        private void barButtonItem36_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridViewForm());
+        }
+
+        private void barButtonItem37_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SearchForm2());
+        }
+
+        private void barButtonItem38_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new PdfViewerForm());
+        }
+
+        private void barButtonItem39_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new PreviewReportForm());
+        }
+
+        private void barButtonItem40_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ProgressInputForm());
+        }
+
+        private void barButtonItem41_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordListForm());
+        }
+
+        private void barButtonItem42_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportForm3());
+        }
+
+        private void barButtonItem43_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportForm6());
+        }
+
+        private void barButtonItem44_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RibbonMainForm());
+        }
+
+        private void barButtonItem45_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SearchForm());
+        }
+
+        private void barButtonItem46_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SearchForm3());
+        }
+
+        private void barButtonItem47_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ServerInfoForm());
+        }
+
+        private void barButtonItem48_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SettingsForm2());
+        }
+
+        private void barButtonItem49_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SimplePanelForm());
+        }
+
+        private void barButtonItem50_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new TrialNoticeForm());
         }
 
     }
