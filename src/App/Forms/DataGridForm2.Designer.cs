@@ -1,0 +1,37 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace App.Forms
+{
+    public sealed partial class DataGridForm2
+    {
+        private void InitializeComponent()
+        {
+            this.gridControl1 = new GridControl();
+            this.gridView1 = new GridView();
+            this.SuspendLayout();
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.Dock = DockStyle.Fill;
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            // 
+            // gridView1
+            // 
+            this.gridView1.Name = "gridView1";
+            // 
+            // DataGridForm2
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(800, 500);
+            this.Controls.Add(this.gridControl1);
+            this.Name = "DataGridForm2";
+            this.Text = "DataGridForm2";
+            this.ResumeLayout(false);
+        }
+    }
+}
