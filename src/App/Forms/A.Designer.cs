@@ -92,6 +92,24 @@ namespace App.Forms
             this.barButtonItem4 = new BarButtonItem();
             this.barButtonItem5 = new BarButtonItem();
             this.barButtonItem6 = new BarButtonItem();
+            this.barButtonItem75 = new BarButtonItem();
+            this.barButtonItem76 = new BarButtonItem();
+            this.barButtonItem77 = new BarButtonItem();
+            this.barButtonItem78 = new BarButtonItem();
+            this.barButtonItem79 = new BarButtonItem();
+            this.barButtonItem80 = new BarButtonItem();
+            this.barButtonItem81 = new BarButtonItem();
+            this.barButtonItem82 = new BarButtonItem();
+            this.barButtonItem83 = new BarButtonItem();
+            this.barButtonItem84 = new BarButtonItem();
+            this.barButtonItem85 = new BarButtonItem();
+            this.barButtonItem86 = new BarButtonItem();
+            this.barButtonItem87 = new BarButtonItem();
+            this.barButtonItem88 = new BarButtonItem();
+            this.barButtonItem89 = new BarButtonItem();
+            this.barButtonItem90 = new BarButtonItem();
+            this.barButtonItem91 = new BarButtonItem();
+            this.barButtonItem92 = new BarButtonItem();
             this.ribbonStatusBar1 = new RibbonStatusBar();
             this.barStaticItem1 = new BarStaticItem();
             this.barStaticItem2 = new BarStaticItem();
@@ -380,31 +398,49 @@ namespace App.Forms
             // 
             // ribbonPageGroup21
             // 
+            this.ribbonPageGroup21.ItemLinks.Add(this.barButtonItem75);
+            this.ribbonPageGroup21.ItemLinks.Add(this.barButtonItem76);
+            this.ribbonPageGroup21.ItemLinks.Add(this.barButtonItem77);
             this.ribbonPageGroup21.Name = "ribbonPageGroup21";
             this.ribbonPageGroup21.Text = "ribbonPageGroup21";
             // 
             // ribbonPageGroup22
             // 
+            this.ribbonPageGroup22.ItemLinks.Add(this.barButtonItem78);
+            this.ribbonPageGroup22.ItemLinks.Add(this.barButtonItem79);
+            this.ribbonPageGroup22.ItemLinks.Add(this.barButtonItem80);
             this.ribbonPageGroup22.Name = "ribbonPageGroup22";
             this.ribbonPageGroup22.Text = "ribbonPageGroup22";
             // 
             // ribbonPageGroup23
             // 
+            this.ribbonPageGroup23.ItemLinks.Add(this.barButtonItem81);
+            this.ribbonPageGroup23.ItemLinks.Add(this.barButtonItem82);
+            this.ribbonPageGroup23.ItemLinks.Add(this.barButtonItem83);
             this.ribbonPageGroup23.Name = "ribbonPageGroup23";
             this.ribbonPageGroup23.Text = "ribbonPageGroup23";
             // 
             // ribbonPageGroup24
             // 
+            this.ribbonPageGroup24.ItemLinks.Add(this.barButtonItem84);
+            this.ribbonPageGroup24.ItemLinks.Add(this.barButtonItem85);
+            this.ribbonPageGroup24.ItemLinks.Add(this.barButtonItem86);
             this.ribbonPageGroup24.Name = "ribbonPageGroup24";
             this.ribbonPageGroup24.Text = "ribbonPageGroup24";
             // 
             // ribbonPageGroup25
             // 
+            this.ribbonPageGroup25.ItemLinks.Add(this.barButtonItem87);
+            this.ribbonPageGroup25.ItemLinks.Add(this.barButtonItem88);
+            this.ribbonPageGroup25.ItemLinks.Add(this.barButtonItem89);
             this.ribbonPageGroup25.Name = "ribbonPageGroup25";
             this.ribbonPageGroup25.Text = "ribbonPageGroup25";
             // 
             // ribbonPageGroup26
             // 
+            this.ribbonPageGroup26.ItemLinks.Add(this.barButtonItem90);
+            this.ribbonPageGroup26.ItemLinks.Add(this.barButtonItem91);
+            this.ribbonPageGroup26.ItemLinks.Add(this.barButtonItem92);
             this.ribbonPageGroup26.Name = "ribbonPageGroup26";
             this.ribbonPageGroup26.Text = "ribbonPageGroup26";
             // 
@@ -499,6 +535,132 @@ namespace App.Forms
             this.barButtonItem6.Id = 6;
             this.barButtonItem6.Name = "barButtonItem6";
             this.barButtonItem6.ItemClick += new ItemClickEventHandler(this.barButtonItem6_ItemClick);
+            // 
+            // barButtonItem75
+            // 
+            this.barButtonItem75.Caption = "CalculationForm";
+            this.barButtonItem75.Id = 75;
+            this.barButtonItem75.Name = "barButtonItem75";
+            this.barButtonItem75.ItemClick += new ItemClickEventHandler(this.barButtonItem75_ItemClick);
+            // 
+            // barButtonItem76
+            // 
+            this.barButtonItem76.Caption = "ContactEditForm";
+            this.barButtonItem76.Id = 76;
+            this.barButtonItem76.Name = "barButtonItem76";
+            this.barButtonItem76.ItemClick += new ItemClickEventHandler(this.barButtonItem76_ItemClick);
+            // 
+            // barButtonItem77
+            // 
+            this.barButtonItem77.Caption = "DetailForm2";
+            this.barButtonItem77.Id = 77;
+            this.barButtonItem77.Name = "barButtonItem77";
+            this.barButtonItem77.ItemClick += new ItemClickEventHandler(this.barButtonItem77_ItemClick);
+            // 
+            // barButtonItem78
+            // 
+            this.barButtonItem78.Caption = "DetailSettingsForm";
+            this.barButtonItem78.Id = 78;
+            this.barButtonItem78.Name = "barButtonItem78";
+            this.barButtonItem78.ItemClick += new ItemClickEventHandler(this.barButtonItem78_ItemClick);
+            // 
+            // barButtonItem79
+            // 
+            this.barButtonItem79.Caption = "DockedGridForm";
+            this.barButtonItem79.Id = 79;
+            this.barButtonItem79.Name = "barButtonItem79";
+            this.barButtonItem79.ItemClick += new ItemClickEventHandler(this.barButtonItem79_ItemClick);
+            // 
+            // barButtonItem80
+            // 
+            this.barButtonItem80.Caption = "DocumentGridForm";
+            this.barButtonItem80.Id = 80;
+            this.barButtonItem80.Name = "barButtonItem80";
+            this.barButtonItem80.ItemClick += new ItemClickEventHandler(this.barButtonItem80_ItemClick);
+            // 
+            // barButtonItem81
+            // 
+            this.barButtonItem81.Caption = "FilterForm4";
+            this.barButtonItem81.Id = 81;
+            this.barButtonItem81.Name = "barButtonItem81";
+            this.barButtonItem81.ItemClick += new ItemClickEventHandler(this.barButtonItem81_ItemClick);
+            // 
+            // barButtonItem82
+            // 
+            this.barButtonItem82.Caption = "FilterPanelForm";
+            this.barButtonItem82.Id = 82;
+            this.barButtonItem82.Name = "barButtonItem82";
+            this.barButtonItem82.ItemClick += new ItemClickEventHandler(this.barButtonItem82_ItemClick);
+            // 
+            // barButtonItem83
+            // 
+            this.barButtonItem83.Caption = "ListForm";
+            this.barButtonItem83.Id = 83;
+            this.barButtonItem83.Name = "barButtonItem83";
+            this.barButtonItem83.ItemClick += new ItemClickEventHandler(this.barButtonItem83_ItemClick);
+            // 
+            // barButtonItem84
+            // 
+            this.barButtonItem84.Caption = "ListForm3";
+            this.barButtonItem84.Id = 84;
+            this.barButtonItem84.Name = "barButtonItem84";
+            this.barButtonItem84.ItemClick += new ItemClickEventHandler(this.barButtonItem84_ItemClick);
+            // 
+            // barButtonItem85
+            // 
+            this.barButtonItem85.Caption = "LookUpForm";
+            this.barButtonItem85.Id = 85;
+            this.barButtonItem85.Name = "barButtonItem85";
+            this.barButtonItem85.ItemClick += new ItemClickEventHandler(this.barButtonItem85_ItemClick);
+            // 
+            // barButtonItem86
+            // 
+            this.barButtonItem86.Caption = "LookupForm";
+            this.barButtonItem86.Id = 86;
+            this.barButtonItem86.Name = "barButtonItem86";
+            this.barButtonItem86.ItemClick += new ItemClickEventHandler(this.barButtonItem86_ItemClick);
+            // 
+            // barButtonItem87
+            // 
+            this.barButtonItem87.Caption = "MainReportForm";
+            this.barButtonItem87.Id = 87;
+            this.barButtonItem87.Name = "barButtonItem87";
+            this.barButtonItem87.ItemClick += new ItemClickEventHandler(this.barButtonItem87_ItemClick);
+            // 
+            // barButtonItem88
+            // 
+            this.barButtonItem88.Caption = "ProgressNoticeForm";
+            this.barButtonItem88.Id = 88;
+            this.barButtonItem88.Name = "barButtonItem88";
+            this.barButtonItem88.ItemClick += new ItemClickEventHandler(this.barButtonItem88_ItemClick);
+            // 
+            // barButtonItem89
+            // 
+            this.barButtonItem89.Caption = "RecordEditForm4";
+            this.barButtonItem89.Id = 89;
+            this.barButtonItem89.Name = "barButtonItem89";
+            this.barButtonItem89.ItemClick += new ItemClickEventHandler(this.barButtonItem89_ItemClick);
+            // 
+            // barButtonItem90
+            // 
+            this.barButtonItem90.Caption = "ReportForm4";
+            this.barButtonItem90.Id = 90;
+            this.barButtonItem90.Name = "barButtonItem90";
+            this.barButtonItem90.ItemClick += new ItemClickEventHandler(this.barButtonItem90_ItemClick);
+            // 
+            // barButtonItem91
+            // 
+            this.barButtonItem91.Caption = "ReportSettingsForm";
+            this.barButtonItem91.Id = 91;
+            this.barButtonItem91.Name = "barButtonItem91";
+            this.barButtonItem91.ItemClick += new ItemClickEventHandler(this.barButtonItem91_ItemClick);
+            // 
+            // barButtonItem92
+            // 
+            this.barButtonItem92.Caption = "SearchPanelForm";
+            this.barButtonItem92.Id = 92;
+            this.barButtonItem92.Name = "barButtonItem92";
+            this.barButtonItem92.ItemClick += new ItemClickEventHandler(this.barButtonItem92_ItemClick);
             // 
             // ribbonStatusBar1
             // 
@@ -602,6 +764,96 @@ namespace App.Forms
         private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.ShowChild(new PriceListForm());
+        }
+
+        private void barButtonItem75_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new CalculationForm());
+        }
+
+        private void barButtonItem76_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ContactEditForm());
+        }
+
+        private void barButtonItem77_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailForm2());
+        }
+
+        private void barButtonItem78_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailSettingsForm());
+        }
+
+        private void barButtonItem79_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DockedGridForm());
+        }
+
+        private void barButtonItem80_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DocumentGridForm());
+        }
+
+        private void barButtonItem81_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterForm4());
+        }
+
+        private void barButtonItem82_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterPanelForm());
+        }
+
+        private void barButtonItem83_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ListForm());
+        }
+
+        private void barButtonItem84_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ListForm3());
+        }
+
+        private void barButtonItem85_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new LookUpForm());
+        }
+
+        private void barButtonItem86_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new LookupForm());
+        }
+
+        private void barButtonItem87_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new MainReportForm());
+        }
+
+        private void barButtonItem88_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ProgressNoticeForm());
+        }
+
+        private void barButtonItem89_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordEditForm4());
+        }
+
+        private void barButtonItem90_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportForm4());
+        }
+
+        private void barButtonItem91_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportSettingsForm());
+        }
+
+        private void barButtonItem92_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SearchPanelForm());
         }
 
     }
