@@ -151,10 +151,10 @@ namespace App.Forms
             }
             else            {
                 // The composed text is built twice, once for the aepb test and once for the
-                // assignment, so both copies must stay identical. When aepb returns true for it,
+                // assignment, so both copies must stay identical. When aepb finds no file there,
                 // the query falls back to AppSettings.fsf with only the fixed ordering by
                 // rent1.tdr, then r1.name.
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) summaryQuery = AppSettings.fsf + " ORDER BY rent1.tdr,r1.name";
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) summaryQuery = AppSettings.fsf + " ORDER BY rent1.tdr,r1.name";
                 else summaryQuery = AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 // The query string is handed over at bind time. A later assignment to summaryQuery
                 // does not rebind the view; the bind call has to run again. CommandFactory.aaik is
@@ -170,105 +170,105 @@ namespace App.Forms
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery01 = AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery01 = AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView01, detailQuery01, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery02 = AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery02 = AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView02, detailQuery02, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery03 = AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery03 = AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView03, detailQuery03, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery04 = AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery04 = AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView04, detailQuery04, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery05 = AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery05 = AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView05, detailQuery05, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery06 = AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery06 = AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView06, detailQuery06, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery07 = AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery07 = AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView07, detailQuery07, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery08 = AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery08 = AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView08, detailQuery08, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery09 = AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery09 = AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView09, detailQuery09, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery10 = AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery10 = AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView10, detailQuery10, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery11 = AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery11 = AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView11, detailQuery11, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery12 = AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery12 = AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView12, detailQuery12, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery13 = AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery13 = AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView13, detailQuery13, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery14 = AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery14 = AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView14, detailQuery14, CommandFactory.aaik());
             }
             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"))            {
                 MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery15 = AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery15 = AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
                 GridBinder2.aezx(DetailView15, detailQuery15, CommandFactory.aaik());
             }
             // The current date goes in exactly as aarp returns it. The month end below is built
