@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Forms;
+using DevExpress.XtraEditors;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace App.Tests
+{
+    public class Screens4Tests
+    {
+        [Fact]
+        public void WebPagesOpenInTheirBrowsers()
+        {
+            string page = Layouts.Folder() + "page.html";
+            File.WriteAllText(page, "<html><body>page</body></html>");
+            using (MainForm main = Screens.Main())
+            using (BrowserForm2 form2 = new BrowserForm2(new Uri(page).AbsoluteUri))
+            {
+                // Mono's browser has no engine here, so the address it was given cannot be read back.
+                Form form = Screens.Open(main, "BrowserForm");
+                Assert.Single(form.Controls.OfType<WebBrowser>());
+                Assert.Single(form2.Controls.OfType<WebBrowser>());
+            }
+        }
+
+        [Fact]
+        public void RecordScreensFillTheirListsAndStayEditable()
+        {
+            string[] status = { "[1125602]", "[1582096]", "[1003]", "[612]" };
+            string[] types = { "[623]", "[1582107]", "[1080943]", "[952644]", "[861119]", "[1035103]", "[1035126]" };
+            using (MainForm main = Screens.Main())
+            {
+                Assert.True(Screens.Open(main, "ContactEditForm").Enabled);
+                RecordEditForm4 record = (RecordEditForm4)Screens.Open(main, "RecordEditForm4");
+                Assert.Equal(status, Items(record.StatusCombo));
+                Assert.Equal(types, Items(record.TypeCombo));
+                Assert.Equal("[1125602]", record.StatusCombo.Text);
+                Assert.True(record.StatusCombo.Enabled);
+                Form list = Screens.Open(main, "DockedGridForm");
+                Assert.Equal(15, Items(Field<ComboBoxEdit>(list, "firstFieldCombo")).Length);
+                Assert.Equal(status.Concat(new[] { "[615383]" }), Items(Field<ComboBoxEdit>(list, "secondFieldCombo")));
+                Assert.Equal(types.Concat(new[] { "[615383]" }), Items(Field<ComboBoxEdit>(list, "thirdFieldCombo")));
+                Assert.Equal(new[] { "[1463]", "[1450]", "[615383]" }, Items(Field<ComboBoxEdit>(list, "fourthFieldCombo")));
+                LookupForm codes = (LookupForm)Screens.Open(main, "LookupForm");
+                Assert.Equal(new[] { "[1021656]", "[60753]", "[60744]" }, Items(codes.CategoryComboBox));
+                Assert.Equal("[1021656]", codes.CategoryComboBox.Text);
+            }
+        }
+
+        [Fact]
+        public void PeriodReportAndListsFillOrStopOnTheirHiddenTexts()
+        {
+            AppSettings.fsf = Layouts.Folder();
+            using (MainForm main = Screens.Main())
+            {
+                Form report = Screens.Open(main, "MainReportForm");
+                string[] periods = Items(Field<ComboBoxEdit>(report, "comboBoxEdit1"));
+                Assert.Equal(12, periods.Length);
+                Assert.Equal(new[] { "[936263]", "[615383]" }, new[] { periods.First(), periods.Last() });
+                Assert.Equal("[936263]", Field<ComboBoxEdit>(report, "comboBoxEdit1").Text);
+                Assert.Equal(6, Items(Field<ComboBoxEdit>(report, "comboBoxEdit2")).Length);
+                Assert.Equal(3, Items(Field<ComboBoxEdit>(report, "comboBoxEdit3")).Length);
+                Assert.Contains("[1033523]", Assert.Throws<MySqlException>(() => Screens.Open(main, "ListForm")).Message);
+                // The last year of the list is the current date in a format from the string table.
+                Assert.Throws<FormatException>(() => Screens.Open(main, "ListForm3"));
+            }
+        }
+
+        [Fact]
+        public void ItemPickerSendsItsQueryToTheServer()
+        {
+            using (MainForm main = Screens.Main())
+            {
+                MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, "LookUpForm"));
+                Assert.Contains("[958242][1025324][958301]", error.Message);
+            }
+        }
+
+        [Theory]
+        [InlineData("SearchPanelForm")]
+        [InlineData("FilterPanelForm")]
+        [InlineData("ReportSettingsForm")]
+        [InlineData("DetailSettingsForm")]
+        [InlineData("CalculationForm")]
+        [InlineData("DetailForm2")]
+        public void PanelAndSettingsScreensOpenEditable(string caption)
+        {
+            using (MainForm main = Screens.Main())
+            {
+                Form form = Screens.Open(main, caption);
+                Assert.Equal(caption, form.GetType().Name);
+                Assert.Same(main, form.MdiParent);
+                Assert.All(form.Controls.Cast<Control>(), control => Assert.True(control.Enabled));
+            }
+        }
+
+        [Fact]
+        public void StartupSettingsLeaveTheConnectionTextWhenTheFileCannotBeRead()
+        {
+            ProgressNoticeForm.ConnectionText = "kept";
+            Environment.ExitCode = 3;
+            try
+            {
+                using (MainForm main = Screens.Main())
+                {
+                    Screens.Open(main, "ProgressNoticeForm");
+                    Assert.Equal("kept", ProgressNoticeForm.ConnectionText);
+                    Assert.Equal(0, Environment.ExitCode);
+                }
+            }
+            finally
+            {
+                Environment.ExitCode = 0;
+                ProgressNoticeForm.ConnectionText = null;
+            }
+        }
+
+        [Fact]
+        public void ViewOnlyFlagShowsTheNoticeAndDisablesTheControls()
+        {
+            AppSettings.gep = "view";
+            List<string> messages = new List<string>();
+            try
+            {
+                using (MainForm main = Screens.Main())
+                {
+                    RecordEditForm4 form = (RecordEditForm4)Screens.Open(main, "RecordEditForm4", messages);
+                    Assert.Equal(new[] { "[623912]" }, messages);
+                    Form notice = Application.OpenForms.Cast<Form>().Single(open => open.Text == "[624013]");
+                    notice.Close();
+                    Assert.False(form.StatusCombo.Enabled);
+                    Assert.False(form.TypeCombo.Enabled);
+                }
+            }
+            finally
+            {
+                AppSettings.gep = ResourceLookup.gil(65);
+            }
+        }
+
+        [Fact]
+        public void LayoutComesFromTheUsersOwnFileWhenItExists()
+        {
+            string folder = Layouts.Folder();
+            Layouts.Write(folder + "[1327809]user[614850]desk[614853]", "Own");
+            AppSettings.fsf = folder;
+            AppSettings.fts = "user";
+            AppSettings.ftv = "desk";
+            using (MainForm main = Screens.Main())
+            {
+                ReportForm4 form = (ReportForm4)Screens.Open(main, "ReportForm4");
+                Assert.Equal("Own", form.SummaryView.Columns.Single().Caption);
+                Assert.Empty(form.DetailView01.Columns);
+                DateTime monthEnd = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1).AddDays(-1);
+                Assert.Equal(monthEnd, Field<DateEdit>(form, "monthEndDateEdit").EditValue);
+            }
+        }
+
+        [Fact]
+        public void SharedLayoutMissingWarnsAndPresentNeedsTheHiddenPathParts()
+        {
+            string folder = Layouts.Folder();
+            AppSettings.fsf = folder;
+            List<string> messages = new List<string>();
+            using (MainForm main = Screens.Main())
+            {
+                DocumentGridForm form = (DocumentGridForm)Screens.Open(main, "DocumentGridForm", messages);
+                Assert.Equal(new[] { "[615250]" }, messages);
+                Assert.Empty(form.DocumentGridView.Columns);
+                // The per-user path is joined from an array whose length is a hidden constant.
+                Layouts.Write(folder + "[1599835]", "Shared");
+                Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "FilterForm4"));
+            }
+        }
+
+        private static string[] Items(ComboBoxEdit combo)
+        {
+            return Enumerable.Range(0, combo.Properties.Items.Count).Select(i => (string)combo.Properties.Items[i]).ToArray();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+    }
+}
