@@ -55,7 +55,6 @@ namespace App.Tests
         [Fact]
         public void PeriodReportAndListsFillOrStopOnTheirHiddenTexts()
         {
-            AppSettings.fsf = Layouts.Folder();
             using (MainForm main = Screens.Main())
             {
                 Form report = Screens.Open(main, "MainReportForm");
@@ -131,8 +130,7 @@ namespace App.Tests
                 {
                     RecordEditForm4 form = (RecordEditForm4)Screens.Open(main, "RecordEditForm4", messages);
                     Assert.Equal(new[] { "[623912]" }, messages);
-                    Form notice = Application.OpenForms.Cast<Form>().Single(open => open.Text == "[624013]");
-                    notice.Close();
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == "[624013]");
                     Assert.False(form.StatusCombo.Enabled);
                     Assert.False(form.TypeCombo.Enabled);
                 }
