@@ -92,6 +92,39 @@ namespace App.Forms
             this.barButtonItem4 = new BarButtonItem();
             this.barButtonItem5 = new BarButtonItem();
             this.barButtonItem6 = new BarButtonItem();
+            this.barButtonItem93 = new BarButtonItem();
+            this.barButtonItem94 = new BarButtonItem();
+            this.barButtonItem95 = new BarButtonItem();
+            this.barButtonItem96 = new BarButtonItem();
+            this.barButtonItem97 = new BarButtonItem();
+            this.barButtonItem98 = new BarButtonItem();
+            this.barButtonItem99 = new BarButtonItem();
+            this.barButtonItem100 = new BarButtonItem();
+            this.barButtonItem101 = new BarButtonItem();
+            this.barButtonItem102 = new BarButtonItem();
+            this.barButtonItem103 = new BarButtonItem();
+            this.barButtonItem104 = new BarButtonItem();
+            this.barButtonItem105 = new BarButtonItem();
+            this.barButtonItem106 = new BarButtonItem();
+            this.barButtonItem107 = new BarButtonItem();
+            this.barButtonItem108 = new BarButtonItem();
+            this.barButtonItem109 = new BarButtonItem();
+            this.barButtonItem110 = new BarButtonItem();
+            this.barButtonItem111 = new BarButtonItem();
+            this.barButtonItem112 = new BarButtonItem();
+            this.barButtonItem113 = new BarButtonItem();
+            this.barButtonItem114 = new BarButtonItem();
+            this.barButtonItem115 = new BarButtonItem();
+            this.barButtonItem116 = new BarButtonItem();
+            this.barButtonItem117 = new BarButtonItem();
+            this.barButtonItem118 = new BarButtonItem();
+            this.barButtonItem119 = new BarButtonItem();
+            this.barButtonItem120 = new BarButtonItem();
+            this.barButtonItem121 = new BarButtonItem();
+            this.barButtonItem122 = new BarButtonItem();
+            this.barButtonItem123 = new BarButtonItem();
+            this.barButtonItem124 = new BarButtonItem();
+            this.barButtonItem125 = new BarButtonItem();
             this.ribbonStatusBar1 = new RibbonStatusBar();
             this.barStaticItem1 = new BarStaticItem();
             this.barStaticItem2 = new BarStaticItem();
@@ -410,31 +443,64 @@ namespace App.Forms
             // 
             // ribbonPageGroup27
             // 
+            this.ribbonPageGroup27.ItemLinks.Add(this.barButtonItem93);
             this.ribbonPageGroup27.Name = "ribbonPageGroup27";
             this.ribbonPageGroup27.Text = "ribbonPageGroup27";
             // 
             // ribbonPageGroup28
             // 
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem94);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem95);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem96);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem97);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem98);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem99);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem100);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem101);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem102);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem103);
+            this.ribbonPageGroup28.ItemLinks.Add(this.barButtonItem104);
             this.ribbonPageGroup28.Name = "ribbonPageGroup28";
             this.ribbonPageGroup28.Text = "ribbonPageGroup28";
             // 
             // ribbonPageGroup29
             // 
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem105);
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem106);
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem107);
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem108);
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem109);
+            this.ribbonPageGroup29.ItemLinks.Add(this.barButtonItem110);
             this.ribbonPageGroup29.Name = "ribbonPageGroup29";
             this.ribbonPageGroup29.Text = "ribbonPageGroup29";
             // 
             // ribbonPageGroup30
             // 
+            this.ribbonPageGroup30.ItemLinks.Add(this.barButtonItem111);
+            this.ribbonPageGroup30.ItemLinks.Add(this.barButtonItem112);
+            this.ribbonPageGroup30.ItemLinks.Add(this.barButtonItem113);
+            this.ribbonPageGroup30.ItemLinks.Add(this.barButtonItem114);
+            this.ribbonPageGroup30.ItemLinks.Add(this.barButtonItem115);
             this.ribbonPageGroup30.Name = "ribbonPageGroup30";
             this.ribbonPageGroup30.Text = "ribbonPageGroup30";
             // 
             // ribbonPageGroup31
             // 
+            this.ribbonPageGroup31.ItemLinks.Add(this.barButtonItem116);
+            this.ribbonPageGroup31.ItemLinks.Add(this.barButtonItem117);
+            this.ribbonPageGroup31.ItemLinks.Add(this.barButtonItem118);
+            this.ribbonPageGroup31.ItemLinks.Add(this.barButtonItem119);
+            this.ribbonPageGroup31.ItemLinks.Add(this.barButtonItem120);
             this.ribbonPageGroup31.Name = "ribbonPageGroup31";
             this.ribbonPageGroup31.Text = "ribbonPageGroup31";
             // 
             // ribbonPageGroup32
             // 
+            this.ribbonPageGroup32.ItemLinks.Add(this.barButtonItem121);
+            this.ribbonPageGroup32.ItemLinks.Add(this.barButtonItem122);
+            this.ribbonPageGroup32.ItemLinks.Add(this.barButtonItem123);
+            this.ribbonPageGroup32.ItemLinks.Add(this.barButtonItem124);
+            this.ribbonPageGroup32.ItemLinks.Add(this.barButtonItem125);
             this.ribbonPageGroup32.Name = "ribbonPageGroup32";
             this.ribbonPageGroup32.Text = "ribbonPageGroup32";
             // 
@@ -499,6 +565,237 @@ namespace App.Forms
             this.barButtonItem6.Id = 6;
             this.barButtonItem6.Name = "barButtonItem6";
             this.barButtonItem6.ItemClick += new ItemClickEventHandler(this.barButtonItem6_ItemClick);
+            // 
+            // barButtonItem93
+            // 
+            this.barButtonItem93.Caption = "ActivationForm";
+            this.barButtonItem93.Id = 93;
+            this.barButtonItem93.Name = "barButtonItem93";
+            this.barButtonItem93.ItemClick += new ItemClickEventHandler(this.barButtonItem93_ItemClick);
+            // 
+            // barButtonItem94
+            // 
+            this.barButtonItem94.Caption = "RecordEditForm";
+            this.barButtonItem94.Id = 94;
+            this.barButtonItem94.Name = "barButtonItem94";
+            this.barButtonItem94.ItemClick += new ItemClickEventHandler(this.barButtonItem94_ItemClick);
+            // 
+            // barButtonItem95
+            // 
+            this.barButtonItem95.Caption = "DataGridForm";
+            this.barButtonItem95.Id = 95;
+            this.barButtonItem95.Name = "barButtonItem95";
+            this.barButtonItem95.ItemClick += new ItemClickEventHandler(this.barButtonItem95_ItemClick);
+            // 
+            // barButtonItem96
+            // 
+            this.barButtonItem96.Caption = "LookupListForm";
+            this.barButtonItem96.Id = 96;
+            this.barButtonItem96.Name = "barButtonItem96";
+            this.barButtonItem96.ItemClick += new ItemClickEventHandler(this.barButtonItem96_ItemClick);
+            // 
+            // barButtonItem97
+            // 
+            this.barButtonItem97.Caption = "GridSpinForm";
+            this.barButtonItem97.Id = 97;
+            this.barButtonItem97.Name = "barButtonItem97";
+            this.barButtonItem97.ItemClick += new ItemClickEventHandler(this.barButtonItem97_ItemClick);
+            // 
+            // barButtonItem98
+            // 
+            this.barButtonItem98.Caption = "MainWorkspaceForm";
+            this.barButtonItem98.Id = 98;
+            this.barButtonItem98.Name = "barButtonItem98";
+            this.barButtonItem98.ItemClick += new ItemClickEventHandler(this.barButtonItem98_ItemClick);
+            // 
+            // barButtonItem99
+            // 
+            this.barButtonItem99.Caption = "SearchListForm";
+            this.barButtonItem99.Id = 99;
+            this.barButtonItem99.Name = "barButtonItem99";
+            this.barButtonItem99.ItemClick += new ItemClickEventHandler(this.barButtonItem99_ItemClick);
+            // 
+            // barButtonItem100
+            // 
+            this.barButtonItem100.Caption = "FilterForm";
+            this.barButtonItem100.Id = 100;
+            this.barButtonItem100.Name = "barButtonItem100";
+            this.barButtonItem100.ItemClick += new ItemClickEventHandler(this.barButtonItem100_ItemClick);
+            // 
+            // barButtonItem101
+            // 
+            this.barButtonItem101.Caption = "SimpleEditForm";
+            this.barButtonItem101.Id = 101;
+            this.barButtonItem101.Name = "barButtonItem101";
+            this.barButtonItem101.ItemClick += new ItemClickEventHandler(this.barButtonItem101_ItemClick);
+            // 
+            // barButtonItem102
+            // 
+            this.barButtonItem102.Caption = "DetailEditForm";
+            this.barButtonItem102.Id = 102;
+            this.barButtonItem102.Name = "barButtonItem102";
+            this.barButtonItem102.ItemClick += new ItemClickEventHandler(this.barButtonItem102_ItemClick);
+            // 
+            // barButtonItem103
+            // 
+            this.barButtonItem103.Caption = "AboutForm";
+            this.barButtonItem103.Id = 103;
+            this.barButtonItem103.Name = "barButtonItem103";
+            this.barButtonItem103.ItemClick += new ItemClickEventHandler(this.barButtonItem103_ItemClick);
+            // 
+            // barButtonItem104
+            // 
+            this.barButtonItem104.Caption = "ProductEditForm";
+            this.barButtonItem104.Id = 104;
+            this.barButtonItem104.Name = "barButtonItem104";
+            this.barButtonItem104.ItemClick += new ItemClickEventHandler(this.barButtonItem104_ItemClick);
+            // 
+            // barButtonItem105
+            // 
+            this.barButtonItem105.Caption = "EntryForm";
+            this.barButtonItem105.Id = 105;
+            this.barButtonItem105.Name = "barButtonItem105";
+            this.barButtonItem105.ItemClick += new ItemClickEventHandler(this.barButtonItem105_ItemClick);
+            // 
+            // barButtonItem106
+            // 
+            this.barButtonItem106.Caption = "ReportForm";
+            this.barButtonItem106.Id = 106;
+            this.barButtonItem106.Name = "barButtonItem106";
+            this.barButtonItem106.ItemClick += new ItemClickEventHandler(this.barButtonItem106_ItemClick);
+            // 
+            // barButtonItem107
+            // 
+            this.barButtonItem107.Caption = "GridListForm";
+            this.barButtonItem107.Id = 107;
+            this.barButtonItem107.Name = "barButtonItem107";
+            this.barButtonItem107.ItemClick += new ItemClickEventHandler(this.barButtonItem107_ItemClick);
+            // 
+            // barButtonItem108
+            // 
+            this.barButtonItem108.Caption = "DateGridForm";
+            this.barButtonItem108.Id = 108;
+            this.barButtonItem108.Name = "barButtonItem108";
+            this.barButtonItem108.ItemClick += new ItemClickEventHandler(this.barButtonItem108_ItemClick);
+            // 
+            // barButtonItem109
+            // 
+            this.barButtonItem109.Caption = "ReportParametersForm";
+            this.barButtonItem109.Id = 109;
+            this.barButtonItem109.Name = "barButtonItem109";
+            this.barButtonItem109.ItemClick += new ItemClickEventHandler(this.barButtonItem109_ItemClick);
+            // 
+            // barButtonItem110
+            // 
+            this.barButtonItem110.Caption = "SummaryReportForm";
+            this.barButtonItem110.Id = 110;
+            this.barButtonItem110.Name = "barButtonItem110";
+            this.barButtonItem110.ItemClick += new ItemClickEventHandler(this.barButtonItem110_ItemClick);
+            // 
+            // barButtonItem111
+            // 
+            this.barButtonItem111.Caption = "DataListForm";
+            this.barButtonItem111.Id = 111;
+            this.barButtonItem111.Name = "barButtonItem111";
+            this.barButtonItem111.ItemClick += new ItemClickEventHandler(this.barButtonItem111_ItemClick);
+            // 
+            // barButtonItem112
+            // 
+            this.barButtonItem112.Caption = "DockedGridForm2";
+            this.barButtonItem112.Id = 112;
+            this.barButtonItem112.Name = "barButtonItem112";
+            this.barButtonItem112.ItemClick += new ItemClickEventHandler(this.barButtonItem112_ItemClick);
+            // 
+            // barButtonItem113
+            // 
+            this.barButtonItem113.Caption = "EntryForm2";
+            this.barButtonItem113.Id = 113;
+            this.barButtonItem113.Name = "barButtonItem113";
+            this.barButtonItem113.ItemClick += new ItemClickEventHandler(this.barButtonItem113_ItemClick);
+            // 
+            // barButtonItem114
+            // 
+            this.barButtonItem114.Caption = "FilterForm3";
+            this.barButtonItem114.Id = 114;
+            this.barButtonItem114.Name = "barButtonItem114";
+            this.barButtonItem114.ItemClick += new ItemClickEventHandler(this.barButtonItem114_ItemClick);
+            // 
+            // barButtonItem115
+            // 
+            this.barButtonItem115.Caption = "GridListForm2";
+            this.barButtonItem115.Id = 115;
+            this.barButtonItem115.Name = "barButtonItem115";
+            this.barButtonItem115.ItemClick += new ItemClickEventHandler(this.barButtonItem115_ItemClick);
+            // 
+            // barButtonItem116
+            // 
+            this.barButtonItem116.Caption = "ItemEditForm";
+            this.barButtonItem116.Id = 116;
+            this.barButtonItem116.Name = "barButtonItem116";
+            this.barButtonItem116.ItemClick += new ItemClickEventHandler(this.barButtonItem116_ItemClick);
+            // 
+            // barButtonItem117
+            // 
+            this.barButtonItem117.Caption = "ListForm2";
+            this.barButtonItem117.Id = 117;
+            this.barButtonItem117.Name = "barButtonItem117";
+            this.barButtonItem117.ItemClick += new ItemClickEventHandler(this.barButtonItem117_ItemClick);
+            // 
+            // barButtonItem118
+            // 
+            this.barButtonItem118.Caption = "LookupForm2";
+            this.barButtonItem118.Id = 118;
+            this.barButtonItem118.Name = "barButtonItem118";
+            this.barButtonItem118.ItemClick += new ItemClickEventHandler(this.barButtonItem118_ItemClick);
+            // 
+            // barButtonItem119
+            // 
+            this.barButtonItem119.Caption = "MainForm4";
+            this.barButtonItem119.Id = 119;
+            this.barButtonItem119.Name = "barButtonItem119";
+            this.barButtonItem119.ItemClick += new ItemClickEventHandler(this.barButtonItem119_ItemClick);
+            // 
+            // barButtonItem120
+            // 
+            this.barButtonItem120.Caption = "RecordEditorForm2";
+            this.barButtonItem120.Id = 120;
+            this.barButtonItem120.Name = "barButtonItem120";
+            this.barButtonItem120.ItemClick += new ItemClickEventHandler(this.barButtonItem120_ItemClick);
+            // 
+            // barButtonItem121
+            // 
+            this.barButtonItem121.Caption = "RecordGridForm";
+            this.barButtonItem121.Id = 121;
+            this.barButtonItem121.Name = "barButtonItem121";
+            this.barButtonItem121.ItemClick += new ItemClickEventHandler(this.barButtonItem121_ItemClick);
+            // 
+            // barButtonItem122
+            // 
+            this.barButtonItem122.Caption = "ReportFilterForm";
+            this.barButtonItem122.Id = 122;
+            this.barButtonItem122.Name = "barButtonItem122";
+            this.barButtonItem122.ItemClick += new ItemClickEventHandler(this.barButtonItem122_ItemClick);
+            // 
+            // barButtonItem123
+            // 
+            this.barButtonItem123.Caption = "ReportViewerForm";
+            this.barButtonItem123.Id = 123;
+            this.barButtonItem123.Name = "barButtonItem123";
+            this.barButtonItem123.ItemClick += new ItemClickEventHandler(this.barButtonItem123_ItemClick);
+            // 
+            // barButtonItem124
+            // 
+            this.barButtonItem124.Caption = "ServerSettingsForm";
+            this.barButtonItem124.Id = 124;
+            this.barButtonItem124.Name = "barButtonItem124";
+            this.barButtonItem124.ItemClick += new ItemClickEventHandler(this.barButtonItem124_ItemClick);
+            // 
+            // barButtonItem125
+            // 
+            this.barButtonItem125.Caption = "TimerDialog";
+            this.barButtonItem125.Id = 125;
+            this.barButtonItem125.Name = "barButtonItem125";
+            this.barButtonItem125.ItemClick += new ItemClickEventHandler(this.barButtonItem125_ItemClick);
             // 
             // ribbonStatusBar1
             // 
@@ -602,6 +899,171 @@ namespace App.Forms
         private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.ShowChild(new PriceListForm());
+        }
+
+        private void barButtonItem93_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ActivationForm());
+        }
+
+        private void barButtonItem94_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordEditForm());
+        }
+
+        private void barButtonItem95_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DataGridForm());
+        }
+
+        private void barButtonItem96_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new LookupListForm());
+        }
+
+        private void barButtonItem97_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridSpinForm());
+        }
+
+        private void barButtonItem98_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new MainWorkspaceForm());
+        }
+
+        private void barButtonItem99_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SearchListForm());
+        }
+
+        private void barButtonItem100_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterForm());
+        }
+
+        private void barButtonItem101_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SimpleEditForm());
+        }
+
+        private void barButtonItem102_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailEditForm());
+        }
+
+        private void barButtonItem103_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new AboutForm());
+        }
+
+        private void barButtonItem104_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ProductEditForm());
+        }
+
+        private void barButtonItem105_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new EntryForm());
+        }
+
+        private void barButtonItem106_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportForm());
+        }
+
+        private void barButtonItem107_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridListForm());
+        }
+
+        private void barButtonItem108_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DateGridForm());
+        }
+
+        private void barButtonItem109_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportParametersForm());
+        }
+
+        private void barButtonItem110_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SummaryReportForm());
+        }
+
+        private void barButtonItem111_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DataListForm());
+        }
+
+        private void barButtonItem112_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DockedGridForm2());
+        }
+
+        private void barButtonItem113_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new EntryForm2());
+        }
+
+        private void barButtonItem114_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterForm3());
+        }
+
+        private void barButtonItem115_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridListForm2());
+        }
+
+        private void barButtonItem116_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ItemEditForm());
+        }
+
+        private void barButtonItem117_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ListForm2());
+        }
+
+        private void barButtonItem118_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new LookupForm2());
+        }
+
+        private void barButtonItem119_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new MainForm4());
+        }
+
+        private void barButtonItem120_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordEditorForm2());
+        }
+
+        private void barButtonItem121_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordGridForm());
+        }
+
+        private void barButtonItem122_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportFilterForm());
+        }
+
+        private void barButtonItem123_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportViewerForm());
+        }
+
+        private void barButtonItem124_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ServerSettingsForm());
+        }
+
+        private void barButtonItem125_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new TimerDialog());
         }
 
     }
