@@ -128,10 +128,19 @@ namespace DevExpress.XtraEditors
             return new DateTimePicker { Format = DateTimePickerFormat.Short };
         }
 
+        /// <summary>A date the picker cannot show, such as the empty date, leaves it as it is.</summary>
         public override object EditValue
         {
             get { return ((DateTimePicker)this.Editor).Value; }
-            set { ((DateTimePicker)this.Editor).Value = Convert.ToDateTime(value); }
+            set
+            {
+                DateTime date = Convert.ToDateTime(value);
+                DateTimePicker picker = (DateTimePicker)this.Editor;
+                if (date >= picker.MinDate && date <= picker.MaxDate)
+                {
+                    picker.Value = date;
+                }
+            }
         }
     }
 

@@ -34,6 +34,19 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>A view without columns gets one for each field of the new data source.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (this.mainView != null && this.mainView.Columns.Count == 0)
+            {
+                foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(this.DataSource))
+                {
+                    this.mainView.Columns.Add(new GridColumn { FieldName = property.Name, Caption = property.Name });
+                }
+            }
+            base.OnDataSourceChanged(e);
+        }
+
         /// <summary>Creates the grid's window, so that it is ready before it is first shown.</summary>
         public void ForceInitialize()
         {
