@@ -190,11 +190,11 @@ namespace App.Forms
             comboMEHCEPTARIHAYBIRIM.EditValue = QueryStrings.Query10;
             // The five check boxes take Query11 to Query15 in this exact order. Shifting one index
             // silently moves a setting onto another box.
-            ceptelefontarihbirim.EditValue = PathBuilder.acwo(QueryStrings.Query11, "True");
-            mehceptelefontarihbirim.EditValue = PathBuilder.acwo(QueryStrings.Query12, "True");
-            acildurumbirim.EditValue = PathBuilder.acwo(QueryStrings.Query13, "True");
-            tarihsaatbirim.EditValue = PathBuilder.acwo(QueryStrings.Query14, "True");
-            aydogumtarihi.EditValue = PathBuilder.acwo(QueryStrings.Query15, "True");
+            ceptelefontarihbirim.EditValue = QueryStrings.Query11 == "True";
+            mehceptelefontarihbirim.EditValue = QueryStrings.Query12 == "True";
+            acildurumbirim.EditValue = QueryStrings.Query13 == "True";
+            tarihsaatbirim.EditValue = QueryStrings.Query14 == "True";
+            aydogumtarihi.EditValue = QueryStrings.Query15 == "True";
             // This runs before the lockout, so afko acts on DatabaseNameEdit even when the form
             // ends up view-only.
             ComboLoader.afko(DatabaseNameEdit);
