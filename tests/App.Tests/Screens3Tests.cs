@@ -128,11 +128,14 @@ namespace App.Tests
                 {
                     Form form = Screens.Open(main, "SettingsForm3");
                     Form config = Screens.Open(main, "ConfigForm");
+                    Form dateUnits = Screens.Open(main, "DetailSettingsForm");
                     Assert.Equal("GUN", Field<TextEdit>(form, "comboTARIHGUNBIRIM").Text);
                     Assert.Equal("AY", Field<TextEdit>(form, "comboMEHCEPTARIHAYBIRIM").Text);
                     Assert.True(Field<CheckEdit>(form, "ceptelefontarihbirim").Checked);
                     Assert.False(Field<CheckEdit>(form, "mehceptelefontarihbirim").Checked);
                     Assert.False(Field<CheckEdit>(form, "acildurumbirim").Checked);
+                    Assert.True(Field<CheckEdit>(dateUnits, "ceptelefontarihbirim").Checked);
+                    Assert.False(Field<CheckEdit>(dateUnits, "mehceptelefontarihbirim").Checked);
                     Assert.Equal(ResourceLookup.gil(69497), Field<ComboBoxEdit>(config, "comboBox2").Text);
                     Assert.Equal(ResourceLookup.gil(78823), Field<ComboBoxEdit>(config, "comboBox3").Text);
                 }

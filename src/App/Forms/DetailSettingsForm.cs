@@ -195,11 +195,11 @@ namespace App.Forms
             comboMEHCEPTARIHGUNBIRIM.EditValue = QueryStrings.Query09;
             comboMEHCEPTARIHAYBIRIM.EditValue = QueryStrings.Query10;
             // Query11 to Query15 feed the five check boxes in this order.
-            ceptelefontarihbirim.EditValue = PathBuilder.acwo(QueryStrings.Query11, "True");
-            mehceptelefontarihbirim.EditValue = PathBuilder.acwo(QueryStrings.Query12, "True");
-            acildurumbirim.EditValue = PathBuilder.acwo(QueryStrings.Query13, "True");
-            tarihsaatbirim.EditValue = PathBuilder.acwo(QueryStrings.Query14, "True");
-            aydogumtarihi.EditValue = PathBuilder.acwo(QueryStrings.Query15, "True");
+            ceptelefontarihbirim.EditValue = QueryStrings.Query11 == "True";
+            mehceptelefontarihbirim.EditValue = QueryStrings.Query12 == "True";
+            acildurumbirim.EditValue = QueryStrings.Query13 == "True";
+            tarihsaatbirim.EditValue = QueryStrings.Query14 == "True";
+            aydogumtarihi.EditValue = QueryStrings.Query15 == "True";
 
             // These run after the editors hold the loaded values and before the lockout. They
             // therefore run in view-only mode too.
