@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using App.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -52,6 +53,24 @@ namespace App.Tests
                 timer.Start();
                 action();
             }
+        }
+
+        /// <summary>A field of a screen, public or not.</summary>
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>The entries of a combo box, in order.</summary>
+        internal static object[] Items(ComboBoxEdit combo)
+        {
+            return Enumerable.Range(0, combo.Properties.Items.Count).Select(index => combo.Properties.Items[index]).ToArray();
+        }
+
+        /// <summary>The string table's markers for these ids.</summary>
+        internal static string[] Texts(params int[] ids)
+        {
+            return ids.Select(ResourceLookup.gil).ToArray();
         }
 
         private static string Text(Form form)

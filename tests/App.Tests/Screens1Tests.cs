@@ -9,6 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static App.Tests.Screens;
+
 namespace App.Tests
 {
     public class Screens1Tests
@@ -79,7 +81,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 ComboBoxEdit fields = Field<ComboBoxEdit>(Screens.Open(main, "ChartReportForm", messages), "fieldCombo");
-                Assert.Equal(Ids(936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383), Items(fields));
+                Assert.Equal(Texts(936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383), Items(fields));
                 Assert.Equal(0, fields.SelectedIndex);
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "ReportForm2", messages));
                 Assert.IsType<ReportPreviewForm>(Screens.Open(main, "ReportPreviewForm", messages));
@@ -108,7 +110,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 ComboBoxEdit types = Field<ComboBoxEdit>(Screens.Open(main, "DocumentEditForm", messages), "comboBoxEdit2");
-                Assert.Equal(Ids(952644, 952663, 939832, 952678, 941082), Items(types));
+                Assert.Equal(Texts(952644, 952663, 939832, 952678, 941082), Items(types));
                 Assert.Equal(0, types.SelectedIndex);
                 Assert.True(Screens.Open(main, "InvoiceForm", messages).Enabled);
                 Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
@@ -122,10 +124,10 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 ComboBoxEdit states = Field<ComboBoxEdit>(Screens.Open(main, "RecordEditForm5"), "comboBoxEdit16");
-                Assert.Equal(Ids(952644, 952678, 1605806), Items(states));
+                Assert.Equal(Texts(952644, 952678, 1605806), Items(states));
                 Assert.Equal(0, states.SelectedIndex);
                 ComboBoxEdit kinds = Field<ComboBoxEdit>(Screens.Open(main, "InputForm"), "comboBoxEdit2");
-                Assert.Equal(Ids(1266223, 1266472), Items(kinds));
+                Assert.Equal(Texts(1266223, 1266472), Items(kinds));
                 Form description = Screens.Open(main, "DescriptionForm");
                 Assert.Equal("note", Field<MemoEdit>(description, "memoEdit1").Text);
                 Assert.Equal(ResourceLookup.gil(74626), Field<MemoEdit>(description, "memoEdit4").Text);
@@ -214,24 +216,9 @@ namespace App.Tests
             }
         }
 
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static List<Form> Notices()
         {
             return Application.OpenForms.Cast<Form>().Where(form => form.Text == ResourceLookup.gil(624013)).ToList();
-        }
-
-        private static string[] Ids(params int[] ids)
-        {
-            return ids.Select(ResourceLookup.gil).ToArray();
-        }
-
-        private static string[] Items(ComboBoxEdit combo)
-        {
-            return Enumerable.Range(0, combo.Properties.Items.Count).Select(i => (string)combo.Properties.Items[i]).ToArray();
         }
     }
 }

@@ -10,6 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static App.Tests.Screens;
+
 namespace App.Tests
 {
     /// <summary>The screens of issue 7, opened from the main window's ribbon.</summary>
@@ -111,7 +113,7 @@ namespace App.Tests
                 Assert.Equal(Texts(1021656, 1368576, 1368587), Items(form, "comboBoxEdit2"));
                 Assert.Equal(Texts(1021656, 1233, 1262, 13259, 13313, 34622, 33788, 1415), Items(form, "comboBoxEdit3"));
                 Assert.Equal(Texts(1021656, 10384, 10084), Items(form, "comboBoxEdit4"));
-                Assert.Equal(13, Items(form, "comboBoxEdit5").Count);
+                Assert.Equal(13, Items(form, "comboBoxEdit5").Length);
                 Assert.Equal(ResourceLookup.gil(1141669), Items(form, "comboBoxEdit5").Last());
                 Assert.Equal(CodeTable.gho(530856), Field<ComboBoxEdit>(form, "comboBoxEdit5").SelectedIndex);
             }
@@ -276,15 +278,9 @@ namespace App.Tests
             }
         }
 
-        private static IEnumerable<string> Texts(params int[] ids) => ids.Select(ResourceLookup.gil);
-
-        private static List<object> Items(Control form, string combo)
+        private static object[] Items(Control form, string combo)
         {
-            var items = Field<ComboBoxEdit>(form, combo).Properties.Items;
-            return Enumerable.Range(0, items.Count).Select(index => items[index]).ToList();
+            return Screens.Items(Field<ComboBoxEdit>(form, combo));
         }
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
     }
 }

@@ -13,6 +13,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static App.Tests.Screens;
+
 namespace App.Tests
 {
     public class Screens3Tests
@@ -225,16 +227,6 @@ namespace App.Tests
             {
                 AppSettings.gcs = AppSettings.gct = AppSettings.gcu = null;
             }
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static IEnumerable<object> Items(ComboBoxEdit combo)
-        {
-            return Enumerable.Range(0, combo.Properties.Items.Count).Select(i => combo.Properties.Items[i]);
         }
 
         /// <summary>

@@ -9,6 +9,8 @@ using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static App.Tests.Screens;
+
 namespace App.Tests
 {
     public class Screens4Tests
@@ -31,24 +33,24 @@ namespace App.Tests
         [Fact]
         public void RecordScreensFillTheirListsAndStayEditable()
         {
-            string[] status = { "[1125602]", "[1582096]", "[1003]", "[612]" };
-            string[] types = { "[623]", "[1582107]", "[1080943]", "[952644]", "[861119]", "[1035103]", "[1035126]" };
+            string[] status = { ResourceLookup.gil(1125602), ResourceLookup.gil(1582096), ResourceLookup.gil(1003), ResourceLookup.gil(612) };
+            string[] types = { ResourceLookup.gil(623), ResourceLookup.gil(1582107), ResourceLookup.gil(1080943), ResourceLookup.gil(952644), ResourceLookup.gil(861119), ResourceLookup.gil(1035103), ResourceLookup.gil(1035126) };
             using (MainForm main = Screens.Main())
             {
                 Assert.True(Screens.Open(main, "ContactEditForm").Enabled);
                 RecordEditForm4 record = (RecordEditForm4)Screens.Open(main, "RecordEditForm4");
                 Assert.Equal(status, Items(record.StatusCombo));
                 Assert.Equal(types, Items(record.TypeCombo));
-                Assert.Equal("[1125602]", record.StatusCombo.Text);
+                Assert.Equal(ResourceLookup.gil(1125602), record.StatusCombo.Text);
                 Assert.True(record.StatusCombo.Enabled);
                 Form list = Screens.Open(main, "DockedGridForm");
                 Assert.Equal(15, Items(Field<ComboBoxEdit>(list, "firstFieldCombo")).Length);
-                Assert.Equal(status.Concat(new[] { "[615383]" }), Items(Field<ComboBoxEdit>(list, "secondFieldCombo")));
-                Assert.Equal(types.Concat(new[] { "[615383]" }), Items(Field<ComboBoxEdit>(list, "thirdFieldCombo")));
-                Assert.Equal(new[] { "[1463]", "[1450]", "[615383]" }, Items(Field<ComboBoxEdit>(list, "fourthFieldCombo")));
+                Assert.Equal(status.Concat(new[] { ResourceLookup.gil(615383) }), Items(Field<ComboBoxEdit>(list, "secondFieldCombo")));
+                Assert.Equal(types.Concat(new[] { ResourceLookup.gil(615383) }), Items(Field<ComboBoxEdit>(list, "thirdFieldCombo")));
+                Assert.Equal(new[] { ResourceLookup.gil(1463), ResourceLookup.gil(1450), ResourceLookup.gil(615383) }, Items(Field<ComboBoxEdit>(list, "fourthFieldCombo")));
                 LookupForm codes = (LookupForm)Screens.Open(main, "LookupForm");
-                Assert.Equal(new[] { "[1021656]", "[60753]", "[60744]" }, Items(codes.CategoryComboBox));
-                Assert.Equal("[1021656]", codes.CategoryComboBox.Text);
+                Assert.Equal(new[] { ResourceLookup.gil(1021656), ResourceLookup.gil(60753), ResourceLookup.gil(60744) }, Items(codes.CategoryComboBox));
+                Assert.Equal(ResourceLookup.gil(1021656), codes.CategoryComboBox.Text);
             }
         }
 
@@ -58,13 +60,13 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 Form report = Screens.Open(main, "MainReportForm");
-                string[] periods = Items(Field<ComboBoxEdit>(report, "comboBoxEdit1"));
+                object[] periods = Items(Field<ComboBoxEdit>(report, "comboBoxEdit1"));
                 Assert.Equal(12, periods.Length);
-                Assert.Equal(new[] { "[936263]", "[615383]" }, new[] { periods.First(), periods.Last() });
-                Assert.Equal("[936263]", Field<ComboBoxEdit>(report, "comboBoxEdit1").Text);
+                Assert.Equal(Texts(936263, 615383), new[] { periods.First(), periods.Last() });
+                Assert.Equal(ResourceLookup.gil(936263), Field<ComboBoxEdit>(report, "comboBoxEdit1").Text);
                 Assert.Equal(6, Items(Field<ComboBoxEdit>(report, "comboBoxEdit2")).Length);
                 Assert.Equal(3, Items(Field<ComboBoxEdit>(report, "comboBoxEdit3")).Length);
-                Assert.Contains("[1033523]", Assert.Throws<MySqlException>(() => Screens.Open(main, "ListForm")).Message);
+                Assert.Contains(ResourceLookup.gil(1033523), Assert.Throws<MySqlException>(() => Screens.Open(main, "ListForm")).Message);
                 // The last year of the list is the current date in a format from the string table.
                 Assert.Throws<FormatException>(() => Screens.Open(main, "ListForm3"));
             }
@@ -76,7 +78,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, "LookUpForm"));
-                Assert.Contains("[958242][1025324][958301]", error.Message);
+                Assert.Contains(ResourceLookup.gil(958242) + ResourceLookup.gil(1025324) + ResourceLookup.gil(958301), error.Message);
             }
         }
 
@@ -129,8 +131,8 @@ namespace App.Tests
                 using (MainForm main = Screens.Main())
                 {
                     RecordEditForm4 form = (RecordEditForm4)Screens.Open(main, "RecordEditForm4", messages);
-                    Assert.Equal(new[] { "[623912]" }, messages);
-                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == "[624013]");
+                    Assert.Equal(new[] { ResourceLookup.gil(623912) }, messages);
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == ResourceLookup.gil(624013));
                     Assert.False(form.StatusCombo.Enabled);
                     Assert.False(form.TypeCombo.Enabled);
                 }
@@ -145,7 +147,7 @@ namespace App.Tests
         public void LayoutComesFromTheUsersOwnFileWhenItExists()
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + "[1327809]user[614850]desk[614853]", "Own");
+            Layouts.Write(folder + ResourceLookup.gil(1327809) + "user" + ResourceLookup.gil(614850) + "desk" + ResourceLookup.gil(614853), "Own");
             AppSettings.fsf = folder;
             AppSettings.fts = "user";
             AppSettings.ftv = "desk";
@@ -168,22 +170,12 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 DocumentGridForm form = (DocumentGridForm)Screens.Open(main, "DocumentGridForm", messages);
-                Assert.Equal(new[] { "[615250]" }, messages);
+                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
                 Assert.Empty(form.DocumentGridView.Columns);
                 // The per-user path is joined from an array whose length is a hidden constant.
-                Layouts.Write(folder + "[1599835]", "Shared");
+                Layouts.Write(folder + ResourceLookup.gil(1599835), "Shared");
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "FilterForm4"));
             }
-        }
-
-        private static string[] Items(ComboBoxEdit combo)
-        {
-            return Enumerable.Range(0, combo.Properties.Items.Count).Select(i => (string)combo.Properties.Items[i]).ToArray();
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
     }
 }

@@ -9,6 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using Xunit;
 
+using static App.Tests.Screens;
+
 namespace App.Tests
 {
     public class Screens5Tests
@@ -220,16 +222,6 @@ namespace App.Tests
                 Assert.Empty(messages);
                 Assert.All(form.Controls.Cast<Control>(), control => Assert.True(control.Enabled));
             }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static IEnumerable<object> Items(ComboBoxEdit combo)
-        {
-            return Enumerable.Range(0, combo.Properties.Items.Count).Select(index => combo.Properties.Items[index]);
         }
     }
 }
