@@ -4,11 +4,10 @@
 // DevExpress library.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Repository;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
@@ -115,9 +114,6 @@ namespace DevExpress.XtraBars
 
     public class BarEditItem : BarItem
     {
-        public RepositoryItem Edit { get; set; }
-
-        public object EditValue { get; set; }
     }
 
     /// <summary>The items shown by one bar, group or status bar, in order.</summary>
@@ -163,10 +159,10 @@ namespace DevExpress.XtraBars
 
         public BarManager()
         {
-            this.Bars = new BarCollection(this);
+            this.Bars = new ItemCollection<Bar>((index, bar) => this.form?.Controls.Add(bar.Strip));
         }
 
-        public BarCollection Bars { get; private set; }
+        public ItemCollection<Bar> Bars { get; private set; }
 
         public Control Form
         {
@@ -177,33 +173,6 @@ namespace DevExpress.XtraBars
                 foreach (Bar bar in this.Bars)
                 {
                     value.Controls.Add(bar.Strip);
-                }
-            }
-        }
-
-        public class BarCollection : Collection<Bar>
-        {
-            private readonly BarManager manager;
-
-            internal BarCollection(BarManager manager)
-            {
-                this.manager = manager;
-            }
-
-            public void AddRange(Bar[] bars)
-            {
-                foreach (Bar bar in bars)
-                {
-                    this.Add(bar);
-                }
-            }
-
-            protected override void InsertItem(int index, Bar item)
-            {
-                base.InsertItem(index, item);
-                if (this.manager.form != null)
-                {
-                    this.manager.form.Controls.Add(item.Strip);
                 }
             }
         }
@@ -222,34 +191,10 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             this.LayoutStyle = ToolStripLayoutStyle.Flow;
-            this.Pages = new RibbonPageCollection(this);
+            this.Pages = new ItemCollection<RibbonPage>((index, page) => this.Items.Insert(index, page.Menu));
         }
 
-        public RibbonPageCollection Pages { get; private set; }
-
-        public class RibbonPageCollection : Collection<RibbonPage>
-        {
-            private readonly RibbonControl ribbon;
-
-            internal RibbonPageCollection(RibbonControl ribbon)
-            {
-                this.ribbon = ribbon;
-            }
-
-            public void AddRange(RibbonPage[] pages)
-            {
-                foreach (RibbonPage page in pages)
-                {
-                    this.Add(page);
-                }
-            }
-
-            protected override void InsertItem(int index, RibbonPage item)
-            {
-                base.InsertItem(index, item);
-                this.ribbon.Items.Insert(index, item.Menu);
-            }
-        }
+        public ItemCollection<RibbonPage> Pages { get; private set; }
     }
 
     public class RibbonPage : Component
@@ -258,7 +203,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPage()
         {
-            this.Groups = new RibbonPageGroupCollection(this);
+            this.Groups = new ItemCollection<RibbonPageGroup>((index, group) => this.Menu.DropDownItems.Insert(index, group.Menu));
         }
 
         public string Name { get; set; }
@@ -269,31 +214,7 @@ namespace DevExpress.XtraBars.Ribbon
             set { this.Menu.Text = value; }
         }
 
-        public RibbonPageGroupCollection Groups { get; private set; }
-
-        public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
-        {
-            private readonly RibbonPage page;
-
-            internal RibbonPageGroupCollection(RibbonPage page)
-            {
-                this.page = page;
-            }
-
-            public void AddRange(RibbonPageGroup[] groups)
-            {
-                foreach (RibbonPageGroup group in groups)
-                {
-                    this.Add(group);
-                }
-            }
-
-            protected override void InsertItem(int index, RibbonPageGroup item)
-            {
-                base.InsertItem(index, item);
-                this.page.Menu.DropDownItems.Insert(index, item.Menu);
-            }
-        }
+        public ItemCollection<RibbonPageGroup> Groups { get; private set; }
     }
 
     public class RibbonPageGroup : Component
@@ -335,7 +256,6 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockManager : Component
     {
-        public ContainerControl Form { get; set; }
     }
 
     public class DockPanel : System.Windows.Forms.Panel
@@ -352,7 +272,7 @@ namespace DevExpress.XtraBars.Alerter
     /// <summary>Shows short notices in a small window at the corner of the screen.</summary>
     public class AlertControl : Component
     {
-        public int AutoFormDelay { get; set; } = 7000;
+        private const int AutoFormDelay = 7000;
 
         public void Show(Form owner, string caption, string text)
         {
@@ -368,7 +288,7 @@ namespace DevExpress.XtraBars.Alerter
             notice.Controls.Add(new System.Windows.Forms.Label { Text = text, Dock = DockStyle.Fill, Padding = new Padding(8) });
             Rectangle area = Screen.PrimaryScreen.WorkingArea;
             notice.Location = new Point(area.Right - notice.Width, area.Bottom - notice.Height);
-            Timer timer = new Timer { Interval = this.AutoFormDelay };
+            Timer timer = new Timer { Interval = AutoFormDelay };
             timer.Tick += (sender, e) => notice.Close();
             notice.FormClosed += (sender, e) => timer.Dispose();
             notice.Show();

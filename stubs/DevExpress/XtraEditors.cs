@@ -158,26 +158,10 @@ namespace DevExpress.XtraEditors
         {
             return new NumericUpDown { Maximum = decimal.MaxValue, Minimum = decimal.MinValue };
         }
-
-        public override object EditValue
-        {
-            get { return ((NumericUpDown)this.Editor).Value; }
-            set { ((NumericUpDown)this.Editor).Value = Convert.ToDecimal(value); }
-        }
     }
 
     public class PictureEdit : BaseEdit
     {
-        protected override Control CreateEditor()
-        {
-            return new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
-        }
-
-        public override object EditValue
-        {
-            get { return ((PictureBox)this.Editor).Image; }
-            set { ((PictureBox)this.Editor).Image = value as Image; }
-        }
     }
 
     public class ColorEdit : BaseEdit
@@ -186,18 +170,10 @@ namespace DevExpress.XtraEditors
 
     public class RadioGroup : BaseEdit
     {
-        protected override Control CreateEditor()
-        {
-            return new FlowLayoutPanel();
-        }
     }
 
     public class ProgressBarControl : BaseEdit
     {
-        protected override Control CreateEditor()
-        {
-            return new ProgressBar();
-        }
     }
 
     /// <summary>A lookup editor: a drop-down list of the rows of its data source.</summary>
@@ -262,16 +238,6 @@ namespace DevExpress.XtraEditors
 
     public class SeparatorControl : Control
     {
-        public SeparatorControl()
-        {
-            this.Height = 10;
-        }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            e.Graphics.DrawLine(SystemPens.ControlDark, 0, this.Height / 2, this.Width, this.Height / 2);
-        }
     }
 }
 

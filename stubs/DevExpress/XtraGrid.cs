@@ -103,26 +103,16 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
-
         public bool ShowInCustomizationForm { get; set; } = true;
 
         public void Assign(OptionsColumn source)
         {
-            this.AllowEdit = source.AllowEdit;
             this.ShowInCustomizationForm = source.ShowInCustomizationForm;
         }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : ItemCollection<GridColumn>
     {
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn column in columns)
-            {
-                this.Add(column);
-            }
-        }
     }
 }
 
@@ -234,6 +224,35 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
 
         public string FormatString { get; set; }
+    }
+
+    /// <summary>A list that hands each item added to it on to its owner.</summary>
+    public class ItemCollection<T> : Collection<T>
+    {
+        private readonly Action<int, T> added;
+
+        public ItemCollection()
+        {
+        }
+
+        internal ItemCollection(Action<int, T> added)
+        {
+            this.added = added;
+        }
+
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+            {
+                this.Add(item);
+            }
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            this.added?.Invoke(index, item);
+        }
     }
 
     /// <summary>Which parts of a layout a restore applies; the stand-in applies all of them.</summary>
