@@ -136,6 +136,30 @@ namespace App.Forms
             this.barButtonItem48 = new BarButtonItem();
             this.barButtonItem49 = new BarButtonItem();
             this.barButtonItem50 = new BarButtonItem();
+            this.barButtonItem51 = new BarButtonItem();
+            this.barButtonItem52 = new BarButtonItem();
+            this.barButtonItem53 = new BarButtonItem();
+            this.barButtonItem54 = new BarButtonItem();
+            this.barButtonItem55 = new BarButtonItem();
+            this.barButtonItem56 = new BarButtonItem();
+            this.barButtonItem57 = new BarButtonItem();
+            this.barButtonItem58 = new BarButtonItem();
+            this.barButtonItem59 = new BarButtonItem();
+            this.barButtonItem60 = new BarButtonItem();
+            this.barButtonItem61 = new BarButtonItem();
+            this.barButtonItem62 = new BarButtonItem();
+            this.barButtonItem63 = new BarButtonItem();
+            this.barButtonItem64 = new BarButtonItem();
+            this.barButtonItem65 = new BarButtonItem();
+            this.barButtonItem66 = new BarButtonItem();
+            this.barButtonItem67 = new BarButtonItem();
+            this.barButtonItem68 = new BarButtonItem();
+            this.barButtonItem69 = new BarButtonItem();
+            this.barButtonItem70 = new BarButtonItem();
+            this.barButtonItem71 = new BarButtonItem();
+            this.barButtonItem72 = new BarButtonItem();
+            this.barButtonItem73 = new BarButtonItem();
+            this.barButtonItem74 = new BarButtonItem();
             this.barButtonItem75 = new BarButtonItem();
             this.barButtonItem76 = new BarButtonItem();
             this.barButtonItem77 = new BarButtonItem();
@@ -187,30 +211,6 @@ namespace App.Forms
             this.barButtonItem123 = new BarButtonItem();
             this.barButtonItem124 = new BarButtonItem();
             this.barButtonItem125 = new BarButtonItem();
-            this.barButtonItem51 = new BarButtonItem();
-            this.barButtonItem52 = new BarButtonItem();
-            this.barButtonItem53 = new BarButtonItem();
-            this.barButtonItem54 = new BarButtonItem();
-            this.barButtonItem55 = new BarButtonItem();
-            this.barButtonItem56 = new BarButtonItem();
-            this.barButtonItem57 = new BarButtonItem();
-            this.barButtonItem58 = new BarButtonItem();
-            this.barButtonItem59 = new BarButtonItem();
-            this.barButtonItem60 = new BarButtonItem();
-            this.barButtonItem61 = new BarButtonItem();
-            this.barButtonItem62 = new BarButtonItem();
-            this.barButtonItem63 = new BarButtonItem();
-            this.barButtonItem64 = new BarButtonItem();
-            this.barButtonItem65 = new BarButtonItem();
-            this.barButtonItem66 = new BarButtonItem();
-            this.barButtonItem67 = new BarButtonItem();
-            this.barButtonItem68 = new BarButtonItem();
-            this.barButtonItem69 = new BarButtonItem();
-            this.barButtonItem70 = new BarButtonItem();
-            this.barButtonItem71 = new BarButtonItem();
-            this.barButtonItem72 = new BarButtonItem();
-            this.barButtonItem73 = new BarButtonItem();
-            this.barButtonItem74 = new BarButtonItem();
             this.ribbonStatusBar1 = new RibbonStatusBar();
             this.barStaticItem1 = new BarStaticItem();
             this.barStaticItem2 = new BarStaticItem();
@@ -877,6 +877,7 @@ namespace App.Forms
             this.barButtonItem26.Id = 26;
             this.barButtonItem26.Name = "barButtonItem26";
             this.barButtonItem26.ItemClick += new ItemClickEventHandler(this.barButtonItem26_ItemClick);
+            // 
             // barButtonItem27
             // 
             this.barButtonItem27.Caption = "AnalysisForm";
@@ -1044,6 +1045,175 @@ namespace App.Forms
             this.barButtonItem50.Id = 50;
             this.barButtonItem50.Name = "barButtonItem50";
             this.barButtonItem50.ItemClick += new ItemClickEventHandler(this.barButtonItem50_ItemClick);
+            // 
+            // barButtonItem51
+            // 
+            this.barButtonItem51.Caption = "MainForm3";
+            this.barButtonItem51.Id = 51;
+            this.barButtonItem51.Name = "barButtonItem51";
+            this.barButtonItem51.ItemClick += new ItemClickEventHandler(this.barButtonItem51_ItemClick);
+            // 
+            // barButtonItem52
+            // 
+            this.barButtonItem52.Caption = "ReportListForm";
+            this.barButtonItem52.Id = 52;
+            this.barButtonItem52.Name = "barButtonItem52";
+            this.barButtonItem52.ItemClick += new ItemClickEventHandler(this.barButtonItem52_ItemClick);
+            // 
+            // barButtonItem53
+            // 
+            this.barButtonItem53.Caption = "ReportGridForm";
+            this.barButtonItem53.Id = 53;
+            this.barButtonItem53.Name = "barButtonItem53";
+            this.barButtonItem53.ItemClick += new ItemClickEventHandler(this.barButtonItem53_ItemClick);
+            // 
+            // barButtonItem54
+            // 
+            this.barButtonItem54.Caption = "ReportForm7";
+            this.barButtonItem54.Id = 54;
+            this.barButtonItem54.Name = "barButtonItem54";
+            this.barButtonItem54.ItemClick += new ItemClickEventHandler(this.barButtonItem54_ItemClick);
+            // 
+            // barButtonItem55
+            // 
+            this.barButtonItem55.Caption = "RibbonReportForm";
+            this.barButtonItem55.Id = 55;
+            this.barButtonItem55.Name = "barButtonItem55";
+            this.barButtonItem55.ItemClick += new ItemClickEventHandler(this.barButtonItem55_ItemClick);
+            // 
+            // barButtonItem56
+            // 
+            this.barButtonItem56.Caption = "SummaryForm";
+            this.barButtonItem56.Id = 56;
+            this.barButtonItem56.Name = "barButtonItem56";
+            this.barButtonItem56.ItemClick += new ItemClickEventHandler(this.barButtonItem56_ItemClick);
+            // 
+            // barButtonItem57
+            // 
+            this.barButtonItem57.Caption = "GridLayoutForm";
+            this.barButtonItem57.Id = 57;
+            this.barButtonItem57.Name = "barButtonItem57";
+            this.barButtonItem57.ItemClick += new ItemClickEventHandler(this.barButtonItem57_ItemClick);
+            // 
+            // barButtonItem58
+            // 
+            this.barButtonItem58.Caption = "PrintPreviewForm";
+            this.barButtonItem58.Id = 58;
+            this.barButtonItem58.Name = "barButtonItem58";
+            this.barButtonItem58.ItemClick += new ItemClickEventHandler(this.barButtonItem58_ItemClick);
+            // 
+            // barButtonItem59
+            // 
+            this.barButtonItem59.Caption = "ReportPreviewForm2";
+            this.barButtonItem59.Id = 59;
+            this.barButtonItem59.Name = "barButtonItem59";
+            this.barButtonItem59.ItemClick += new ItemClickEventHandler(this.barButtonItem59_ItemClick);
+            // 
+            // barButtonItem60
+            // 
+            this.barButtonItem60.Caption = "ItemPickerForm";
+            this.barButtonItem60.Id = 60;
+            this.barButtonItem60.Name = "barButtonItem60";
+            this.barButtonItem60.ItemClick += new ItemClickEventHandler(this.barButtonItem60_ItemClick);
+            // 
+            // barButtonItem61
+            // 
+            this.barButtonItem61.Caption = "RecordEditForm2";
+            this.barButtonItem61.Id = 61;
+            this.barButtonItem61.Name = "barButtonItem61";
+            this.barButtonItem61.ItemClick += new ItemClickEventHandler(this.barButtonItem61_ItemClick);
+            // 
+            // barButtonItem62
+            // 
+            this.barButtonItem62.Caption = "EntryEditForm";
+            this.barButtonItem62.Id = 62;
+            this.barButtonItem62.Name = "barButtonItem62";
+            this.barButtonItem62.ItemClick += new ItemClickEventHandler(this.barButtonItem62_ItemClick);
+            // 
+            // barButtonItem63
+            // 
+            this.barButtonItem63.Caption = "ItemDetailForm";
+            this.barButtonItem63.Id = 63;
+            this.barButtonItem63.Name = "barButtonItem63";
+            this.barButtonItem63.ItemClick += new ItemClickEventHandler(this.barButtonItem63_ItemClick);
+            // 
+            // barButtonItem64
+            // 
+            this.barButtonItem64.Caption = "DetailsForm";
+            this.barButtonItem64.Id = 64;
+            this.barButtonItem64.Name = "barButtonItem64";
+            this.barButtonItem64.ItemClick += new ItemClickEventHandler(this.barButtonItem64_ItemClick);
+            // 
+            // barButtonItem65
+            // 
+            this.barButtonItem65.Caption = "DetailForm";
+            this.barButtonItem65.Id = 65;
+            this.barButtonItem65.Name = "barButtonItem65";
+            this.barButtonItem65.ItemClick += new ItemClickEventHandler(this.barButtonItem65_ItemClick);
+            // 
+            // barButtonItem66
+            // 
+            this.barButtonItem66.Caption = "ConfigForm";
+            this.barButtonItem66.Id = 66;
+            this.barButtonItem66.Name = "barButtonItem66";
+            this.barButtonItem66.ItemClick += new ItemClickEventHandler(this.barButtonItem66_ItemClick);
+            // 
+            // barButtonItem67
+            // 
+            this.barButtonItem67.Caption = "SettingsForm";
+            this.barButtonItem67.Id = 67;
+            this.barButtonItem67.Name = "barButtonItem67";
+            this.barButtonItem67.ItemClick += new ItemClickEventHandler(this.barButtonItem67_ItemClick);
+            // 
+            // barButtonItem68
+            // 
+            this.barButtonItem68.Caption = "SettingsForm3";
+            this.barButtonItem68.Id = 68;
+            this.barButtonItem68.Name = "barButtonItem68";
+            this.barButtonItem68.ItemClick += new ItemClickEventHandler(this.barButtonItem68_ItemClick);
+            // 
+            // barButtonItem69
+            // 
+            this.barButtonItem69.Caption = "SettingsForm4";
+            this.barButtonItem69.Id = 69;
+            this.barButtonItem69.Name = "barButtonItem69";
+            this.barButtonItem69.ItemClick += new ItemClickEventHandler(this.barButtonItem69_ItemClick);
+            // 
+            // barButtonItem70
+            // 
+            this.barButtonItem70.Caption = "ScheduleForm";
+            this.barButtonItem70.Id = 70;
+            this.barButtonItem70.Name = "barButtonItem70";
+            this.barButtonItem70.ItemClick += new ItemClickEventHandler(this.barButtonItem70_ItemClick);
+            // 
+            // barButtonItem71
+            // 
+            this.barButtonItem71.Caption = "ComboSelectForm";
+            this.barButtonItem71.Id = 71;
+            this.barButtonItem71.Name = "barButtonItem71";
+            this.barButtonItem71.ItemClick += new ItemClickEventHandler(this.barButtonItem71_ItemClick);
+            // 
+            // barButtonItem72
+            // 
+            this.barButtonItem72.Caption = "FilterPanelForm2";
+            this.barButtonItem72.Id = 72;
+            this.barButtonItem72.Name = "barButtonItem72";
+            this.barButtonItem72.ItemClick += new ItemClickEventHandler(this.barButtonItem72_ItemClick);
+            // 
+            // barButtonItem73
+            // 
+            this.barButtonItem73.Caption = "FilterDialogForm";
+            this.barButtonItem73.Id = 73;
+            this.barButtonItem73.Name = "barButtonItem73";
+            this.barButtonItem73.ItemClick += new ItemClickEventHandler(this.barButtonItem73_ItemClick);
+            // 
+            // barButtonItem74
+            // 
+            this.barButtonItem74.Caption = "OptionsForm";
+            this.barButtonItem74.Id = 74;
+            this.barButtonItem74.Name = "barButtonItem74";
+            this.barButtonItem74.ItemClick += new ItemClickEventHandler(this.barButtonItem74_ItemClick);
+            // 
             // barButtonItem75
             // 
             this.barButtonItem75.Caption = "CalculationForm";
@@ -1169,6 +1339,7 @@ namespace App.Forms
             this.barButtonItem92.Id = 92;
             this.barButtonItem92.Name = "barButtonItem92";
             this.barButtonItem92.ItemClick += new ItemClickEventHandler(this.barButtonItem92_ItemClick);
+            // 
             // barButtonItem93
             // 
             this.barButtonItem93.Caption = "ActivationForm";
@@ -1399,173 +1570,6 @@ namespace App.Forms
             this.barButtonItem125.Id = 125;
             this.barButtonItem125.Name = "barButtonItem125";
             this.barButtonItem125.ItemClick += new ItemClickEventHandler(this.barButtonItem125_ItemClick);
-            // barButtonItem51
-            // 
-            this.barButtonItem51.Caption = "MainForm3";
-            this.barButtonItem51.Id = 51;
-            this.barButtonItem51.Name = "barButtonItem51";
-            this.barButtonItem51.ItemClick += new ItemClickEventHandler(this.barButtonItem51_ItemClick);
-            // 
-            // barButtonItem52
-            // 
-            this.barButtonItem52.Caption = "ReportListForm";
-            this.barButtonItem52.Id = 52;
-            this.barButtonItem52.Name = "barButtonItem52";
-            this.barButtonItem52.ItemClick += new ItemClickEventHandler(this.barButtonItem52_ItemClick);
-            // 
-            // barButtonItem53
-            // 
-            this.barButtonItem53.Caption = "ReportGridForm";
-            this.barButtonItem53.Id = 53;
-            this.barButtonItem53.Name = "barButtonItem53";
-            this.barButtonItem53.ItemClick += new ItemClickEventHandler(this.barButtonItem53_ItemClick);
-            // 
-            // barButtonItem54
-            // 
-            this.barButtonItem54.Caption = "ReportForm7";
-            this.barButtonItem54.Id = 54;
-            this.barButtonItem54.Name = "barButtonItem54";
-            this.barButtonItem54.ItemClick += new ItemClickEventHandler(this.barButtonItem54_ItemClick);
-            // 
-            // barButtonItem55
-            // 
-            this.barButtonItem55.Caption = "RibbonReportForm";
-            this.barButtonItem55.Id = 55;
-            this.barButtonItem55.Name = "barButtonItem55";
-            this.barButtonItem55.ItemClick += new ItemClickEventHandler(this.barButtonItem55_ItemClick);
-            // 
-            // barButtonItem56
-            // 
-            this.barButtonItem56.Caption = "SummaryForm";
-            this.barButtonItem56.Id = 56;
-            this.barButtonItem56.Name = "barButtonItem56";
-            this.barButtonItem56.ItemClick += new ItemClickEventHandler(this.barButtonItem56_ItemClick);
-            // 
-            // barButtonItem57
-            // 
-            this.barButtonItem57.Caption = "GridLayoutForm";
-            this.barButtonItem57.Id = 57;
-            this.barButtonItem57.Name = "barButtonItem57";
-            this.barButtonItem57.ItemClick += new ItemClickEventHandler(this.barButtonItem57_ItemClick);
-            // 
-            // barButtonItem58
-            // 
-            this.barButtonItem58.Caption = "PrintPreviewForm";
-            this.barButtonItem58.Id = 58;
-            this.barButtonItem58.Name = "barButtonItem58";
-            this.barButtonItem58.ItemClick += new ItemClickEventHandler(this.barButtonItem58_ItemClick);
-            // 
-            // barButtonItem59
-            // 
-            this.barButtonItem59.Caption = "ReportPreviewForm2";
-            this.barButtonItem59.Id = 59;
-            this.barButtonItem59.Name = "barButtonItem59";
-            this.barButtonItem59.ItemClick += new ItemClickEventHandler(this.barButtonItem59_ItemClick);
-            // 
-            // barButtonItem60
-            // 
-            this.barButtonItem60.Caption = "ItemPickerForm";
-            this.barButtonItem60.Id = 60;
-            this.barButtonItem60.Name = "barButtonItem60";
-            this.barButtonItem60.ItemClick += new ItemClickEventHandler(this.barButtonItem60_ItemClick);
-            // 
-            // barButtonItem61
-            // 
-            this.barButtonItem61.Caption = "RecordEditForm2";
-            this.barButtonItem61.Id = 61;
-            this.barButtonItem61.Name = "barButtonItem61";
-            this.barButtonItem61.ItemClick += new ItemClickEventHandler(this.barButtonItem61_ItemClick);
-            // 
-            // barButtonItem62
-            // 
-            this.barButtonItem62.Caption = "EntryEditForm";
-            this.barButtonItem62.Id = 62;
-            this.barButtonItem62.Name = "barButtonItem62";
-            this.barButtonItem62.ItemClick += new ItemClickEventHandler(this.barButtonItem62_ItemClick);
-            // 
-            // barButtonItem63
-            // 
-            this.barButtonItem63.Caption = "ItemDetailForm";
-            this.barButtonItem63.Id = 63;
-            this.barButtonItem63.Name = "barButtonItem63";
-            this.barButtonItem63.ItemClick += new ItemClickEventHandler(this.barButtonItem63_ItemClick);
-            // 
-            // barButtonItem64
-            // 
-            this.barButtonItem64.Caption = "DetailsForm";
-            this.barButtonItem64.Id = 64;
-            this.barButtonItem64.Name = "barButtonItem64";
-            this.barButtonItem64.ItemClick += new ItemClickEventHandler(this.barButtonItem64_ItemClick);
-            // 
-            // barButtonItem65
-            // 
-            this.barButtonItem65.Caption = "DetailForm";
-            this.barButtonItem65.Id = 65;
-            this.barButtonItem65.Name = "barButtonItem65";
-            this.barButtonItem65.ItemClick += new ItemClickEventHandler(this.barButtonItem65_ItemClick);
-            // 
-            // barButtonItem66
-            // 
-            this.barButtonItem66.Caption = "ConfigForm";
-            this.barButtonItem66.Id = 66;
-            this.barButtonItem66.Name = "barButtonItem66";
-            this.barButtonItem66.ItemClick += new ItemClickEventHandler(this.barButtonItem66_ItemClick);
-            // 
-            // barButtonItem67
-            // 
-            this.barButtonItem67.Caption = "SettingsForm";
-            this.barButtonItem67.Id = 67;
-            this.barButtonItem67.Name = "barButtonItem67";
-            this.barButtonItem67.ItemClick += new ItemClickEventHandler(this.barButtonItem67_ItemClick);
-            // 
-            // barButtonItem68
-            // 
-            this.barButtonItem68.Caption = "SettingsForm3";
-            this.barButtonItem68.Id = 68;
-            this.barButtonItem68.Name = "barButtonItem68";
-            this.barButtonItem68.ItemClick += new ItemClickEventHandler(this.barButtonItem68_ItemClick);
-            // 
-            // barButtonItem69
-            // 
-            this.barButtonItem69.Caption = "SettingsForm4";
-            this.barButtonItem69.Id = 69;
-            this.barButtonItem69.Name = "barButtonItem69";
-            this.barButtonItem69.ItemClick += new ItemClickEventHandler(this.barButtonItem69_ItemClick);
-            // 
-            // barButtonItem70
-            // 
-            this.barButtonItem70.Caption = "ScheduleForm";
-            this.barButtonItem70.Id = 70;
-            this.barButtonItem70.Name = "barButtonItem70";
-            this.barButtonItem70.ItemClick += new ItemClickEventHandler(this.barButtonItem70_ItemClick);
-            // 
-            // barButtonItem71
-            // 
-            this.barButtonItem71.Caption = "ComboSelectForm";
-            this.barButtonItem71.Id = 71;
-            this.barButtonItem71.Name = "barButtonItem71";
-            this.barButtonItem71.ItemClick += new ItemClickEventHandler(this.barButtonItem71_ItemClick);
-            // 
-            // barButtonItem72
-            // 
-            this.barButtonItem72.Caption = "FilterPanelForm2";
-            this.barButtonItem72.Id = 72;
-            this.barButtonItem72.Name = "barButtonItem72";
-            this.barButtonItem72.ItemClick += new ItemClickEventHandler(this.barButtonItem72_ItemClick);
-            // 
-            // barButtonItem73
-            // 
-            this.barButtonItem73.Caption = "FilterDialogForm";
-            this.barButtonItem73.Id = 73;
-            this.barButtonItem73.Name = "barButtonItem73";
-            this.barButtonItem73.ItemClick += new ItemClickEventHandler(this.barButtonItem73_ItemClick);
-            // 
-            // barButtonItem74
-            // 
-            this.barButtonItem74.Caption = "OptionsForm";
-            this.barButtonItem74.Id = 74;
-            this.barButtonItem74.Name = "barButtonItem74";
-            this.barButtonItem74.ItemClick += new ItemClickEventHandler(this.barButtonItem74_ItemClick);
             // 
             // ribbonStatusBar1
             // 
@@ -1891,6 +1895,126 @@ namespace App.Forms
             this.ShowChild(new TrialNoticeForm());
         }
 
+        private void barButtonItem51_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new MainForm3());
+        }
+
+        private void barButtonItem52_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportListForm());
+        }
+
+        private void barButtonItem53_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportGridForm());
+        }
+
+        private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportForm7());
+        }
+
+        private void barButtonItem55_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RibbonReportForm());
+        }
+
+        private void barButtonItem56_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SummaryForm());
+        }
+
+        private void barButtonItem57_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new GridLayoutForm());
+        }
+
+        private void barButtonItem58_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new PrintPreviewForm());
+        }
+
+        private void barButtonItem59_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ReportPreviewForm2());
+        }
+
+        private void barButtonItem60_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ItemPickerForm());
+        }
+
+        private void barButtonItem61_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new RecordEditForm2());
+        }
+
+        private void barButtonItem62_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new EntryEditForm());
+        }
+
+        private void barButtonItem63_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ItemDetailForm());
+        }
+
+        private void barButtonItem64_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailsForm());
+        }
+
+        private void barButtonItem65_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new DetailForm());
+        }
+
+        private void barButtonItem66_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ConfigForm());
+        }
+
+        private void barButtonItem67_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SettingsForm());
+        }
+
+        private void barButtonItem68_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SettingsForm3());
+        }
+
+        private void barButtonItem69_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new SettingsForm4());
+        }
+
+        private void barButtonItem70_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ScheduleForm());
+        }
+
+        private void barButtonItem71_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new ComboSelectForm());
+        }
+
+        private void barButtonItem72_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterPanelForm2());
+        }
+
+        private void barButtonItem73_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new FilterDialogForm());
+        }
+
+        private void barButtonItem74_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            this.ShowChild(new OptionsForm());
+        }
+
         private void barButtonItem75_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.ShowChild(new CalculationForm());
@@ -2145,127 +2269,6 @@ namespace App.Forms
         {
             this.ShowChild(new TimerDialog());
         }
-
-        private void barButtonItem51_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new MainForm3());
-        }
-
-        private void barButtonItem52_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ReportListForm());
-        }
-
-        private void barButtonItem53_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ReportGridForm());
-        }
-
-        private void barButtonItem54_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ReportForm7());
-        }
-
-        private void barButtonItem55_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new RibbonReportForm());
-        }
-
-        private void barButtonItem56_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new SummaryForm());
-        }
-
-        private void barButtonItem57_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new GridLayoutForm());
-        }
-
-        private void barButtonItem58_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new PrintPreviewForm());
-        }
-
-        private void barButtonItem59_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ReportPreviewForm2());
-        }
-
-        private void barButtonItem60_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ItemPickerForm());
-        }
-
-        private void barButtonItem61_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new RecordEditForm2());
-        }
-
-        private void barButtonItem62_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new EntryEditForm());
-        }
-
-        private void barButtonItem63_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ItemDetailForm());
-        }
-
-        private void barButtonItem64_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new DetailsForm());
-        }
-
-        private void barButtonItem65_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new DetailForm());
-        }
-
-        private void barButtonItem66_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ConfigForm());
-        }
-
-        private void barButtonItem67_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new SettingsForm());
-        }
-
-        private void barButtonItem68_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new SettingsForm3());
-        }
-
-        private void barButtonItem69_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new SettingsForm4());
-        }
-
-        private void barButtonItem70_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ScheduleForm());
-        }
-
-        private void barButtonItem71_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new ComboSelectForm());
-        }
-
-        private void barButtonItem72_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new FilterPanelForm2());
-        }
-
-        private void barButtonItem73_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new FilterDialogForm());
-        }
-
-        private void barButtonItem74_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            this.ShowChild(new OptionsForm());
-        }
-
     }
 
     public sealed partial class BrowserForm
