@@ -96,12 +96,6 @@ namespace DevExpress.XtraEditors
             return checkBox;
         }
 
-        public override string Text
-        {
-            get { return this.Editor.Text; }
-            set { this.Editor.Text = value; }
-        }
-
         public bool Checked
         {
             get { return ((CheckBox)this.Editor).Checked; }

@@ -19,6 +19,9 @@ namespace App.Tests
         internal static readonly string ConnectionString = ConfigurationManager
             .OpenExeConfiguration(typeof(MainForm).Assembly.Location).ConnectionStrings.ConnectionStrings["App"].ConnectionString;
 
+        /// <summary>The twelve period entries the screens' period lists offer, in order.</summary>
+        internal static readonly string[] Periods = Texts(936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383);
+
         /// <summary>The main window as the start builds it, shown.</summary>
         internal static MainForm Main()
         {

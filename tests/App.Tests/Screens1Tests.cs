@@ -81,7 +81,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 ComboBoxEdit fields = Field<ComboBoxEdit>(Screens.Open(main, "ChartReportForm", messages), "fieldCombo");
-                Assert.Equal(Texts(936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383), Items(fields));
+                Assert.Equal(Periods, Items(fields));
                 Assert.Equal(0, fields.SelectedIndex);
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "ReportForm2", messages));
                 Assert.IsType<ReportPreviewForm>(Screens.Open(main, "ReportPreviewForm", messages));

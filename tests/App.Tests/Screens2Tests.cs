@@ -24,7 +24,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 AnalysisForm form = (AnalysisForm)Screens.Open(main, "AnalysisForm", messages);
-                Assert.Equal(Texts(936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383), Items(form, "cbDesKarne"));
+                Assert.Equal(Periods, Items(form, "cbDesKarne"));
                 Assert.Equal(CodeTable.gho(105744), Field<ComboBoxEdit>(form, "cbDesKarne").SelectedIndex);
                 Assert.Equal(Texts(961337, 961352, 615383), Items(form, "cbTip"));
                 Assert.Empty(messages);

@@ -19,9 +19,6 @@ namespace App.Tests
 {
     public class Screens3Tests
     {
-        private static readonly string[] Periods = new[] { 936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383 }
-            .Select(ResourceLookup.gil).ToArray();
-
         [Fact]
         public void StockListBindsStockItemsWhenTheSharedLayoutIsMissing()
         {

@@ -15,8 +15,6 @@ namespace App.Tests
 {
     public class Screens5Tests
     {
-        private static readonly int[] Periods = { 936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383 };
-
         [Fact]
         public void ServerSettingsFormStopsInItsOwnConstructorWhenTheSettingsFileLacksItsKeys()
         {
@@ -77,7 +75,7 @@ namespace App.Tests
             {
                 Form form = Screens.Open(main, "DockedGridForm2");
                 ComboBoxEdit typeCombo = Field<ComboBoxEdit>(form, "typeCombo");
-                Assert.Equal(Periods.Select(ResourceLookup.gil), Items(typeCombo));
+                Assert.Equal(Periods, Items(typeCombo));
                 Assert.Equal(CodeTable.GetValue(767080), typeCombo.SelectedIndex);
                 Assert.Empty(Field<GridView>(form, "gridView").Columns);
             }
