@@ -116,7 +116,7 @@ namespace App.Forms
                 MySqlDataReader mySqlDataReader = command.ExecuteReader();
                 while (mySqlDataReader.Read())
                 {
-                    int index2 = this.returnTypeCombo.Properties.Items.IndexOf(Convert.ToString(mySqlDataReader[ResourceLookup.GetString(1543682)]));
+                    index = this.returnTypeCombo.Properties.Items.IndexOf(Convert.ToString(mySqlDataReader[ResourceLookup.GetString(1543682)]));
                 }
                 mySqlConnection.Close();
             }
@@ -124,9 +124,8 @@ namespace App.Forms
             {
                 if (mySqlConnection != null) mySqlConnection.Dispose();
             }
-            // This is set after the query, so the code-table index must be valid for the combo's
-            // items as they stand at that point.
-            this.returnTypeCombo.SelectedIndex = CodeTable.GetInt32(705876);
+            // The return type the query found is selected; with no row the default entry stays.
+            this.returnTypeCombo.SelectedIndex = index;
             // Users without the expected Permission value get a modal warning. Then every
             // top-level control takes the same code-table flag, and nested controls follow their
             // container.

@@ -273,13 +273,14 @@ namespace App.Forms
             }
             // The current date goes in exactly as aarp returns it. The month end below is built
             // from year, month and day, so its time of day is always midnight.
-            currentDateEdit.EditValue = DateProvider.aarp();
+            DateTime now = DateProvider.aarp();
+            currentDateEdit.EditValue = now;
             // Starting from the first of the month keeps AddMonths from clamping a late day such
             // as the 31st. The first of the next month minus one day is always the last day of
             // this one: in a February of a leap year that gives the 29th, in April the 30th, and
             // in December the year rolls over and back to the 31st. Year, Month and the value on
-            // the line above come from three separate DateProvider.aarp calls.
-            monthEndDateEdit.EditValue = new DateTime(DateProvider.aarp().Year, DateProvider.aarp().Month, 1).AddMonths(1).AddDays(-1);
+            // the line above come from the one DateProvider.aarp call.
+            monthEndDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1).AddDays(-1);
         }
     }
 }
