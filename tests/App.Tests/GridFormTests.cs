@@ -12,11 +12,11 @@ namespace App.Tests
         public void GridFormRestoresTheUsersLayoutOverTheSharedOne()
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(1606352), "Shared");
-            Layouts.Write(folder + ResourceLookup.gil(1605982) + "user" + ResourceLookup.gil(614850) + "desk" + ResourceLookup.gil(614853), "Own");
-            AppSettings.fsf = folder;
-            AppSettings.fts = "user";
-            AppSettings.ftv = "desk";
+            Layouts.Write(folder + ResourceLookup.GetString(1606352), "Shared");
+            Layouts.Write(folder + ResourceLookup.GetString(1605982) + "user" + ResourceLookup.GetString(614850) + "desk" + ResourceLookup.GetString(614853), "Own");
+            AppSettings.BaseFolder = folder;
+            AppSettings.UserCode = "user";
+            AppSettings.TerminalCode = "desk";
             using (MainForm main = Screens.Main())
             {
                 GridForm form = (GridForm)Screens.Open(main, "GridForm");
@@ -27,12 +27,12 @@ namespace App.Tests
         [Fact]
         public void GridFormWarnsWhenTheSharedLayoutIsMissing()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 GridForm form = (GridForm)Screens.Open(main, "GridForm", messages);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.Empty(form.DataView.Columns);
             }
         }

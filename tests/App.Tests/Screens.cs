@@ -73,7 +73,7 @@ namespace App.Tests
         /// <summary>The string table's markers for these ids.</summary>
         internal static string[] Texts(params int[] ids)
         {
-            return ids.Select(ResourceLookup.gil).ToArray();
+            return ids.Select(ResourceLookup.GetString).ToArray();
         }
 
         private static string Text(Form form)

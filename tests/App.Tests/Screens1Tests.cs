@@ -23,12 +23,12 @@ namespace App.Tests
         [InlineData("ReportForm5", 4)]
         public void GridScreensWarnOncePerGridWhenTheSharedLayoutIsMissing(string screen, int grids)
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 Screens.Open(main, screen, messages);
-                Assert.Equal(Enumerable.Repeat(ResourceLookup.gil(615250), grids), messages);
+                Assert.Equal(Enumerable.Repeat(ResourceLookup.GetString(615250), grids), messages);
             }
         }
 
@@ -41,8 +41,8 @@ namespace App.Tests
         public void GridScreensStopOnTheTableSizedUserPathWhenTheSharedLayoutExists(string screen, int sharedFile)
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(sharedFile), "Shared");
-            AppSettings.fsf = folder;
+            Layouts.Write(folder + ResourceLookup.GetString(sharedFile), "Shared");
+            AppSettings.BaseFolder = folder;
             using (MainForm main = Screens.Main())
             {
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, screen));
@@ -56,8 +56,8 @@ namespace App.Tests
         [InlineData("ReportForm5", "mainView", "other", false)]
         public void GridMenusAndFilteringFollowTheUsersSettings(string screen, string view, string setting, bool allowed)
         {
-            AppSettings.fsf = Layouts.Folder();
-            AppSettings.gcs = AppSettings.gct = AppSettings.gcu = setting;
+            AppSettings.BaseFolder = Layouts.Folder();
+            AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = setting;
             try
             {
                 using (MainForm main = Screens.Main())
@@ -70,7 +70,7 @@ namespace App.Tests
             }
             finally
             {
-                AppSettings.gcs = AppSettings.gct = AppSettings.gcu = null;
+                AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = null;
             }
         }
 
@@ -98,14 +98,14 @@ namespace App.Tests
                 Assert.False(view.Columns[0].OptionsColumn.ShowInCustomizationForm);
                 Assert.All(view.Columns.Skip(1), column => Assert.True(column.OptionsColumn.ShowInCustomizationForm));
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, "ItemEditForm2"));
-                Assert.Contains(ResourceLookup.gil(1559666) + ResourceTexts.ResourceText03, error.Message);
+                Assert.Contains(ResourceLookup.GetString(1559666) + ResourceTexts.ResourceText03, error.Message);
             }
         }
 
         [Fact]
         public void DocumentEntryOffersItsFiveTypesAndInvoiceOpensEditable()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
@@ -113,7 +113,7 @@ namespace App.Tests
                 Assert.Equal(Texts(952644, 952663, 939832, 952678, 941082), Items(types));
                 Assert.Equal(0, types.SelectedIndex);
                 Assert.True(Screens.Open(main, "InvoiceForm", messages).Enabled);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
             }
         }
 
@@ -130,7 +130,7 @@ namespace App.Tests
                 Assert.Equal(Texts(1266223, 1266472), Items(kinds));
                 Form description = Screens.Open(main, "DescriptionForm");
                 Assert.Equal("note", Field<MemoEdit>(description, "memoEdit1").Text);
-                Assert.Equal(ResourceLookup.gil(74626), Field<MemoEdit>(description, "memoEdit4").Text);
+                Assert.Equal(ResourceLookup.GetString(74626), Field<MemoEdit>(description, "memoEdit4").Text);
             }
         }
 
@@ -158,20 +158,20 @@ namespace App.Tests
         [Fact]
         public void SimpleGridOnlyAnnouncesForTheMessageValueOfItsDataGate()
         {
-            AppSettings.fsf = Layouts.Folder();
-            AppSettings.SimpleGridPermission = ResourceLookup.gil(1);
+            AppSettings.BaseFolder = Layouts.Folder();
+            AppSettings.SimpleGridPermission = ResourceLookup.GetString(1);
             List<string> messages = new List<string>();
             try
             {
                 using (MainForm main = Screens.Main())
                 {
                     Screens.Open(main, "SimpleGridForm", messages);
-                    Assert.Equal(new[] { ResourceLookup.gil(615250), ResourceLookup.gil(12) }, messages);
+                    Assert.Equal(new[] { ResourceLookup.GetString(615250), ResourceLookup.GetString(12) }, messages);
                 }
             }
             finally
             {
-                AppSettings.SimpleGridPermission = ResourceLookup.gil(65);
+                AppSettings.SimpleGridPermission = ResourceLookup.GetString(65);
             }
         }
 
@@ -203,7 +203,7 @@ namespace App.Tests
                 {
                     int notices = Notices().Count;
                     ComboBoxEdit states = Field<ComboBoxEdit>(Screens.Open(main, "RecordEditForm5", messages), "comboBoxEdit16");
-                    Assert.Equal(new[] { ResourceLookup.gil(623912) }, messages);
+                    Assert.Equal(new[] { ResourceLookup.GetString(623912) }, messages);
                     Assert.Equal(notices + 1, Notices().Count);
                     Notices().ForEach(notice => notice.Close());
                     Assert.False(states.Enabled);
@@ -212,13 +212,13 @@ namespace App.Tests
             }
             finally
             {
-                AppSettings.EditReadOnlyMode = ResourceLookup.gil(65);
+                AppSettings.EditReadOnlyMode = ResourceLookup.GetString(65);
             }
         }
 
         private static List<Form> Notices()
         {
-            return Application.OpenForms.Cast<Form>().Where(form => form.Text == ResourceLookup.gil(624013)).ToList();
+            return Application.OpenForms.Cast<Form>().Where(form => form.Text == ResourceLookup.GetString(624013)).ToList();
         }
     }
 }

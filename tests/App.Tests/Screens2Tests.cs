@@ -25,7 +25,7 @@ namespace App.Tests
             {
                 AnalysisForm form = (AnalysisForm)Screens.Open(main, "AnalysisForm", messages);
                 Assert.Equal(Periods, Items(form, "cbDesKarne"));
-                Assert.Equal(CodeTable.gho(105744), Field<ComboBoxEdit>(form, "cbDesKarne").SelectedIndex);
+                Assert.Equal(CodeTable.GetInt(105744), Field<ComboBoxEdit>(form, "cbDesKarne").SelectedIndex);
                 Assert.Equal(Texts(961337, 961352, 615383), Items(form, "cbTip"));
                 Assert.Empty(messages);
             }
@@ -34,12 +34,12 @@ namespace App.Tests
         [Fact]
         public void DashboardWarnsForEachOfItsFourGridsWithoutASharedLayout()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 DashboardForm form = (DashboardForm)Screens.Open(main, "DashboardForm", messages);
-                Assert.Equal(Enumerable.Repeat(ResourceLookup.gil(615250), 4), messages);
+                Assert.Equal(Enumerable.Repeat(ResourceLookup.GetString(615250), 4), messages);
                 Assert.Equal(new[] { "", "", "", "" }, new[] { "MSQorgu", "SqlQorgu", "ListQorgu", "DetailQorgu" }.Select(name => Field<string>(form, name)));
             }
         }
@@ -49,12 +49,12 @@ namespace App.Tests
         [InlineData("GridViewForm", "layoutPath")]
         public void GridScreensWarnAndKeepNoLayoutWithoutASharedLayout(string caption, string pathField)
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 Form form = Screens.Open(main, caption, messages);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.Equal("", Field<string>(form, pathField));
                 Assert.Empty(Field<GridView>(form, "gridView").Columns);
             }
@@ -63,13 +63,13 @@ namespace App.Tests
         [Fact]
         public void ReportGridPanelWarnsForBothItsGridsWithoutSharedLayouts()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             ReportGridPanel panel = null;
             Screens.ClosingModals(() => panel = new ReportGridPanel(), messages);
             using (panel)
             {
-                Assert.Equal(new[] { ResourceLookup.gil(615250), ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250), ResourceLookup.GetString(615250) }, messages);
                 Assert.Equal(new[] { "", "" }, new[] { Field<string>(panel, "mainFile"), Field<string>(panel, "detailFile") });
             }
         }
@@ -80,11 +80,11 @@ namespace App.Tests
         [InlineData("ReportForm3", 1319865)]
         public void ListsAndReportsFailAtTheServerOnTheirHiddenQueryText(string caption, int queryId)
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             using (MainForm main = Screens.Main())
             {
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, caption));
-                Assert.Contains(ResourceLookup.gil(queryId), error.Message);
+                Assert.Contains(ResourceLookup.GetString(queryId), error.Message);
                 Assert.Empty(main.MdiChildren);
             }
         }
@@ -92,14 +92,14 @@ namespace App.Tests
         [Fact]
         public void RecordListFormFillsItsTypeComboAndWarnsWithoutASharedLayout()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 RecordListForm form = (RecordListForm)Screens.Open(main, "RecordListForm", messages);
                 Assert.Equal(Texts(952644, 939832), Items(form, "comboBoxEdit1"));
-                Assert.Equal(CodeTable.gho(454288), Field<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(CodeTable.GetInt(454288), Field<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.Equal("", Field<string>(form, "sourceQuery"));
             }
         }
@@ -114,8 +114,8 @@ namespace App.Tests
                 Assert.Equal(Texts(1021656, 1233, 1262, 13259, 13313, 34622, 33788, 1415), Items(form, "comboBoxEdit3"));
                 Assert.Equal(Texts(1021656, 10384, 10084), Items(form, "comboBoxEdit4"));
                 Assert.Equal(13, Items(form, "comboBoxEdit5").Length);
-                Assert.Equal(ResourceLookup.gil(1141669), Items(form, "comboBoxEdit5").Last());
-                Assert.Equal(CodeTable.gho(530856), Field<ComboBoxEdit>(form, "comboBoxEdit5").SelectedIndex);
+                Assert.Equal(ResourceLookup.GetString(1141669), Items(form, "comboBoxEdit5").Last());
+                Assert.Equal(CodeTable.GetInt(530856), Field<ComboBoxEdit>(form, "comboBoxEdit5").SelectedIndex);
             }
         }
 
@@ -183,13 +183,13 @@ namespace App.Tests
             int exitCode = Environment.ExitCode;
             TrialNoticeForm.ServerName = null;
             TrialNoticeForm.ConnectionText = null;
-            Environment.ExitCode = CodeTable.gho(85100) + 1;
+            Environment.ExitCode = CodeTable.GetInt(85100) + 1;
             try
             {
                 using (MainForm main = Screens.Main())
                 {
                     Screens.Open(main, "TrialNoticeForm");
-                    Assert.Equal(CodeTable.gho(85100), Environment.ExitCode);
+                    Assert.Equal(CodeTable.GetInt(85100), Environment.ExitCode);
                     Assert.Null(TrialNoticeForm.ServerName);
                     Assert.Null(TrialNoticeForm.ConnectionText);
                 }
@@ -218,15 +218,15 @@ namespace App.Tests
                 using (MainForm main = Screens.Main())
                 {
                     AnalysisForm form = (AnalysisForm)Screens.Open(main, "AnalysisForm", messages);
-                    Assert.Equal(new[] { ResourceLookup.gil(623912) }, messages);
-                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == ResourceLookup.gil(624013));
+                    Assert.Equal(new[] { ResourceLookup.GetString(623912) }, messages);
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == ResourceLookup.GetString(624013));
                     Assert.NotEmpty(form.Controls);
-                    Assert.All(form.Controls.Cast<Control>(), control => Assert.Equal(CodeTable.gho(105752) != 0, control.Enabled));
+                    Assert.All(form.Controls.Cast<Control>(), control => Assert.Equal(CodeTable.GetInt(105752) != 0, control.Enabled));
                 }
             }
             finally
             {
-                AppSettings.ViewOnlyFlag = ResourceLookup.gil(65);
+                AppSettings.ViewOnlyFlag = ResourceLookup.GetString(65);
             }
         }
 
@@ -235,8 +235,8 @@ namespace App.Tests
         public void SharedLayoutLeadsToThePerUserPathBuiltFromTheTable()
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(1372542), "Shared");
-            AppSettings.fsf = folder;
+            Layouts.Write(folder + ResourceLookup.GetString(1372542), "Shared");
+            AppSettings.BaseFolder = folder;
             using (MainForm main = Screens.Main())
             {
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "GridViewForm"));
@@ -246,35 +246,35 @@ namespace App.Tests
         [Fact]
         public void GridRightsNotGrantedTurnOffTheMenusAndFilter()
         {
-            AppSettings.fsf = Layouts.Folder();
-            AppSettings.gcs = AppSettings.gct = AppSettings.gcu = null;
+            AppSettings.BaseFolder = Layouts.Folder();
+            AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = null;
             using (MainForm main = Screens.Main())
             {
                 GridView view = Field<GridView>(Screens.Open(main, "GridScreen"), "gridView");
-                Assert.Equal(CodeTable.GetValue(762924) != 0, view.OptionsMenu.EnableColumnMenu);
-                Assert.Equal(CodeTable.GetValue(762932) != 0, view.OptionsMenu.EnableFooterMenu);
-                Assert.Equal(CodeTable.GetValue(762940) != 0, view.OptionsCustomization.AllowFilter);
-                Assert.Equal((ShowFilterPanelMode)CodeTable.GetValue(762944), view.OptionsView.ShowFilterPanelMode);
+                Assert.Equal(CodeTable.GetInt(762924) != 0, view.OptionsMenu.EnableColumnMenu);
+                Assert.Equal(CodeTable.GetInt(762932) != 0, view.OptionsMenu.EnableFooterMenu);
+                Assert.Equal(CodeTable.GetInt(762940) != 0, view.OptionsCustomization.AllowFilter);
+                Assert.Equal((ShowFilterPanelMode)CodeTable.GetInt(762944), view.OptionsView.ShowFilterPanelMode);
             }
         }
 
         [Fact]
         public void GridScreenShowsTheNoDataMessageForTheFirstPermissionValue()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             try
             {
-                AppSettings.GridScreenPermission = ResourceLookup.gil(1);
+                AppSettings.GridScreenPermission = ResourceLookup.GetString(1);
                 using (MainForm main = Screens.Main())
                 {
                     Screens.Open(main, "GridScreen", messages);
-                    Assert.Equal(new[] { ResourceLookup.gil(615250), ResourceLookup.gil(12) }, messages);
+                    Assert.Equal(new[] { ResourceLookup.GetString(615250), ResourceLookup.GetString(12) }, messages);
                 }
             }
             finally
             {
-                AppSettings.GridScreenPermission = ResourceLookup.gil(65);
+                AppSettings.GridScreenPermission = ResourceLookup.GetString(65);
             }
         }
 

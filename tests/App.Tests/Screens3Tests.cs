@@ -22,13 +22,13 @@ namespace App.Tests
         [Fact]
         public void StockListBindsStockItemsWhenTheSharedLayoutIsMissing()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 MainForm3 form = (MainForm3)Screens.Open(main, "MainForm3", messages);
                 GridView view = (GridView)form.ItemsGrid.MainView;
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.IsType<List<MainForm3.StockItem>>(form.ItemsGrid.DataSource);
                 Assert.Equal(22, view.Columns.Count);
                 Assert.Equal("Tipi", view.Columns[0].FieldName);
@@ -48,8 +48,8 @@ namespace App.Tests
                 Assert.Equal(Periods, Items(Field<ComboBoxEdit>(list, "filterCombo")));
                 Assert.Equal(0, Field<ComboBoxEdit>(list, "filterCombo").SelectedIndex);
                 Assert.Equal(Periods, Items(Field<ComboBoxEdit>(ribbon, "cbKDVDurumu")));
-                Assert.Equal(new[] { 936390, 936423, 615383 }.Select(ResourceLookup.gil), Items(Field<ComboBoxEdit>(ribbon, "comboBoxEdit3")));
-                Assert.Equal(new[] { 936458, 936477, 936492, 936525, 936546, 615383 }.Select(ResourceLookup.gil), Items(Field<ComboBoxEdit>(ribbon, "comboBoxEdit2")));
+                Assert.Equal(new[] { 936390, 936423, 615383 }.Select(ResourceLookup.GetString), Items(Field<ComboBoxEdit>(ribbon, "comboBoxEdit3")));
+                Assert.Equal(new[] { 936458, 936477, 936492, 936525, 936546, 615383 }.Select(ResourceLookup.GetString), Items(Field<ComboBoxEdit>(ribbon, "comboBoxEdit2")));
             }
         }
 
@@ -61,9 +61,9 @@ namespace App.Tests
             string[] views = { "FirstGridView", "secondGridView", "thirdGridView", "fourthGridView" };
             for (int i = 0; i < files.Length; i++)
             {
-                Layouts.Write(folder + ResourceLookup.gil(files[i]), views[i]);
+                Layouts.Write(folder + ResourceLookup.GetString(files[i]), views[i]);
             }
-            AppSettings.fsf = folder;
+            AppSettings.BaseFolder = folder;
             using (MainForm main = Screens.Main())
             {
                 Form form = Screens.Open(main, "GridLayoutForm");
@@ -77,7 +77,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, "ReportForm7"));
-                Assert.Contains(ResourceLookup.gil(933645) + ResourceLookup.gil(1023791) + ResourceLookup.gil(617246), error.Message);
+                Assert.Contains(ResourceLookup.GetString(933645) + ResourceLookup.GetString(1023791) + ResourceLookup.GetString(617246), error.Message);
                 // The same query, joined from an array whose size is a hidden constant.
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "ReportGridForm"));
             }
@@ -87,28 +87,28 @@ namespace App.Tests
         public void ItemPickerListsTheReportFilesOfTheSharedFolder()
         {
             string shared = Layouts.Folder();
-            Directory.CreateDirectory(shared + ResourceLookup.gil(1137219));
-            File.WriteAllText(Path.Combine(shared + ResourceLookup.gil(1137219), ResourceLookup.gil(955290)), "");
-            AppSettings.fry = ResourceLookup.gil(65);
-            AppSettings.frz = shared;
+            Directory.CreateDirectory(shared + ResourceLookup.GetString(1137219));
+            File.WriteAllText(Path.Combine(shared + ResourceLookup.GetString(1137219), ResourceLookup.GetString(955290)), "");
+            AppSettings.UseCustomReportFolder = ResourceLookup.GetString(65);
+            AppSettings.CustomReportFolder = shared;
             using (MainForm main = Screens.Main())
             {
                 ItemPickerForm form = (ItemPickerForm)Screens.Open(main, "ItemPickerForm");
-                Assert.Equal(new[] { ResourceLookup.gil(955290) }, Items(form.pickerCombo));
+                Assert.Equal(new[] { ResourceLookup.GetString(955290) }, Items(form.pickerCombo));
             }
         }
 
         [Fact]
         public void RecordEditorFillsTheDefaultsIntoAnEmptyEntry()
         {
-            AppSettings.fsf = Layouts.Folder();
-            AppSettings.gfc = "2024-03-05";
-            AppSettings.fuj = "True";
+            AppSettings.BaseFolder = Layouts.Folder();
+            AppSettings.DefaultDate = "2024-03-05";
+            AppSettings.DefaultActive = "True";
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 Form form = Screens.Open(main, "RecordEditForm2", messages);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.Equal(new DateTime(2024, 3, 5), Field<DateEdit>(form, "dateEdit").EditValue);
                 Assert.True(Field<CheckEdit>(form, "activeCheck").Checked);
             }
@@ -135,8 +135,8 @@ namespace App.Tests
                     Assert.False(Field<CheckEdit>(form, "acildurumbirim").Checked);
                     Assert.True(Field<CheckEdit>(dateUnits, "ceptelefontarihbirim").Checked);
                     Assert.False(Field<CheckEdit>(dateUnits, "mehceptelefontarihbirim").Checked);
-                    Assert.Equal(ResourceLookup.gil(69497), Field<ComboBoxEdit>(config, "comboBox2").Text);
-                    Assert.Equal(ResourceLookup.gil(78823), Field<ComboBoxEdit>(config, "comboBox3").Text);
+                    Assert.Equal(ResourceLookup.GetString(69497), Field<ComboBoxEdit>(config, "comboBox2").Text);
+                    Assert.Equal(ResourceLookup.GetString(78823), Field<ComboBoxEdit>(config, "comboBox3").Text);
                 }
             });
         }
@@ -170,20 +170,20 @@ namespace App.Tests
         [InlineData(false)]
         public void ViewOnlyFlagLocksTheReportListUnlessGranted(bool granted)
         {
-            AppSettings.gem = granted ? ResourceLookup.gil(65) : "view";
+            AppSettings.gem = granted ? ResourceLookup.GetString(65) : "view";
             List<string> messages = new List<string>();
             try
             {
                 using (MainForm main = Screens.Main())
                 {
                     Form form = Screens.Open(main, "ReportListForm", messages);
-                    Assert.Equal(granted ? new string[0] : new[] { ResourceLookup.gil(623912) }, messages);
+                    Assert.Equal(granted ? new string[0] : new[] { ResourceLookup.GetString(623912) }, messages);
                     Assert.All(form.Controls.Cast<Control>(), control => Assert.Equal(granted, control.Enabled));
                 }
             }
             finally
             {
-                AppSettings.gem = ResourceLookup.gil(65);
+                AppSettings.gem = ResourceLookup.GetString(65);
             }
         }
 
@@ -194,8 +194,8 @@ namespace App.Tests
         public void SharedLayoutLeadsToTheUsersPathSizedByAHiddenConstant(string caption, int sharedFile)
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(sharedFile), "Shared");
-            AppSettings.fsf = folder;
+            Layouts.Write(folder + ResourceLookup.GetString(sharedFile), "Shared");
+            AppSettings.BaseFolder = folder;
             using (MainForm main = Screens.Main())
             {
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, caption));
@@ -207,8 +207,8 @@ namespace App.Tests
         [InlineData(false)]
         public void GridRightsSetTheReportListMenusAndFilter(bool granted)
         {
-            string value = granted ? ResourceLookup.gil(65) : "none";
-            AppSettings.gcs = AppSettings.gct = AppSettings.gcu = value;
+            string value = granted ? ResourceLookup.GetString(65) : "none";
+            AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = value;
             try
             {
                 using (MainForm main = Screens.Main())
@@ -222,7 +222,7 @@ namespace App.Tests
             }
             finally
             {
-                AppSettings.gcs = AppSettings.gct = AppSettings.gcu = null;
+                AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = null;
             }
         }
 

@@ -33,24 +33,24 @@ namespace App.Tests
         [Fact]
         public void RecordScreensFillTheirListsAndStayEditable()
         {
-            string[] status = { ResourceLookup.gil(1125602), ResourceLookup.gil(1582096), ResourceLookup.gil(1003), ResourceLookup.gil(612) };
-            string[] types = { ResourceLookup.gil(623), ResourceLookup.gil(1582107), ResourceLookup.gil(1080943), ResourceLookup.gil(952644), ResourceLookup.gil(861119), ResourceLookup.gil(1035103), ResourceLookup.gil(1035126) };
+            string[] status = { ResourceLookup.GetString(1125602), ResourceLookup.GetString(1582096), ResourceLookup.GetString(1003), ResourceLookup.GetString(612) };
+            string[] types = { ResourceLookup.GetString(623), ResourceLookup.GetString(1582107), ResourceLookup.GetString(1080943), ResourceLookup.GetString(952644), ResourceLookup.GetString(861119), ResourceLookup.GetString(1035103), ResourceLookup.GetString(1035126) };
             using (MainForm main = Screens.Main())
             {
                 Assert.True(Screens.Open(main, "ContactEditForm").Enabled);
                 RecordEditForm4 record = (RecordEditForm4)Screens.Open(main, "RecordEditForm4");
                 Assert.Equal(status, Items(record.StatusCombo));
                 Assert.Equal(types, Items(record.TypeCombo));
-                Assert.Equal(ResourceLookup.gil(1125602), record.StatusCombo.Text);
+                Assert.Equal(ResourceLookup.GetString(1125602), record.StatusCombo.Text);
                 Assert.True(record.StatusCombo.Enabled);
                 Form list = Screens.Open(main, "DockedGridForm");
                 Assert.Equal(15, Items(Field<ComboBoxEdit>(list, "firstFieldCombo")).Length);
-                Assert.Equal(status.Concat(new[] { ResourceLookup.gil(615383) }), Items(Field<ComboBoxEdit>(list, "secondFieldCombo")));
-                Assert.Equal(types.Concat(new[] { ResourceLookup.gil(615383) }), Items(Field<ComboBoxEdit>(list, "thirdFieldCombo")));
-                Assert.Equal(new[] { ResourceLookup.gil(1463), ResourceLookup.gil(1450), ResourceLookup.gil(615383) }, Items(Field<ComboBoxEdit>(list, "fourthFieldCombo")));
+                Assert.Equal(status.Concat(new[] { ResourceLookup.GetString(615383) }), Items(Field<ComboBoxEdit>(list, "secondFieldCombo")));
+                Assert.Equal(types.Concat(new[] { ResourceLookup.GetString(615383) }), Items(Field<ComboBoxEdit>(list, "thirdFieldCombo")));
+                Assert.Equal(new[] { ResourceLookup.GetString(1463), ResourceLookup.GetString(1450), ResourceLookup.GetString(615383) }, Items(Field<ComboBoxEdit>(list, "fourthFieldCombo")));
                 LookupForm codes = (LookupForm)Screens.Open(main, "LookupForm");
-                Assert.Equal(new[] { ResourceLookup.gil(1021656), ResourceLookup.gil(60753), ResourceLookup.gil(60744) }, Items(codes.CategoryComboBox));
-                Assert.Equal(ResourceLookup.gil(1021656), codes.CategoryComboBox.Text);
+                Assert.Equal(new[] { ResourceLookup.GetString(1021656), ResourceLookup.GetString(60753), ResourceLookup.GetString(60744) }, Items(codes.CategoryComboBox));
+                Assert.Equal(ResourceLookup.GetString(1021656), codes.CategoryComboBox.Text);
             }
         }
 
@@ -63,10 +63,10 @@ namespace App.Tests
                 object[] periods = Items(Field<ComboBoxEdit>(report, "comboBoxEdit1"));
                 Assert.Equal(12, periods.Length);
                 Assert.Equal(Texts(936263, 615383), new[] { periods.First(), periods.Last() });
-                Assert.Equal(ResourceLookup.gil(936263), Field<ComboBoxEdit>(report, "comboBoxEdit1").Text);
+                Assert.Equal(ResourceLookup.GetString(936263), Field<ComboBoxEdit>(report, "comboBoxEdit1").Text);
                 Assert.Equal(6, Items(Field<ComboBoxEdit>(report, "comboBoxEdit2")).Length);
                 Assert.Equal(3, Items(Field<ComboBoxEdit>(report, "comboBoxEdit3")).Length);
-                Assert.Contains(ResourceLookup.gil(1033523), Assert.Throws<MySqlException>(() => Screens.Open(main, "ListForm")).Message);
+                Assert.Contains(ResourceLookup.GetString(1033523), Assert.Throws<MySqlException>(() => Screens.Open(main, "ListForm")).Message);
                 // The last year of the list is the current date in a format from the string table.
                 Assert.Throws<FormatException>(() => Screens.Open(main, "ListForm3"));
             }
@@ -78,7 +78,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, "LookUpForm"));
-                Assert.Contains(ResourceLookup.gil(958242) + ResourceLookup.gil(1025324) + ResourceLookup.gil(958301), error.Message);
+                Assert.Contains(ResourceLookup.GetString(958242) + ResourceLookup.GetString(1025324) + ResourceLookup.GetString(958301), error.Message);
             }
         }
 
@@ -131,15 +131,15 @@ namespace App.Tests
                 using (MainForm main = Screens.Main())
                 {
                     RecordEditForm4 form = (RecordEditForm4)Screens.Open(main, "RecordEditForm4", messages);
-                    Assert.Equal(new[] { ResourceLookup.gil(623912) }, messages);
-                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == ResourceLookup.gil(624013));
+                    Assert.Equal(new[] { ResourceLookup.GetString(623912) }, messages);
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), open => open.Text == ResourceLookup.GetString(624013));
                     Assert.False(form.StatusCombo.Enabled);
                     Assert.False(form.TypeCombo.Enabled);
                 }
             }
             finally
             {
-                AppSettings.gep = ResourceLookup.gil(65);
+                AppSettings.gep = ResourceLookup.GetString(65);
             }
         }
 
@@ -147,10 +147,10 @@ namespace App.Tests
         public void LayoutComesFromTheUsersOwnFileWhenItExists()
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(1327809) + "user" + ResourceLookup.gil(614850) + "desk" + ResourceLookup.gil(614853), "Own");
-            AppSettings.fsf = folder;
-            AppSettings.fts = "user";
-            AppSettings.ftv = "desk";
+            Layouts.Write(folder + ResourceLookup.GetString(1327809) + "user" + ResourceLookup.GetString(614850) + "desk" + ResourceLookup.GetString(614853), "Own");
+            AppSettings.BaseFolder = folder;
+            AppSettings.UserCode = "user";
+            AppSettings.TerminalCode = "desk";
             using (MainForm main = Screens.Main())
             {
                 ReportForm4 form = (ReportForm4)Screens.Open(main, "ReportForm4");
@@ -165,15 +165,15 @@ namespace App.Tests
         public void SharedLayoutMissingWarnsAndPresentNeedsTheHiddenPathParts()
         {
             string folder = Layouts.Folder();
-            AppSettings.fsf = folder;
+            AppSettings.BaseFolder = folder;
             List<string> messages = new List<string>();
             using (MainForm main = Screens.Main())
             {
                 DocumentGridForm form = (DocumentGridForm)Screens.Open(main, "DocumentGridForm", messages);
-                Assert.Equal(new[] { ResourceLookup.gil(615250) }, messages);
+                Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
                 Assert.Empty(form.DocumentGridView.Columns);
                 // The per-user path is joined from an array whose length is a hidden constant.
-                Layouts.Write(folder + ResourceLookup.gil(1599835), "Shared");
+                Layouts.Write(folder + ResourceLookup.GetString(1599835), "Shared");
                 Assert.Throws<IndexOutOfRangeException>(() => Screens.Open(main, "FilterForm4"));
             }
         }

@@ -34,7 +34,7 @@ namespace App.Tests
                 using (MainForm main = Screens.Main())
                 {
                     Assert.IsType<ActivationForm>(Screens.Open(main, "ActivationForm"));
-                    Assert.Equal(CodeTable.gho(77292), Environment.ExitCode);
+                    Assert.Equal(CodeTable.GetInt(77292), Environment.ExitCode);
                     Assert.Null(ActivationForm.ServerName);
                     Assert.Null(ActivationForm.ConnectionText);
                 }
@@ -50,7 +50,7 @@ namespace App.Tests
         [InlineData(false)]
         public void MainWorkspaceFormSetsTheGridMenusAndFilterFromTheTableForEitherSetting(bool granted)
         {
-            AppSettings.gcs = AppSettings.gct = AppSettings.gcu = granted ? ResourceLookup.gil(65) : "other";
+            AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = granted ? ResourceLookup.GetString(65) : "other";
             try
             {
                 using (MainForm main = Screens.Main())
@@ -63,20 +63,20 @@ namespace App.Tests
             }
             finally
             {
-                AppSettings.gcs = AppSettings.gct = AppSettings.gcu = null;
+                AppSettings.ColumnMenuPermission = AppSettings.FooterMenuPermission = AppSettings.FilterPermission = null;
             }
         }
 
         [Fact]
         public void DockedGridForm2OffersTheTwelvePeriodsAndKeepsItsGridWithoutASavedLayout()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             using (MainForm main = Screens.Main())
             {
                 Form form = Screens.Open(main, "DockedGridForm2");
                 ComboBoxEdit typeCombo = Field<ComboBoxEdit>(form, "typeCombo");
                 Assert.Equal(Periods, Items(typeCombo));
-                Assert.Equal(CodeTable.GetValue(767080), typeCombo.SelectedIndex);
+                Assert.Equal(CodeTable.GetInt(767080), typeCombo.SelectedIndex);
                 Assert.Empty(Field<GridView>(form, "gridView").Columns);
             }
         }
@@ -88,8 +88,8 @@ namespace App.Tests
         public void GridRestoresTheLayoutSavedUnderTheDataFolder(string caption, string view, int layoutId)
         {
             string folder = Layouts.Folder();
-            Layouts.Write(folder + ResourceLookup.gil(623870) + ResourceLookup.gil(layoutId), "Saved");
-            AppSettings.fsf = folder;
+            Layouts.Write(folder + ResourceLookup.GetString(623870) + ResourceLookup.GetString(layoutId), "Saved");
+            AppSettings.BaseFolder = folder;
             using (MainForm main = Screens.Main())
             {
                 Form form = Screens.Open(main, caption);
@@ -107,7 +107,7 @@ namespace App.Tests
             using (MainForm main = Screens.Main())
             {
                 MySqlException error = Assert.Throws<MySqlException>(() => Screens.Open(main, caption));
-                Assert.Contains(ResourceLookup.gil(queryId), error.Message);
+                Assert.Contains(ResourceLookup.GetString(queryId), error.Message);
             }
         }
 
@@ -152,20 +152,20 @@ namespace App.Tests
         [Fact]
         public void RecordEditFormWritesToTheConfiguredFolderOnlyWhenItsSwitchIsGranted()
         {
-            AppSettings.fsd = "/output/";
+            AppSettings.CustomOutputFolder = "/output/";
             try
             {
                 using (MainForm main = Screens.Main())
                 {
-                    AppSettings.fsc = ResourceLookup.gil(65);
-                    Assert.Equal("/output/" + ResourceLookup.gil(970249), Field<string>(Screens.Open(main, "RecordEditForm"), "outputPath"));
-                    AppSettings.fsc = "other";
-                    Assert.Equal(Application.StartupPath + ResourceLookup.gil(970249), Field<string>(Screens.Open(main, "RecordEditForm"), "outputPath"));
+                    AppSettings.UseCustomOutputFolder = ResourceLookup.GetString(65);
+                    Assert.Equal("/output/" + ResourceLookup.GetString(970249), Field<string>(Screens.Open(main, "RecordEditForm"), "outputPath"));
+                    AppSettings.UseCustomOutputFolder = "other";
+                    Assert.Equal(Application.StartupPath + ResourceLookup.GetString(970249), Field<string>(Screens.Open(main, "RecordEditForm"), "outputPath"));
                 }
             }
             finally
             {
-                AppSettings.fsc = AppSettings.fsd = null;
+                AppSettings.UseCustomOutputFolder = AppSettings.CustomOutputFolder = null;
             }
         }
 
@@ -190,7 +190,7 @@ namespace App.Tests
         [Fact]
         public void ViewOnlyFlagShowsTheNoticeAndDisablesTheScreen()
         {
-            AppSettings.fsf = Layouts.Folder();
+            AppSettings.BaseFolder = Layouts.Folder();
             AppSettings.geg = "other";
             try
             {
@@ -198,14 +198,14 @@ namespace App.Tests
                 using (MainForm main = Screens.Main())
                 {
                     Form form = Screens.Open(main, "MainWorkspaceForm", messages);
-                    Assert.Equal(new[] { ResourceLookup.gil(623912) }, messages);
+                    Assert.Equal(new[] { ResourceLookup.GetString(623912) }, messages);
                     Assert.NotEmpty(form.Controls);
                     Assert.All(form.Controls.Cast<Control>(), control => Assert.False(control.Enabled));
                 }
             }
             finally
             {
-                AppSettings.geg = ResourceLookup.gil(65);
+                AppSettings.geg = ResourceLookup.GetString(65);
             }
         }
 

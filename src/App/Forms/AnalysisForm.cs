@@ -15,8 +15,8 @@ namespace App.Forms
         public string Region = "";
         public string Customer = "";
         string stCariKodu = "";
-        string stTip37 = PathBuilder.Build(AppSettings.BaseFolder, ResourceLookup.Get(623870));
-        string stRaporTipi = ResourceLookup.Get(961294);
+        string stTip37 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string stRaporTipi = ResourceLookup.GetString(961294);
         MySqlDataAdapter daRapor;
         DataTable dtRapor;
         DateTime dtBas;
@@ -24,13 +24,13 @@ namespace App.Forms
         string stBaslangicTarihi;
         string stBitisTarihi;
         string stVadeTarihi;
-        string stPA = ResourceLookup.Get(7045);
+        string stPA = ResourceLookup.GetString(7045);
         /// <summary>
         /// Empty for each new instance and keyed by int, so each key holds one price.
         /// </summary>
         Dictionary<int, decimal> dictSatirFiyatlari = new Dictionary<int, decimal>();
         List<double> XTotal_list = new List<double>();
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarSubItem barSubItemFile;
@@ -81,51 +81,51 @@ namespace App.Forms
 
             // These are the same twelve resource texts, in the same order, as the first report
             // combo. The default index from code 105744 counts positions in this list.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936263));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936282));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936299));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936316));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936333));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936352));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(936371));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(615331));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(615342));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(615359));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(615370));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbDesKarne)), ResourceLookup.Get(615383));
-            ComboResetter.Select(cbDesKarne, CodeTable.Get(105744));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbDesKarne)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(cbDesKarne, CodeTable.GetInt(105744));
 
             // Three entries, and the default from code 105748 indexes this list. Adding an entry
             // before the default shifts the preselection.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbTip)), ResourceLookup.Get(961337));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbTip)), ResourceLookup.Get(961352));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbTip)), ResourceLookup.Get(615383));
-            ComboResetter.Select(cbTip, CodeTable.Get(105748));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbTip)), ResourceLookup.GetString(961337));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbTip)), ResourceLookup.GetString(961352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbTip)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(cbTip, CodeTable.GetInt(105748));
 
             LoadData();
             ConfigureGrid();
 
             // Data is loaded before the lock, so a view-only user still sees the grid filled, with
             // every control disabled.
-            if (AccessChecker.Check(AppSettings.ViewOnlyFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ViewOnlyFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it2 = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it2))
                     {
-                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it2));
+                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it2));
                         // Code 105752 sets one enabled value for every enumerated control. Zero
                         // disables them all.
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(105752) != 0);
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(105752) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable = DisposableCast.AsDisposable(it2);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
         }

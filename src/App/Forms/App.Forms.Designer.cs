@@ -127,10 +127,10 @@ namespace App.Forms
         private void InitializeView()
         {
             // The view takes the layout saved under the template folder, when that file exists.
-            string layoutFile = PathBuilder.acwo(this.templatePath, this.captionText);
-            if (BooleanConverter.aepb(layoutFile))
+            string layoutFile = PathBuilder.Combine(this.templatePath, this.captionText);
+            if (FileHelper.Exists(layoutFile))
             {
-                GridBinder2.aezx(this.DataView, layoutFile, CommandFactory.aaik());
+                LayoutRestorer.Restore(this.DataView, layoutFile, LayoutOptionsFactory.Create());
             }
         }
     }

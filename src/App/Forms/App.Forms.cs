@@ -135,50 +135,50 @@ namespace App.Forms
 			// The binding source is created before InitializeComponent runs, so it already exists
 			// during that call.
 			this.bindingSource = new BindingSource();
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			// The controls exist only after this call, so the lockout loop below must come after
 			// it.
 			this.InitializeComponent();
-			// Restricted mode does three steps in this order: show the warning, call fon on the
+			// Restricted mode does three steps in this order: show the warning, call ViewOnlyNotice.Show on the
 			// form, then set the enabled state of every enumerated control.
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// The try/finally releases the enumerator even if setting a control's state throws
 				// partway through.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// The flag comes from one fixed table entry, so every control gets the
 						// same state. Each form reads its own entry.
-						ControlEnabler.adph(control, CodeTable.gho(113348) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(113348) != 0);
 					}
 				}
 				finally
 				{
 					// The enumerator is released only if it turns out to be disposable. Otherwise
 					// the finally block does nothing.
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
 			// When this setting matches, the configured folder is used. Otherwise the folder from
-			// afzm is used. Both branches append the same fixed name.
-			if (TextHelper.abvs(AppSettings.fsc, ResourceLookup.gil(65)))
+			// ApplicationPaths.GetStartupPath is used. Both branches append the same fixed name.
+			if (TextHelper.AreEqual(AppSettings.UseCustomOutputFolder, ResourceLookup.GetString(65)))
 			{
-				this.outputPath = PathBuilder.acwo(AppSettings.fsd, ResourceLookup.gil(970249));
+				this.outputPath = PathBuilder.Combine(AppSettings.CustomOutputFolder, ResourceLookup.GetString(970249));
 				// This return ends the constructor. Any code added below the if would run only in
 				// the fallback branch.
 				return;
 			}
-			this.outputPath = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(970249));
+			this.outputPath = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(970249));
 		}
 	}
 	public sealed partial class DataGridForm : Form
@@ -203,29 +203,29 @@ namespace App.Forms
 		/// </summary>
 		public DataGridForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// The lockout must follow InitializeComponent, because the controls it changes are
 			// created there.
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(113860) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(113860) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -252,27 +252,27 @@ namespace App.Forms
 		/// </summary>
 		public LookupListForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(114312) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(114312) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -301,27 +301,27 @@ namespace App.Forms
 		/// </summary>
 		public GridSpinForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(114880) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(114880) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -337,18 +337,18 @@ namespace App.Forms
 		internal sealed class TextTransformer
 		{
 			public static Func<string, string> Transformer;
-			public static readonly MainWorkspaceForm.TextTransformer Instance = doy.agqs();
+			public static readonly MainWorkspaceForm.TextTransformer Instance = TextTransformerFactory.Create();
 			internal string Transform(string e)
 			{
 				// A failure in the conversion is logged with this instance and the input string,
 				// then rethrown to the caller.
 				try
 				{
-					return Holder066.ahvo(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception ex)
 				{
-					ErrorLogger.gka(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					// A bare throw keeps the original stack trace.
 					throw;
 				}
@@ -417,88 +417,88 @@ namespace App.Forms
 			this.thirdQuery = "";
 			this.fourthQuery = "";
 			// The template path is resolved from configuration before any control exists.
-			this.templatePath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-			this.captionText = ResourceLookup.gil(973243);
-			this.components = StaticHolder212.Container;
+			this.templatePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.captionText = ResourceLookup.GetString(973243);
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// This runs after InitializeComponent, because SearchEdit is created there.
-			ComboLoader.afko(this.SearchEdit);
+			EditorFocuser.Focus(this.SearchEdit);
 			this.InitializeView();
 			QueryStrings queries = new QueryStrings();
-			// The four static queries are copied only after jqy runs on a new instance. Keep the
+			// The four static queries are copied only after Load runs on a new instance. Keep the
 			// copies below this call.
-			queries.jqy();
+			queries.Load();
 			this.firstQuery = QueryStrings.Query21;
 			this.secondQuery = QueryStrings.Query22;
 			this.thirdQuery = QueryStrings.Query23;
 			this.fourthQuery = QueryStrings.Query24;
 			// Restricted mode does not end the constructor here. The grid options and output path
 			// below are still applied.
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(116924) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(116924) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
-			// Each grid option is tested twice against the same setting, once with abvs and once
-			// with aaun. If both tests match, the second call runs last and its value stands.
-			if (TextHelper.abvs(AppSettings.gcs, ResourceLookup.gil(65)))
+			// Each grid option is tested twice against the same setting, once with TextHelper.AreEqual and once
+			// with AccessChecker.AreDifferent. If both tests match, the second call runs last and its value stands.
+			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				aeb.aaev(Singleton012.afql(this.DataView), CodeTable.gho(116928) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116928) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gcs, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				aeb.aaev(Singleton012.afql(this.DataView), CodeTable.gho(116932) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116932) != 0);
 			}
-			// The same paired test applies here. The aaun branch runs last and wins when both
+			// The same paired test applies here. The AccessChecker.AreDifferent branch runs last and wins when both
 			// match.
-			if (TextHelper.abvs(AppSettings.gct, ResourceLookup.gil(65)))
+			if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.ajet(Singleton012.afql(this.DataView), CodeTable.gho(116936) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116936) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gct, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.ajet(Singleton012.afql(this.DataView), CodeTable.gho(116940) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116940) != 0);
 			}
 			// The same paired test applies here, but it goes through a different accessor of the
 			// view.
-			if (TextHelper.abvs(AppSettings.gcu, ResourceLookup.gil(65)))
+			if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.ajdj(Singleton274.ajfr(this.DataView), CodeTable.gho(116944) != 0);
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(this.DataView), CodeTable.GetInt(116944) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gcu, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				// Only the aaun branch also sets the filter panel mode, using a table entry cast
+				// Only the AccessChecker.AreDifferent branch also sets the filter panel mode, using a table entry cast
 				// to ShowFilterPanelMode.
-				Singleton264.ajdj(Singleton274.ajfr(this.DataView), CodeTable.gho(116948) != 0);
-				Singleton276.ajgd(ala.aarx(this.DataView), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.gho(116952));
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(this.DataView), CodeTable.GetInt(116948) != 0);
+				GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(this.DataView), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(116952));
 			}
 			// The output path is chosen the same way as in the settings form: the configured
-			// folder if the setting matches, otherwise the folder from afzm.
-			if (TextHelper.abvs(AppSettings.fsc, ResourceLookup.gil(65)))
+			// folder if the setting matches, otherwise the folder from ApplicationPaths.GetStartupPath.
+			if (TextHelper.AreEqual(AppSettings.UseCustomOutputFolder, ResourceLookup.GetString(65)))
 			{
-				this.outputPath = PathBuilder.acwo(AppSettings.fsd, ResourceLookup.gil(970249));
+				this.outputPath = PathBuilder.Combine(AppSettings.CustomOutputFolder, ResourceLookup.GetString(970249));
 				// This return ends the constructor, so code added after the if runs only when the
 				// setting does not match.
 				return;
 			}
-			this.outputPath = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(970249));
+			this.outputPath = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(970249));
 		}
 	}
 	public sealed partial class SearchListForm : Form
@@ -521,27 +521,27 @@ namespace App.Forms
 		/// </summary>
 		public SearchListForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(117404) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(117404) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -569,27 +569,27 @@ namespace App.Forms
 		/// </summary>
 		public FilterForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(117964) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(117964) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -617,27 +617,27 @@ namespace App.Forms
 		/// </summary>
 		public SimpleEditForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(118524) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(118524) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -665,27 +665,27 @@ namespace App.Forms
 		/// </summary>
 		public DetailEditForm()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(119084) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(119084) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -699,7 +699,7 @@ namespace App.Forms
 		/// The field initializer assigns components before the constructor body and
 		/// InitializeComponent run.
 		/// </summary>
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		/// <summary>
 		/// This form has no restricted-mode check. Its controls always keep the state set by
@@ -833,42 +833,42 @@ namespace App.Forms
 		public ProductEditForm()
 		{
 			this.outputPath = "";
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
-			// Restricted mode warns, calls fon, and then sets every enumerated control's enabled
+			// Restricted mode warns, calls ViewOnlyNotice.Show, and then sets every enumerated control's enabled
 			// state. The constructor continues afterward.
-			if (AccessChecker.aaun(AppSettings.geg, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.geg, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(126184) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(126184) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
 			// The configured folder is used if this setting matches. Otherwise the folder from
-			// afzm is used, with the same fixed name appended.
-			if (TextHelper.abvs(AppSettings.fsc, ResourceLookup.gil(65)))
+			// ApplicationPaths.GetStartupPath is used, with the same fixed name appended.
+			if (TextHelper.AreEqual(AppSettings.UseCustomOutputFolder, ResourceLookup.GetString(65)))
 			{
-				this.outputPath = PathBuilder.acwo(AppSettings.fsd, ResourceLookup.gil(970249));
+				this.outputPath = PathBuilder.Combine(AppSettings.CustomOutputFolder, ResourceLookup.GetString(970249));
 				// This return ends the constructor. Later additions would be skipped whenever the
 				// configured folder is used.
 				return;
 			}
-			this.outputPath = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(970249));
+			this.outputPath = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(970249));
 		}
 	}
 }

@@ -5,13 +5,13 @@ namespace App.Forms
     public sealed partial class BrowserForm2 : Form
     {
         private WebBrowser webBrowser1;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		public BrowserForm2(string url)
 		{
 			this.svc();
 			// The url is passed to webBrowser1 only after svc() has run.
-			awb.abmr(this.webBrowser1, url);
+			BrowserNavigator.Navigate(this.webBrowser1, url);
 		}
 	}
 }

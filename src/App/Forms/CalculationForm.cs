@@ -39,7 +39,7 @@ namespace App.Forms
 		public double TaxRate = CodeTable.GetDouble(132024);
 		public double DiscountRate = CodeTable.GetDouble(132032);
 		public double MarginRate = CodeTable.GetDouble(132040);
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 
 		/// <summary>

@@ -15,13 +15,13 @@ namespace App.Forms
         internal static ReportFilterForm.FileCallbacks Create() => new ReportFilterForm.FileCallbacks();
     }
 
-    internal sealed class InstanceHolder157
+    internal sealed class LookupFormCallbackFactory
     {
         internal static LookupForm2.ValueCallbacks Create() => new LookupForm2.ValueCallbacks();
     }
 
-    internal sealed class doy
+    internal sealed class TextTransformerFactory
     {
-        internal static MainWorkspaceForm.TextTransformer agqs() => new MainWorkspaceForm.TextTransformer();
+        internal static MainWorkspaceForm.TextTransformer Create() => new MainWorkspaceForm.TextTransformer();
     }
 }

@@ -76,32 +76,32 @@ namespace App.Forms
             queryText = "";
             // Same location as DockedGridForm's dataPath; only reportKey differs between the two
             // forms.
-            dataPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(623870));
-            reportKey = PropertyNameResolver.gil(1591351);
+            dataPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            reportKey = ResourceLookup.GetString(1591351);
             selectedField = "";
             values = new List<Double>();
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             xtq();
 
             xtm();
 
             // These twelve entries match the first twelve of DockedGridForm's firstFieldCombo, in
             // the same order, ending with the shared entry.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936263));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936282));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936299));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936316));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936333));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936352));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(936371));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(615331));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(615342));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(615359));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(615370));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fieldCombo)), PropertyNameResolver.gil(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fieldCombo)), ResourceLookup.GetString(615383));
 
             // Reset only once all twelve entries are in, using this form's own code table value.
-            ComboResetter.adhd(fieldCombo, CodeTable.gho(760624));
+            ComboSelector.SetSelectedIndex(fieldCombo, CodeTable.GetInt(760624));
 
             // xto() and xtp() run after fieldCombo is filled and before the access check, so they
             // run whatever the check returns.
@@ -110,29 +110,29 @@ namespace App.Forms
 
             // Reads AppSettings.gee, not the AppSettings.gep used by RecordEditForm4 and
             // DockedGridForm.
-            if (AccessChecker.aaun(AppSettings.gee, PropertyNameResolver.gil(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)) == true)
             {
                 DialogResult answer;
-                answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
+                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // One flag from the code table goes to every enumerated control. The finally
                 // disposes the enumerator when it is disposable, whether or not the loop
                 // completes.
-                System.Collections.IEnumerator items = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                System.Collections.IEnumerator items = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(items))
+                    while (EnumeratorAdapter.MoveNext(items))
                     {
                         Control child;
-                        child = ControlResolver.zwm(EnumeratorCurrent.abst(items));
-                        ControlEnabler.adph(child, CodeTable.gho(760628) != 0);
+                        child = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(items));
+                        ControlEnabler.SetEnabled(child, CodeTable.GetInt(760628) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable;
-                    if ((disposable = DisposableCast.abno(items)) != null) Singleton018.afsv(disposable);
+                    if ((disposable = DisposableCast.AsDisposable(items)) != null) Disposer.Dispose(disposable);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace App.Forms
 		public LabelControl HintLabel;
 		private ComboBoxEdit comboBoxEdit1;
 		private SimpleButton simpleButton1;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 
 		/// <summary>

@@ -229,16 +229,16 @@ namespace App.Forms
 			this.thirdAmount = CodeTable.GetDouble(293576);
 			this.defaultText = ResourceLookup.GetString(7045);
 			this.extraText = ResourceLookup.GetString(1171051);
-			this.components = StaticHolder212.Container;
-			StaticHolder231.Apply(CodeTable.GetInt(293584) != 0);
+			this.components = SharedComponents.Container;
+			ControlSettings.SetCheckForIllegalCrossThreadCalls(CodeTable.GetInt(293584) != 0);
 			// Everything below uses controls, so it must follow InitializeComponent. Before that
 			// call the control fields are still null.
 			this.InitializeComponent();
 			this.ReadSettings();
 			this.LoadLookups();
-			ComboLoader.Fill(this.textEdit10);
-			Singleton235.SetText(this.comboBox2, ResourceLookup.GetString(69497));
-			Singleton235.SetText(this.comboBox3, ResourceLookup.GetString(78823));
+			EditorFocuser.Focus(this.textEdit10);
+			ControlText.SetText(this.comboBox2, ResourceLookup.GetString(69497));
+			ControlText.SetText(this.comboBox3, ResourceLookup.GetString(78823));
 			// RefreshState runs last, once settings, lookups and combo texts are all in place.
 			this.RefreshState();
 		}

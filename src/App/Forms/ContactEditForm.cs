@@ -291,18 +291,18 @@ namespace App.Forms
             this.components = null;
             this.vso();
             // For a restricted user a warning is shown first and the form is then passed to
-            // StartupHelper.fon. Each top-level control's Enabled is then set from the code table
+            // ViewOnlyNotice.Show. Each top-level control's Enabled is then set from the code table
             // value, where any nonzero value enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
                 foreach (object control in this.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(673200) != 0;
+                    child.Enabled = CodeTable.GetInt(673200) != 0;
                 }
             }
             // vsm and vsn come after the restriction block, so they run for every user, restricted

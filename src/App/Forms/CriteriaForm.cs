@@ -18,7 +18,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private ComboBoxEdit
@@ -99,27 +99,27 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // Read-only order: warning, then form configuration, then one table flag applied
                 // to every child control.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // No control is skipped. button1 and both spin editors get the same flag.
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(774084) != 0);
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(774084) != 0);
                     } // while
                 }
                 finally
                 {
                     // The finally block releases the enumerator even when the loop throws.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION

@@ -151,9 +151,9 @@ namespace App.Forms
         {
             // The main grid takes the layout saved under the data folder, when that file exists.
             string layoutFile = PathBuilder.Combine(this.filePath, this.fileText);
-            if (BooleanConverter.Exists(layoutFile))
+            if (FileHelper.Exists(layoutFile))
             {
-                GridBinder2.RestoreLayout(this.MainGridView, layoutFile, CommandFactory.Create());
+                LayoutRestorer.Restore(this.MainGridView, layoutFile, LayoutOptionsFactory.Create());
             }
         }
 

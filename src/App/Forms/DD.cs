@@ -81,7 +81,7 @@ namespace App.Forms
 		private string numberText10 = "";
 		private string numberText11 = "";
 		private string numberText12 = "";
-		private string numberText13 = PropertyNameResolver.GetText(1);
+		private string numberText13 = ResourceLookup.GetString(1);
 
 		public string CountText = "";
 		public string CountTextTwo = "";
@@ -105,7 +105,7 @@ namespace App.Forms
 
 		private BindingSource bindingSource = new BindingSource();
 		private MySqlDataAdapter dataAdapter;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		private PanelControl panelControl;
 		private XtraScrollableControl scrollableControl;
 		private BarManager barManager;
@@ -221,17 +221,17 @@ namespace App.Forms
 			InitializeComponent();
 
 			// control of user group
-			if (AccessChecker.IsMatch(AppSettings.UserRole, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.UserRole, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Apply(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
 				foreach (Control control in ChildFinder.GetControls(this))
 				{
 					// Every control gets the same enabled flag from one code table entry: nonzero
 					// leaves it enabled, zero disables it. Each form reads its own entry, so
 					// changing one affects only that form.
-					ControlEnabler.SetEnabled(control, CodeTable.GetValue(196404) != 0);
+					ControlEnabler.SetEnabled(control, CodeTable.GetInt(196404) != 0);
 				}
 			}
 		}
@@ -268,11 +268,11 @@ namespace App.Forms
 		private string fieldText14 = "";
 
 		/// <summary>
-		/// Field initialisers run before the constructor body, so AppSettings.BasePath and the text
+		/// Field initialisers run before the constructor body, so AppSettings.BaseFolder and the text
 		/// table must be ready before a ReportForm is created.
 		/// </summary>
-		private string filePath = PathBuilder.Combine(AppSettings.BasePath, PropertyNameResolver.GetText(623870));
-		private string fileText = PropertyNameResolver.GetText(1080829);
+		private string filePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+		private string fileText = ResourceLookup.GetString(1080829);
 
 		private MySqlDataAdapter dataAdapter;
 
@@ -297,9 +297,9 @@ namespace App.Forms
 
 		private Dictionary<int, decimal> amounts = new Dictionary<int, decimal>();
 
-		private string queryText = PropertyNameResolver.GetText(7045);
+		private string queryText = ResourceLookup.GetString(7045);
 
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		private RibbonPage ribbonPage1;
 		private RibbonPage ribbonPage2;
@@ -364,24 +364,24 @@ namespace App.Forms
 			// are added first; setting the index on the empty list would point past its end.
 			foreach (int textId in new[] { 936263, 936282, 936299, 936316, 936333, 936352, 936371, 615331, 615342, 615359, 615370, 615383, 1080874, 1080895, 1080920 })
 			{
-				ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(CompanyCombo)), PropertyNameResolver.GetText(textId));
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(CompanyCombo)), ResourceLookup.GetString(textId));
 			}
-			ComboResetter.SetSelectedIndex(CompanyCombo, CodeTable.GetValue(210032));
+			ComboSelector.SetSelectedIndex(CompanyCombo, CodeTable.GetInt(210032));
 
 			// These eight period items repeat the last eight company items, in the same order, so
 			// the index set below must be below 8.
 			foreach (int textId in new[] { 615331, 615342, 615359, 615370, 615383, 1080874, 1080895, 1080920 })
 			{
-				ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(PeriodCombo)), PropertyNameResolver.GetText(textId));
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(PeriodCombo)), ResourceLookup.GetString(textId));
 			}
-			ComboResetter.SetSelectedIndex(PeriodCombo, CodeTable.GetValue(210036));
+			ComboSelector.SetSelectedIndex(PeriodCombo, CodeTable.GetInt(210036));
 
 			// Twelve status items, so the index set below must be below 12.
 			foreach (int textId in new[] { 615383, 623, 865389, 1035023, 861119, 861306, 865570, 1080943, 1035103, 1035126, 1035149, 1035180 })
 			{
-				ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(StatusCombo)), PropertyNameResolver.GetText(textId));
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(StatusCombo)), ResourceLookup.GetString(textId));
 			}
-			ComboResetter.SetSelectedIndex(StatusCombo, CodeTable.GetValue(210040));
+			ComboSelector.SetSelectedIndex(StatusCombo, CodeTable.GetInt(210040));
 
 			using (MySqlConnection connection = new MySqlConnection(AppSettings.ConnectionString))
 			{
@@ -390,22 +390,22 @@ namespace App.Forms
 				// The array size and every slot position come from the code table, so each slot
 				// index must fall inside the array. The joined text follows slot order, not the
 				// order of these lines.
-				string[] queryParts = ArrayFactory.Create(CodeTable.GetValue(210044));
-				queryParts[CodeTable.GetValue(210048)] = PropertyNameResolver.GetText(933645);
-				queryParts[CodeTable.GetValue(210052)] = ResourceTexts.ResourceText02;
-				queryParts[CodeTable.GetValue(210056)] = PropertyNameResolver.GetText(960061);
-				queryParts[CodeTable.GetValue(210060)] = AppSettings.CompanyCode;
-				queryParts[CodeTable.GetValue(210064)] = PropertyNameResolver.GetText(2225);
+				string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(210044));
+				queryParts[CodeTable.GetInt(210048)] = ResourceLookup.GetString(933645);
+				queryParts[CodeTable.GetInt(210052)] = ResourceTexts.ResourceText02;
+				queryParts[CodeTable.GetInt(210056)] = ResourceLookup.GetString(960061);
+				queryParts[CodeTable.GetInt(210060)] = AppSettings.CompanyCode;
+				queryParts[CodeTable.GetInt(210064)] = ResourceLookup.GetString(2225);
 
-				MySqlDataAdapter adapter = new MySqlDataAdapter(ArrayJoiner.Join(queryParts), connection);
+				MySqlDataAdapter adapter = new MySqlDataAdapter(StringJoiner.Concat(queryParts), connection);
 				DataTable table = new DataTable();
-				Singleton052.Fill(adapter, table);
+				TableFiller.Fill(adapter, table);
 
 				// All five lookups are bound to the same DataTable object, so one query serves
 				// them. The table keeps its rows after the connection closes below.
 				foreach (SearchLookUpEdit lookup in new[] { ItemLookup, SupplierLookup, CustomerLookup, ProductLookup, WarehouseLookup })
 				{
-					GridBinder.Bind(InstanceHolder256.GetProperties(lookup), table);
+					SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(lookup), table);
 				}
 
 				ConnectionCloser.Close(connection);
@@ -426,17 +426,17 @@ namespace App.Forms
 			// only the column positions differ.
 			foreach (var entry in lookups)
 			{
-				Singleton243.SetDisplayMember(InstanceHolder256.GetProperties(entry.Lookup), PropertyNameResolver.GetText(826919));
-				GridSorter.SetValueMember(InstanceHolder256.GetProperties(entry.Lookup), PropertyNameResolver.GetText(618100));
-				Singleton196.Apply(InstanceHolder256.GetProperties(entry.Lookup));
+				SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(entry.Lookup), ResourceLookup.GetString(826919));
+				SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(entry.Lookup), ResourceLookup.GetString(618100));
+				SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(entry.Lookup));
 				// Keep this after the binding above, since columns are fetched by position from
 				// the lookup's view.
-				Singleton002.SetCaption(
-					IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(entry.Lookup))), CodeTable.GetValue(entry.FirstColumn)),
-					PropertyNameResolver.GetText(933726));
-				Singleton002.SetCaption(
-					IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(entry.Lookup))), CodeTable.GetValue(entry.SecondColumn)),
-					PropertyNameResolver.GetText(933745));
+				GridColumns.SetCaption(
+					GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(entry.Lookup))), CodeTable.GetInt(entry.FirstColumn)),
+					ResourceLookup.GetString(933726));
+				GridColumns.SetCaption(
+					GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(entry.Lookup))), CodeTable.GetInt(entry.SecondColumn)),
+					ResourceLookup.GetString(933745));
 			}
 
 			// The role check is placed after all setup, including FinishSetup, so any control
@@ -444,16 +444,16 @@ namespace App.Forms
 			FinishSetup();
 
 			// control of user group
-			if (AccessChecker.IsMatch(AppSettings.UserRole, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.UserRole, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Apply(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
 				foreach (Control control in ChildFinder.GetControls(this))
 				{
 					// Same pattern as the other forms, with this form's own code table entry
 					// deciding the enabled flag.
-					ControlEnabler.SetEnabled(control, CodeTable.GetValue(210108) != 0);
+					ControlEnabler.SetEnabled(control, CodeTable.GetInt(210108) != 0);
 				}
 			}
 		}
@@ -487,20 +487,20 @@ namespace App.Forms
 		{
 			// Set before InitializeComponent, matching the other forms, where a field initialiser
 			// assigns it before the constructor body runs.
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 
 			// control of user group
-			if (AccessChecker.IsMatch(AppSettings.UserRole, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.UserRole, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Apply(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
 				foreach (Control control in ChildFinder.GetControls(this))
 				{
 					// The enabled flag comes from this form's own code table entry: nonzero keeps
 					// controls enabled, zero disables them.
-					ControlEnabler.SetEnabled(control, CodeTable.GetValue(210488) != 0);
+					ControlEnabler.SetEnabled(control, CodeTable.GetInt(210488) != 0);
 				}
 			}
 		}
@@ -537,20 +537,20 @@ namespace App.Forms
 
 		public DateGridForm()
 		{
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 
 			// control of user group
-			if (AccessChecker.IsMatch(AppSettings.UserRole, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.UserRole, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Apply(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
 				foreach (Control control in ChildFinder.GetControls(this))
 				{
 					// The enabled flag comes from this form's own code table entry: nonzero keeps
 					// controls enabled, zero disables them.
-					ControlEnabler.SetEnabled(control, CodeTable.GetValue(211012) != 0);
+					ControlEnabler.SetEnabled(control, CodeTable.GetInt(211012) != 0);
 				}
 			}
 		}
@@ -598,20 +598,20 @@ namespace App.Forms
 		public ReportParametersForm()
 		{
 			// Set before InitializeComponent, as in GridListForm and DateGridForm.
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 
 			// control of user group
-			if (AccessChecker.IsMatch(AppSettings.UserRole, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.UserRole, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Apply(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
 				foreach (Control control in ChildFinder.GetControls(this))
 				{
 					// The enabled flag comes from this form's own code table entry: nonzero keeps
 					// controls enabled, zero disables them.
-					ControlEnabler.SetEnabled(control, CodeTable.GetValue(212356) != 0);
+					ControlEnabler.SetEnabled(control, CodeTable.GetInt(212356) != 0);
 				}
 			}
 		}
@@ -645,21 +645,21 @@ namespace App.Forms
 
 		public LabelControl TotalLabel;
 
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		public SummaryReportForm()
 		{
 			InitializeComponent();
 
-			Singleton235.SetText(ClientLookup, AppSettings.UserName);
+			ControlText.SetText(ClientLookup, AppSettings.UserName);
 
 			// Date
 			DateTime now = DateProvider.Now();
-			Singleton235.SetText(AmountText, DateTextFormatter.Format(ref now));
+			ControlText.SetText(AmountText, DateTextFormatter.Format(ref now));
 
 			// Time
 			now = DateProvider.Now();
-			DataSourceBinder.SetValue(TimeSelector, TimeValueReader.GetTime(ref now));
+			EditorValue.SetEditValue(TimeSelector, TimeValueReader.GetTime(ref now));
 
 			using (MySqlConnection connection = new MySqlConnection(AppSettings.ConnectionString))
 			{
@@ -667,21 +667,21 @@ namespace App.Forms
 
 				// Same layout as in ReportForm: the array size and every slot position come from
 				// the code table, and each slot index must fall inside the array.
-				string[] queryParts = ArrayFactory.Create(CodeTable.GetValue(212984));
-				queryParts[CodeTable.GetValue(212988)] = PropertyNameResolver.GetText(1084893);
-				queryParts[CodeTable.GetValue(212992)] = ResourceTexts.ResourceText17;
-				queryParts[CodeTable.GetValue(212996)] = PropertyNameResolver.GetText(617593);
-				queryParts[CodeTable.GetValue(213000)] = AppSettings.CompanyCode;
-				queryParts[CodeTable.GetValue(213004)] = PropertyNameResolver.GetText(617730);
+				string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(212984));
+				queryParts[CodeTable.GetInt(212988)] = ResourceLookup.GetString(1084893);
+				queryParts[CodeTable.GetInt(212992)] = ResourceTexts.ResourceText17;
+				queryParts[CodeTable.GetInt(212996)] = ResourceLookup.GetString(617593);
+				queryParts[CodeTable.GetInt(213000)] = AppSettings.CompanyCode;
+				queryParts[CodeTable.GetInt(213004)] = ResourceLookup.GetString(617730);
 
-				MySqlDataAdapter adapter = new MySqlDataAdapter(ArrayJoiner.Join(queryParts), connection);
+				MySqlDataAdapter adapter = new MySqlDataAdapter(StringJoiner.Concat(queryParts), connection);
 				DataTable table = new DataTable();
 				// filling
-				Singleton052.Fill(adapter, table);
+				TableFiller.Fill(adapter, table);
 
 				// The DataTable stays filled after the connection closes, so the lookup keeps its
 				// rows once the block ends.
-				GridBinder.Bind(InstanceHolder256.GetProperties(ClientLookup), table);
+				SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(ClientLookup), table);
 
 				// closing connection to avoid errors
 				ConnectionCloser.Close(connection);
@@ -691,44 +691,44 @@ namespace App.Forms
 
 			// Display member and value member name the same field, so the value the lookup holds
 			// is the text the user sees.
-			Singleton243.SetDisplayMember(InstanceHolder256.GetProperties(ClientLookup), PropertyNameResolver.GetText(617652));
-			GridSorter.SetValueMember(InstanceHolder256.GetProperties(ClientLookup), PropertyNameResolver.GetText(617652));
-			Singleton196.Apply(InstanceHolder256.GetProperties(ClientLookup));
+			SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(ClientLookup), ResourceLookup.GetString(617652));
+			SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(ClientLookup), ResourceLookup.GetString(617652));
+			SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(ClientLookup));
 
 			// Keep this after the binding above. Each caption addresses a view column by a
 			// position read from the code table.
-			Singleton002.SetCaption(
-				IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213008)),
-				PropertyNameResolver.GetText(1085085));
-			Singleton002.SetCaption(
-				IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213012)),
-				PropertyNameResolver.GetText(1085106));
-			Singleton002.SetCaption(
-				IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213016)),
-				PropertyNameResolver.GetText(1085137));
-			Singleton002.SetCaption(
-				IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213020)),
-				PropertyNameResolver.GetText(957175));
-			Singleton002.SetCaption(
-				IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213024)),
-				PropertyNameResolver.GetText(1083181));
+			GridColumns.SetCaption(
+				GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213008)),
+				ResourceLookup.GetString(1085085));
+			GridColumns.SetCaption(
+				GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213012)),
+				ResourceLookup.GetString(1085106));
+			GridColumns.SetCaption(
+				GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213016)),
+				ResourceLookup.GetString(1085137));
+			GridColumns.SetCaption(
+				GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213020)),
+				ResourceLookup.GetString(957175));
+			GridColumns.SetCaption(
+				GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213024)),
+				ResourceLookup.GetString(1083181));
 
 			// The cast accepts any integer from the code table; C# does not check it against
 			// FormatType's defined values. Format type and format string use separate column keys,
 			// so they act on the same column only if both entries hold the same position.
 			FormatTypeSetter.SetFormatType(
-				DisplayFormatAccessor.GetDisplayFormat(IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213028))),
-				(FormatType)CodeTable.GetValue(213032));
+				DisplayFormatAccessor.GetDisplayFormat(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213028))),
+				(FormatType)CodeTable.GetInt(213032));
 			FormatStringSetter.SetFormatString(
-				DisplayFormatAccessor.GetDisplayFormat(IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213036))),
-				PropertyNameResolver.GetText(1022801));
-			OptionSetter.Set(
-				Holder063.GetOptions(IndexBuilder.GetColumn(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(ClientLookup))), CodeTable.GetValue(213040))),
-				Singleton095.Create());
+				DisplayFormatAccessor.GetDisplayFormat(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213036))),
+				ResourceLookup.GetString(1022801));
+			ColumnOptions.Assign(
+				ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ClientLookup))), CodeTable.GetInt(213040))),
+				ColumnOptions.Create());
 
 			// As with FormatType, any integer from the code table casts to BestFitMode without a
 			// check.
-			BestFitApplier.Apply(InstanceHolder256.GetProperties(ClientLookup), (BestFitMode)CodeTable.GetValue(213044));
+			SearchLookupHelper.SetBestFitMode(SearchLookupHelper.GetProperties(ClientLookup), (BestFitMode)CodeTable.GetInt(213044));
 
 			#endregion
 		}

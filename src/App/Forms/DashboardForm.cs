@@ -159,195 +159,195 @@ namespace App.Forms
 			DetailQorgu = "";
 			DosyaAdi = "";
 			// Set here so the container is already in place when sxq() runs.
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			sxq();
 			// The bool is turned into 1 or 0 to compare with the table value. A table value other
 			// than 0 or 1 never matches, so the else branch runs. On the matching branch only a
 			// message is shown; nothing here assigns MSQorgu or binds gridView1.
-			if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433752))) ? 1 : 0) == CodeTable.gho(582680))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433752))) ? 1 : 0) == CodeTable.GetInt(582680))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
-				// Six parts go in the order fsf, resource text, fts, resource text, ftv, resource
+				// Six parts go in the order BaseFolder, resource text, UserCode, resource text, TerminalCode, resource
 				// text. Each table index must lie below the array length, or the assignment throws
 				// IndexOutOfRangeException. A repeated index would overwrite an earlier part.
-				string[] pathParts = ArrayFactory.aigm(CodeTable.gho(582684));
-				pathParts[CodeTable.gho(582688)] = AppSettings.fsf;
-				pathParts[CodeTable.gho(582692)] = ResourceLookup.gil(1430818);
-				pathParts[CodeTable.gho(582696)] = AppSettings.fts;
-				pathParts[CodeTable.gho(582700)] = ResourceLookup.gil(614850);
-				pathParts[CodeTable.gho(582704)] = AppSettings.ftv;
-				pathParts[CodeTable.gho(582708)] = ResourceLookup.gil(614853);
+				string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582684));
+				pathParts[CodeTable.GetInt(582688)] = AppSettings.BaseFolder;
+				pathParts[CodeTable.GetInt(582692)] = ResourceLookup.GetString(1430818);
+				pathParts[CodeTable.GetInt(582696)] = AppSettings.UserCode;
+				pathParts[CodeTable.GetInt(582700)] = ResourceLookup.GetString(614850);
+				pathParts[CodeTable.GetInt(582704)] = AppSettings.TerminalCode;
+				pathParts[CodeTable.GetInt(582708)] = ResourceLookup.GetString(614853);
 				// When this test matches, the single PathBuilder path is used. Otherwise the same
 				// six-part array is built again and its join is used.
-				if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(582712))
+				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582712))
 				{
-					MSQorgu = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433752));
+					MSQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433752));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.aigm(CodeTable.gho(582716));
-					queryParts[CodeTable.gho(582720)] = AppSettings.fsf;
-					queryParts[CodeTable.gho(582724)] = ResourceLookup.gil(1430818);
-					queryParts[CodeTable.gho(582728)] = AppSettings.fts;
-					queryParts[CodeTable.gho(582732)] = ResourceLookup.gil(614850);
-					queryParts[CodeTable.gho(582736)] = AppSettings.ftv;
-					queryParts[CodeTable.gho(582740)] = ResourceLookup.gil(614853);
-					MSQorgu = ArrayJoiner.abuc(queryParts);
+					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582716));
+					queryParts[CodeTable.GetInt(582720)] = AppSettings.BaseFolder;
+					queryParts[CodeTable.GetInt(582724)] = ResourceLookup.GetString(1430818);
+					queryParts[CodeTable.GetInt(582728)] = AppSettings.UserCode;
+					queryParts[CodeTable.GetInt(582732)] = ResourceLookup.GetString(614850);
+					queryParts[CodeTable.GetInt(582736)] = AppSettings.TerminalCode;
+					queryParts[CodeTable.GetInt(582740)] = ResourceLookup.GetString(614853);
+					MSQorgu = StringJoiner.Concat(queryParts);
 				}
-				// aaik() is called anew for each grid binding.
-				GridBinder2.aezx(gridView1, MSQorgu, CommandFactory.aaik());
+				// LayoutOptionsFactory.Create() is called anew for each grid binding.
+				LayoutRestorer.Restore(gridView1, MSQorgu, LayoutOptionsFactory.Create());
 			}
 			// Same pattern for SqlQorgu with a different resource as the second part; its query
 			// goes to gridView3.
-			if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433837))) ? 1 : 0) == CodeTable.gho(582744))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433837))) ? 1 : 0) == CodeTable.GetInt(582744))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
-				string[] pathParts = ArrayFactory.aigm(CodeTable.gho(582748));
-				pathParts[CodeTable.gho(582752)] = AppSettings.fsf;
-				pathParts[CodeTable.gho(582756)] = ResourceLookup.gil(1430974);
-				pathParts[CodeTable.gho(582760)] = AppSettings.fts;
-				pathParts[CodeTable.gho(582764)] = ResourceLookup.gil(614850);
-				pathParts[CodeTable.gho(582768)] = AppSettings.ftv;
-				pathParts[CodeTable.gho(582772)] = ResourceLookup.gil(614853);
-				if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(582776))
+				string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582748));
+				pathParts[CodeTable.GetInt(582752)] = AppSettings.BaseFolder;
+				pathParts[CodeTable.GetInt(582756)] = ResourceLookup.GetString(1430974);
+				pathParts[CodeTable.GetInt(582760)] = AppSettings.UserCode;
+				pathParts[CodeTable.GetInt(582764)] = ResourceLookup.GetString(614850);
+				pathParts[CodeTable.GetInt(582768)] = AppSettings.TerminalCode;
+				pathParts[CodeTable.GetInt(582772)] = ResourceLookup.GetString(614853);
+				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582776))
 				{
-					SqlQorgu = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433837));
+					SqlQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433837));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.aigm(CodeTable.gho(582780));
-					queryParts[CodeTable.gho(582784)] = AppSettings.fsf;
-					queryParts[CodeTable.gho(582788)] = ResourceLookup.gil(1430974);
-					queryParts[CodeTable.gho(582792)] = AppSettings.fts;
-					queryParts[CodeTable.gho(582796)] = ResourceLookup.gil(614850);
-					queryParts[CodeTable.gho(582800)] = AppSettings.ftv;
-					queryParts[CodeTable.gho(582804)] = ResourceLookup.gil(614853);
-					SqlQorgu = ArrayJoiner.abuc(queryParts);
+					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582780));
+					queryParts[CodeTable.GetInt(582784)] = AppSettings.BaseFolder;
+					queryParts[CodeTable.GetInt(582788)] = ResourceLookup.GetString(1430974);
+					queryParts[CodeTable.GetInt(582792)] = AppSettings.UserCode;
+					queryParts[CodeTable.GetInt(582796)] = ResourceLookup.GetString(614850);
+					queryParts[CodeTable.GetInt(582800)] = AppSettings.TerminalCode;
+					queryParts[CodeTable.GetInt(582804)] = ResourceLookup.GetString(614853);
+					SqlQorgu = StringJoiner.Concat(queryParts);
 				}
-				GridBinder2.aezx(gridView3, SqlQorgu, CommandFactory.aaik());
+				LayoutRestorer.Restore(gridView3, SqlQorgu, LayoutOptionsFactory.Create());
 			}
 			// ListQorgu binds to gridView2, so grid numbers do not follow the order of these
 			// blocks.
-			if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433920))) ? 1 : 0) == CodeTable.gho(582808))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433920))) ? 1 : 0) == CodeTable.GetInt(582808))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
-				string[] pathParts = ArrayFactory.aigm(CodeTable.gho(582812));
-				pathParts[CodeTable.gho(582816)] = AppSettings.fsf;
-				pathParts[CodeTable.gho(582820)] = ResourceLookup.gil(1430897);
-				pathParts[CodeTable.gho(582824)] = AppSettings.fts;
-				pathParts[CodeTable.gho(582828)] = ResourceLookup.gil(614850);
-				pathParts[CodeTable.gho(582832)] = AppSettings.ftv;
-				pathParts[CodeTable.gho(582836)] = ResourceLookup.gil(614853);
-				if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(582840))
+				string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582812));
+				pathParts[CodeTable.GetInt(582816)] = AppSettings.BaseFolder;
+				pathParts[CodeTable.GetInt(582820)] = ResourceLookup.GetString(1430897);
+				pathParts[CodeTable.GetInt(582824)] = AppSettings.UserCode;
+				pathParts[CodeTable.GetInt(582828)] = ResourceLookup.GetString(614850);
+				pathParts[CodeTable.GetInt(582832)] = AppSettings.TerminalCode;
+				pathParts[CodeTable.GetInt(582836)] = ResourceLookup.GetString(614853);
+				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582840))
 				{
-					ListQorgu = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1433920));
+					ListQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433920));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.aigm(CodeTable.gho(582844));
-					queryParts[CodeTable.gho(582848)] = AppSettings.fsf;
-					queryParts[CodeTable.gho(582852)] = ResourceLookup.gil(1430897);
-					queryParts[CodeTable.gho(582856)] = AppSettings.fts;
-					queryParts[CodeTable.gho(582860)] = ResourceLookup.gil(614850);
-					queryParts[CodeTable.gho(582864)] = AppSettings.ftv;
-					queryParts[CodeTable.gho(582868)] = ResourceLookup.gil(614853);
-					ListQorgu = ArrayJoiner.abuc(queryParts);
+					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582844));
+					queryParts[CodeTable.GetInt(582848)] = AppSettings.BaseFolder;
+					queryParts[CodeTable.GetInt(582852)] = ResourceLookup.GetString(1430897);
+					queryParts[CodeTable.GetInt(582856)] = AppSettings.UserCode;
+					queryParts[CodeTable.GetInt(582860)] = ResourceLookup.GetString(614850);
+					queryParts[CodeTable.GetInt(582864)] = AppSettings.TerminalCode;
+					queryParts[CodeTable.GetInt(582868)] = ResourceLookup.GetString(614853);
+					ListQorgu = StringJoiner.Concat(queryParts);
 				}
-				GridBinder2.aezx(gridView2, ListQorgu, CommandFactory.aaik());
+				LayoutRestorer.Restore(gridView2, ListQorgu, LayoutOptionsFactory.Create());
 			}
 			// Same pattern for DetailQorgu, bound to gridView4.
-			if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1434003))) ? 1 : 0) == CodeTable.gho(582872))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1434003))) ? 1 : 0) == CodeTable.GetInt(582872))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
-				string[] pathParts = ArrayFactory.aigm(CodeTable.gho(582876));
-				pathParts[CodeTable.gho(582880)] = AppSettings.fsf;
-				pathParts[CodeTable.gho(582884)] = ResourceLookup.gil(1431051);
-				pathParts[CodeTable.gho(582888)] = AppSettings.fts;
-				pathParts[CodeTable.gho(582892)] = ResourceLookup.gil(614850);
-				pathParts[CodeTable.gho(582896)] = AppSettings.ftv;
-				pathParts[CodeTable.gho(582900)] = ResourceLookup.gil(614853);
-				if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(582904))
+				string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582876));
+				pathParts[CodeTable.GetInt(582880)] = AppSettings.BaseFolder;
+				pathParts[CodeTable.GetInt(582884)] = ResourceLookup.GetString(1431051);
+				pathParts[CodeTable.GetInt(582888)] = AppSettings.UserCode;
+				pathParts[CodeTable.GetInt(582892)] = ResourceLookup.GetString(614850);
+				pathParts[CodeTable.GetInt(582896)] = AppSettings.TerminalCode;
+				pathParts[CodeTable.GetInt(582900)] = ResourceLookup.GetString(614853);
+				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582904))
 				{
-					DetailQorgu = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1434003));
+					DetailQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1434003));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.aigm(CodeTable.gho(582908));
-					queryParts[CodeTable.gho(582912)] = AppSettings.fsf;
-					queryParts[CodeTable.gho(582916)] = ResourceLookup.gil(1431051);
-					queryParts[CodeTable.gho(582920)] = AppSettings.fts;
-					queryParts[CodeTable.gho(582924)] = ResourceLookup.gil(614850);
-					queryParts[CodeTable.gho(582928)] = AppSettings.ftv;
-					queryParts[CodeTable.gho(582932)] = ResourceLookup.gil(614853);
-					DetailQorgu = ArrayJoiner.abuc(queryParts);
+					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582908));
+					queryParts[CodeTable.GetInt(582912)] = AppSettings.BaseFolder;
+					queryParts[CodeTable.GetInt(582916)] = ResourceLookup.GetString(1431051);
+					queryParts[CodeTable.GetInt(582920)] = AppSettings.UserCode;
+					queryParts[CodeTable.GetInt(582924)] = ResourceLookup.GetString(614850);
+					queryParts[CodeTable.GetInt(582928)] = AppSettings.TerminalCode;
+					queryParts[CodeTable.GetInt(582932)] = ResourceLookup.GetString(614853);
+					DetailQorgu = StringJoiner.Concat(queryParts);
 				}
-				GridBinder2.aezx(gridView4, DetailQorgu, CommandFactory.aaik());
+				LayoutRestorer.Restore(gridView4, DetailQorgu, LayoutOptionsFactory.Create());
 			}
 			// Tests AppSettings.gek, while the other screens test gen.
-			if (AccessChecker.aaun(AppSettings.gek, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Disposed in finally, as foreach would do, even if a control call throws.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-						ControlEnabler.adph(control, CodeTable.gho(582936) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(582936) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
-			// Each of gcs, gct and gcu is tested first with TextHelper.abvs, then with
-			// AccessChecker.aaun. If both hold, the second call runs last and its value is the one
+			// Each of the three grid permissions is tested first with TextHelper.AreEqual, then with
+			// AccessChecker.AreDifferent. If both hold, the second call runs last and its value is the one
 			// left on gridView1.
-			if (TextHelper.abvs(AppSettings.gcs, ResourceLookup.gil(65)))
+			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				aeb.aaev(Singleton012.afql(gridView1), CodeTable.gho(582940) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(582940) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gcs, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				aeb.aaev(Singleton012.afql(gridView1), CodeTable.gho(582944) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(582944) != 0);
 			}
-			if (TextHelper.abvs(AppSettings.gct, ResourceLookup.gil(65)))
+			if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.ajet(Singleton012.afql(gridView1), CodeTable.gho(582948) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(582948) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gct, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.ajet(Singleton012.afql(gridView1), CodeTable.gho(582952) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(582952) != 0);
 			}
-			if (TextHelper.abvs(AppSettings.gcu, ResourceLookup.gil(65)))
+			if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.ajdj(Singleton274.ajfr(gridView1), CodeTable.gho(582956) != 0);
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(582956) != 0);
 			}
-			if (AccessChecker.aaun(AppSettings.gcu, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.ajdj(Singleton274.ajfr(gridView1), CodeTable.gho(582960) != 0);
-				// Only the AccessChecker branch for gcu also sets the filter panel mode; the
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(582960) != 0);
+				// Only the AccessChecker branch for FilterPermission also sets the filter panel mode; the
 				// TextHelper branch leaves it unchanged.
-				Singleton276.ajgd(ala.aarx(gridView1), (ShowFilterPanelMode)CodeTable.gho(582964));
+				GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView1), (ShowFilterPanelMode)CodeTable.GetInt(582964));
 			}
 			// Runs after all grids are bound and gridView1's options are set.
 			ConfigureCharts();

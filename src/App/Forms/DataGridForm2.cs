@@ -18,7 +18,7 @@ namespace App.Forms
 		private string resourceTextTwo = ResourceTexts.ResourceText11;
 		private MySqlDataAdapter dataAdapter;
 		private DataTable dataTable;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		private PanelControl panelControl1;
 		private LabelControl labelControl1;
 		private GridControl gridControl1;
@@ -44,7 +44,7 @@ namespace App.Forms
 			InitializeComponent();
 			// If the check on the combined base-folder path equals the CodeTable value, only a
 			// message is shown and no layout is restored, so layoutPath stays null.
-			if ((BooleanConverter.Evaluate(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(983235))) ? 1 : 0) == CodeTable.GetInt(130716))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(983235))) ? 1 : 0) == CodeTable.GetInt(130716))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
@@ -56,13 +56,13 @@ namespace App.Forms
 				string[] parts = ArrayFactory.CreateStrings(CodeTable.GetInt(130720));
 				parts[CodeTable.GetInt(130724)] = AppSettings.BaseFolder;
 				parts[CodeTable.GetInt(130728)] = ResourceLookup.GetString(981419);
-				parts[CodeTable.GetInt(130732)] = AppSettings.PathSegmentOne;
+				parts[CodeTable.GetInt(130732)] = AppSettings.UserCode;
 				parts[CodeTable.GetInt(130736)] = ResourceLookup.GetString(614850);
-				parts[CodeTable.GetInt(130740)] = AppSettings.PathSegmentTwo;
+				parts[CodeTable.GetInt(130740)] = AppSettings.TerminalCode;
 				parts[CodeTable.GetInt(130744)] = ResourceLookup.GetString(614853);
 				// When the joined path passes the check, the layout comes from the base-folder
 				// path. Otherwise the joined path itself is used.
-				if ((BooleanConverter.Evaluate(ArrayJoiner.Concat(parts)) ? 1 : 0) == CodeTable.GetInt(130748))
+				if ((FileHelper.Exists(StringJoiner.Concat(parts)) ? 1 : 0) == CodeTable.GetInt(130748))
 				{
 					layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(983235));
 				}
@@ -73,14 +73,14 @@ namespace App.Forms
 					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(130752));
 					userParts[CodeTable.GetInt(130756)] = AppSettings.BaseFolder;
 					userParts[CodeTable.GetInt(130760)] = ResourceLookup.GetString(981419);
-					userParts[CodeTable.GetInt(130764)] = AppSettings.PathSegmentOne;
+					userParts[CodeTable.GetInt(130764)] = AppSettings.UserCode;
 					userParts[CodeTable.GetInt(130768)] = ResourceLookup.GetString(614850);
-					userParts[CodeTable.GetInt(130772)] = AppSettings.PathSegmentTwo;
+					userParts[CodeTable.GetInt(130772)] = AppSettings.TerminalCode;
 					userParts[CodeTable.GetInt(130776)] = ResourceLookup.GetString(614853);
-					layoutPath = ArrayJoiner.Concat(userParts);
+					layoutPath = StringJoiner.Concat(userParts);
 				}
 				// Reached for either choice of layoutPath, never after the message branch.
-				GridBinder2.RestoreLayout(gridView1, layoutPath, CommandFactory.CreateOptions());
+				LayoutRestorer.Restore(gridView1, layoutPath, LayoutOptionsFactory.Create());
 			}
 		}
 	}

@@ -7,85 +7,41 @@ namespace App.Forms
 {
     internal sealed class PathBuilder
     {
-        internal static string acwo(string first, string second) => first + second;
-        internal static string Build(string first, string second) => acwo(first, second);
-        internal static string Combine(string first, string second) => acwo(first, second);
-        internal static string Read(string first, string second) => acwo(first, second);
+        internal static string Combine(string first, string second) => first + second;
     }
 
-    internal sealed class Singleton030
+    internal sealed class StringJoiner
     {
         internal static string Concat(string first, string second, string third) => first + second + third;
+        internal static string Concat(string[] parts) => string.Concat(parts);
     }
 
     internal sealed class ArrayFactory
     {
-        internal static string[] aigm(int length) => new string[length];
-        internal static string[] Create(int length) => aigm(length);
-        internal static string[] CreateStringArray(int length) => aigm(length);
-        internal static string[] CreateStrings(int length) => aigm(length);
+        internal static string[] CreateStrings(int length) => new string[length];
     }
 
-    internal sealed class ArrayJoiner
+    internal sealed class FileHelper
     {
-        internal static string abuc(string[] parts) => string.Concat(parts);
-        internal static string Concat(string[] parts) => abuc(parts);
-        internal static string Join(string[] parts) => abuc(parts);
-    }
-
-    internal sealed class BooleanConverter
-    {
-        internal static bool aepb(string path) => File.Exists(path);
-        internal static bool Evaluate(string path) => aepb(path);
-        internal static bool Exists(string path) => aepb(path);
-        internal static bool FileExists(string path) => aepb(path);
-        internal static bool ToBoolean(string path) => aepb(path);
-    }
-
-    internal sealed class Singleton271
-    {
-        internal static string[] ajez(string folder, string pattern) => Directory.GetFiles(folder, pattern);
-    }
-
-    internal sealed class Holder066
-    {
-        internal static string ahvo(string path) => Path.GetFileName(path);
-        internal static string Apply(string path) => ahvo(path);
-        internal static string Resolve(string path) => ahvo(path);
-    }
-
-    internal sealed class FileInfoReader
-    {
-        internal static string GetText(FileInfo file) => file.Extension;
-    }
-
-    internal sealed class FileNameReader
-    {
-        internal static string GetName(FileInfo file) => FileInfoReader.GetText(file);
-    }
-
-    internal sealed class InstanceHolder036
-    {
-        internal static string Normalize(string text) => text.ToLowerInvariant();
-        internal static string Convert(string text) => Normalize(text);
+        internal static bool Exists(string path) => File.Exists(path);
+        internal static string[] GetFiles(string folder, string pattern) => Directory.GetFiles(folder, pattern);
+        internal static string GetFileName(string path) => Path.GetFileName(path);
+        internal static string GetExtension(FileInfo file) => file.Extension;
     }
 
     internal sealed class ConnectionOpener
     {
-        internal static void acpt(MySqlConnection connection) => connection.Open();
-        internal static void Open(MySqlConnection connection) => acpt(connection);
+        internal static void Open(MySqlConnection connection) => connection.Open();
     }
 
     internal sealed class ConnectionCloser
     {
-        internal static void aexb(MySqlConnection connection) => connection.Close();
-        internal static void Close(MySqlConnection connection) => aexb(connection);
+        internal static void Close(MySqlConnection connection) => connection.Close();
     }
 
-    internal sealed class Singleton052
+    internal sealed class TableFiller
     {
-        internal static int agml(MySqlDataAdapter adapter, DataTable table) => adapter.Fill(table);
-        internal static int Fill(MySqlDataAdapter adapter, DataTable table) => agml(adapter, table);
+        internal static int Fill(MySqlDataAdapter adapter, DataTable table) => adapter.Fill(table);
     }
 
     internal sealed class CommandRunner
@@ -93,7 +49,7 @@ namespace App.Forms
         internal static MySqlDataReader ExecuteReader(MySqlCommand command) => command.ExecuteReader();
     }
 
-    internal sealed class Singleton014
+    internal sealed class RowReader
     {
         internal static bool Read(MySqlDataReader reader) => reader.Read();
     }
@@ -105,17 +61,7 @@ namespace App.Forms
 
     internal sealed class ObjectText
     {
-        internal static string adss(object value) => System.Convert.ToString(value);
-    }
-
-    internal sealed class TextConverter
-    {
-        internal static string ToText(object value) => ObjectText.adss(value);
-    }
-
-    internal sealed class ValueText
-    {
-        internal static string ToText(object value) => ObjectText.adss(value);
+        internal static string ToText(object value) => Convert.ToString(value);
     }
 
     internal sealed class UserContext
@@ -130,24 +76,12 @@ namespace App.Forms
 
     internal sealed class DateProvider
     {
-        internal static DateTime aarp() => DateTime.Now;
-        internal static DateTime GetNow() => aarp();
-        internal static DateTime Now() => aarp();
+        internal static DateTime Now() => DateTime.Now;
     }
 
     internal sealed class DateText
     {
-        internal static string acex(ref DateTime date) => date.ToString();
-    }
-
-    internal sealed class DateValue
-    {
-        internal static object ToObject(ref DateTime date) => DateText.acex(ref date);
-    }
-
-    internal sealed class bfs
-    {
-        internal static string acex(ref DateTime date) => DateText.acex(ref date);
+        internal static string ToText(ref DateTime date) => date.ToString();
     }
 
     internal sealed class DateTextFormatter
@@ -161,34 +95,24 @@ namespace App.Forms
     }
 
     /// <summary>Writes the day's date text to the console.</summary>
-    internal sealed class ts
+    internal sealed class ConsoleWriter
     {
-        internal static void zll(string text) => Console.WriteLine(text);
+        internal static void WriteLine(string text) => Console.WriteLine(text);
     }
 
-    internal sealed class Singleton021
+    internal sealed class DateShifter
     {
-        internal static DateTime afud(ref DateTime date, int years) => date.AddYears(years);
+        internal static DateTime AddYears(ref DateTime date, int years) => date.AddYears(years);
+        internal static DateTime AddHours(ref DateTime date, double hours) => date.AddHours(hours);
     }
 
-    internal sealed class Singleton025
+    internal sealed class DateConverter
     {
-        internal static DateTime afwc(object value) => System.Convert.ToDateTime(value);
-        internal static DateTime ParseDate(string value) => afwc(value);
+        internal static DateTime ToDateTime(object value) => Convert.ToDateTime(value);
     }
 
-    internal sealed class Singleton239
+    internal sealed class DateFormatter
     {
-        internal static string aiuz(string format, DateTime date) => string.Format(format, date);
-    }
-
-    internal sealed class Singleton262
-    {
-        internal static DateTime ajcx(ref DateTime date, double hours) => date.AddHours(hours);
-    }
-
-    internal sealed class yd
-    {
-        internal static int ztt(string text) => System.Convert.ToInt32(text);
+        internal static string Format(string format, DateTime date) => string.Format(format, date);
     }
 }

@@ -22,7 +22,7 @@ namespace App.Forms
 		/// "".
 		/// </summary>
 		private string selectedCode = "";
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 
 		public DataListForm()

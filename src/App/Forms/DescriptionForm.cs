@@ -24,7 +24,7 @@ namespace App.Forms
 		private MemoEdit memoEdit4;
 		private LabelControl labelControl4;
 		private SimpleButton simpleButton2;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 
 		public DescriptionForm()
@@ -34,8 +34,8 @@ namespace App.Forms
 			// two memos are set after both calls, so any text those calls put there is replaced.
 			InitializeLists();
 			InitializeTexts();
-			Singleton235.SetText(memoEdit1, AppSettings.MemoText);
-			Singleton235.SetText(memoEdit4, TextFormatter.Format(UserContext.Current(), ResourceLookup.GetString(74626)));
+			ControlText.SetText(memoEdit1, AppSettings.MemoText);
+			ControlText.SetText(memoEdit4, TextFormatter.Format(UserContext.Current(), ResourceLookup.GetString(74626)));
 		}
 
 		/// <summary>

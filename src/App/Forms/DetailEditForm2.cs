@@ -41,33 +41,33 @@ namespace App.Forms
         /// </summary>
         public DetailEditForm2()
         {
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             xvi();
 
-            // Reads AppSettings.gee, like ChartReportForm. The message and the StartupHelper.fon
+            // Reads AppSettings.gee, like ChartReportForm. The message and the ViewOnlyNotice.Show
             // call come before the flag loop.
-            if (AccessChecker.aaun(AppSettings.gee, PropertyNameResolver.gil(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)) == true)
             {
                 DialogResult answer;
-                answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
+                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // The same flag goes to every enumerated control. The finally disposes the
                 // enumerator when it is disposable, even if the loop throws.
-                System.Collections.IEnumerator items = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                System.Collections.IEnumerator items = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(items))
+                    while (EnumeratorAdapter.MoveNext(items))
                     {
                         Control child;
-                        child = ControlResolver.zwm(EnumeratorCurrent.abst(items));
-                        ControlEnabler.adph(child, CodeTable.gho(762204) != 0);
+                        child = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(items));
+                        ControlEnabler.SetEnabled(child, CodeTable.GetInt(762204) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable;
-                    if ((disposable = DisposableCast.abno(items)) != null) Singleton018.afsv(disposable);
+                    if ((disposable = DisposableCast.AsDisposable(items)) != null) Disposer.Dispose(disposable);
                 }
             }
         }

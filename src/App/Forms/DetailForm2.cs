@@ -42,20 +42,20 @@ namespace App.Forms
 		/// </summary>
 		public DetailForm2()
 		{
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
-			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// Every enumerated control gets the same flag.
-						ControlEnabler.SetEnabled(control, CodeTable.GetValue(435696) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(435696) != 0);
 					}
 				}
 				finally
@@ -63,7 +63,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Release(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

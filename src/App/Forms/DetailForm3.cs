@@ -192,7 +192,7 @@ namespace App.Forms
             this.Owner = "";
             this.Reference = "";
             this.Tag = "";
-            this.counter = CodeTable.gho(650512);
+            this.counter = CodeTable.GetInt(650512);
             this.storagePath = "";
             // The binding source is created before vkn runs, so it is already non-null during
             // setup.
@@ -202,64 +202,64 @@ namespace App.Forms
             // The bool is turned into 0 or 1 so it can be compared with a code table number, which
             // means only a table value of 0 or 1 can ever match. On a match only the message is
             // shown: storagePath stays empty and the grid is not bound.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1531368))) ? 1 : 0) == CodeTable.gho(650516))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368))) ? 1 : 0) == CodeTable.GetInt(650516))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // The array length and every slot index come from the code table. The joined order
                 // therefore follows those numbers, not the order of the lines below. Settings
                 // values and resource strings alternate across the six slots.
-                string[] pathParts = ArrayFactory.aigm(CodeTable.gho(650520));
-                pathParts[CodeTable.gho(650524)] = AppSettings.fsf;
-                pathParts[CodeTable.gho(650528)] = ResourceLookup.gil(1531182);
-                pathParts[CodeTable.gho(650532)] = AppSettings.fts;
-                pathParts[CodeTable.gho(650536)] = ResourceLookup.gil(614850);
-                pathParts[CodeTable.gho(650540)] = AppSettings.ftv;
-                pathParts[CodeTable.gho(650544)] = ResourceLookup.gil(614853);
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(650520));
+                pathParts[CodeTable.GetInt(650524)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(650528)] = ResourceLookup.GetString(1531182);
+                pathParts[CodeTable.GetInt(650532)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(650536)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(650540)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(650544)] = ResourceLookup.GetString(614853);
                 // This is the same 0-or-1 comparison, applied to the joined path. On a match, the
                 // path built from the settings root is used instead of the joined one.
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(650548))
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(650548))
                 {
-                    this.storagePath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1531368));
+                    this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368));
                 }
                 else
                 {
-                    this.storagePath = ArrayJoiner.abuc(pathParts);
+                    this.storagePath = StringJoiner.Concat(pathParts);
                 }
                 // Binding runs only after storagePath has its final value, so the grid gets
                 // whichever of the two paths was chosen.
-                GridBinder2.aezx(this.gridView1, this.storagePath, CommandFactory.aaik());
+                LayoutRestorer.Restore(this.gridView1, this.storagePath, LayoutOptionsFactory.Create());
             }
-            ComboLoader.afko(this.textEdit1);
+            EditorFocuser.Focus(this.textEdit1);
             this.vkb();
             // A default date and check state are filled in only when the date editor is still
             // empty after the setup calls. A date that setup has already put there is kept.
-            if (TextHelper.abvs(ObjectText.adss(Singleton128.ahlx(this.dateEdit1)), ""))
+            if (TextHelper.AreEqual(ObjectText.ToText(EditorValue.GetEditValue(this.dateEdit1)), ""))
             {
-                DateTime workDate = Singleton025.afwc(AppSettings.gfc);
-                DataSourceBinder.adtl(this.dateEdit1, DateText.acex(ref workDate));
-                Singleton108.ahfr(this.checkEdit1, AppSettings.fuj);
+                DateTime workDate = DateConverter.ToDateTime(AppSettings.DefaultDate);
+                EditorValue.SetEditValue(this.dateEdit1, DateText.ToText(ref workDate));
+                EditorValue.SetEditValue(this.checkEdit1, AppSettings.DefaultActive);
             }
             // recordId is set to empty above, so vkd runs only if vkn and vkb left it empty.
-            if (TextHelper.abvs(this.recordId, ""))
+            if (TextHelper.AreEqual(this.recordId, ""))
             {
                 this.vkd();
             }
             // For a restricted user a warning is shown and the form is passed to
-            // StartupHelper.fon. Each top-level control's Enabled then comes from the code table
+            // ViewOnlyNotice.Show. Each top-level control's Enabled then comes from the code table
             // value, and nonzero enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult2 = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult2 = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables what it holds.
                 foreach (object control in this.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(650580) != 0;
+                    child.Enabled = CodeTable.GetInt(650580) != 0;
                 }
             }
         }

@@ -23,7 +23,7 @@ namespace App.Forms
 
         string muhur = "";
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private PanelControl panelControl1;
         private LabelControl labelControl1;
@@ -179,9 +179,9 @@ namespace App.Forms
         {
             InitializeComponent();
 
-            // jqy() runs on a fresh instance before any static QueryNN value is read.
+            // Load() runs on a fresh instance before any static QueryNN value is read.
             QueryStrings baglan = new QueryStrings();
-            baglan.jqy();
+            baglan.Load();
             // This is the same index-to-control mapping as SettingsForm3. Change both forms
             // together or the two will show different settings in the same field.
             comboTARIHGUNBIRIM.EditValue = QueryStrings.Query01;
@@ -206,34 +206,34 @@ namespace App.Forms
             ola();
             hazirla();
             yukle();
-            // This runs before the lockout, so afko acts on CodeEdit even when the form is
+            // This runs before the lockout, so EditorFocuser.Focus acts on CodeEdit even when the form is
             // view-only.
-            ComboLoader.afko(CodeEdit);
+            EditorFocuser.Focus(CodeEdit);
 
             // This is an exact, case-sensitive match on "KAPALI". A null value or any other value
             // leaves the form editable.
             if (AppSettings.ged == "KAPALI")
             {
                 // The warning is raised from the constructor, before the form is shown.
-                DialogResult dialog = MessageBoxHelper.acjb("Görüntüleme Modunda Açılacak!");
-                StartupHelper.fon(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
+                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
                 // The loop runs once. Controls added after construction are not disabled by it.
-                foreach (Control ntrl in ChildFinder.adlp(this)) { ControlEnabler.adph(ntrl, false); }
+                foreach (Control ntrl in ChildFinder.GetControls(this)) { ControlEnabler.SetEnabled(ntrl, false); }
             }
             // These blocks run after the lockout loop, so what they pass replaces the disabled
             // state for spinEdit1 and comboBoxEdit2, even in view-only mode.
-            if (TextHelper.abvs(AppSettings.fvx, ResourceLookup.gil(1)))
+            if (TextHelper.AreEqual(AppSettings.fvx, ResourceLookup.GetString(1)))
             {
-                // Writing gho(n) != 0 makes a flag: 0 gives false and any other number gives true.
-                ControlEnabler.adph(spinEdit1, CodeTable.gho(735916) != 0);
-                ControlEnabler.adph(comboBoxEdit2, CodeTable.gho(735920) != 0);
+                // Writing CodeTable.GetInt(n) != 0 makes a flag: 0 gives false and any other number gives true.
+                ControlEnabler.SetEnabled(spinEdit1, CodeTable.GetInt(735916) != 0);
+                ControlEnabler.SetEnabled(comboBoxEdit2, CodeTable.GetInt(735920) != 0);
             }
             // If both conditions hold, this block runs last and its values stand.
-            if (TextHelper.abvs(AppSettings.fvx, "KAPALI"))
+            if (TextHelper.AreEqual(AppSettings.fvx, "KAPALI"))
             {
-                ControlEnabler.adph(spinEdit1, CodeTable.gho(735924) != 0);
-                ControlEnabler.adph(comboBoxEdit2, CodeTable.gho(735928) != 0);
+                ControlEnabler.SetEnabled(spinEdit1, CodeTable.GetInt(735924) != 0);
+                ControlEnabler.SetEnabled(comboBoxEdit2, CodeTable.GetInt(735928) != 0);
             }
 
             // This runs last, after the enable states are final, and it is reached in view-only

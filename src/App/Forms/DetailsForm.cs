@@ -19,7 +19,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private PanelControl
@@ -96,19 +96,19 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // In read-only mode the order is: show the warning, configure the form, then give
                 // every child control the same enabled flag from the table.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(764476) != 0);
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(764476) != 0);
                     } // while
                 }
                 finally
@@ -116,7 +116,7 @@ namespace App.Forms
                     // The enumerator is released in finally even if a control throws while its
                     // enabled state is being set.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION

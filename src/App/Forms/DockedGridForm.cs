@@ -62,12 +62,12 @@ namespace App.Forms
             queryText = "";
             // Built from the same two parts as ChartReportForm's dataPath, so both forms use the
             // same location. Only reportKey differs between them.
-            dataPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(623870));
-            reportKey = PropertyNameResolver.gil(1583070);
+            dataPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            reportKey = ResourceLookup.GetString(1583070);
 
             // counter starts from a code table value rather than from zero.
-            counter = CodeTable.gho(743188);
-            components = StaticHolder212.Container;
+            counter = CodeTable.GetInt(743188);
+            components = SharedComponents.Container;
 
             // xma() runs before xlw(), and both run before any field combo is filled.
             xma();
@@ -77,79 +77,79 @@ namespace App.Forms
             // firstFieldCombo gets fifteen entries. Its first twelve, ending with the entry shared
             // by every other combo on this form, are the same list ChartReportForm gives
             // fieldCombo.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936263));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936282));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936299));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936316));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936333));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936352));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(936371));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(615331));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(615342));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(615359));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(615370));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(615383));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(1080874));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(1080895));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(firstFieldCombo)), PropertyNameResolver.gil(1080920));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(1080874));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(1080895));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(firstFieldCombo)), ResourceLookup.GetString(1080920));
 
             // Each combo is reset only after its full list is added, and each uses its own code
             // table value.
-            ComboResetter.adhd(firstFieldCombo, CodeTable.gho(743192));
+            ComboSelector.SetSelectedIndex(firstFieldCombo, CodeTable.GetInt(743192));
 
             // These are the four entries StatusCombo gets in RecordEditForm4, followed by the
             // entry that also appears in every other combo on this form.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(secondFieldCombo)), PropertyNameResolver.gil(1125602));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(secondFieldCombo)), PropertyNameResolver.gil(1582096));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(secondFieldCombo)), PropertyNameResolver.gil(1003));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(secondFieldCombo)), PropertyNameResolver.gil(612));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(secondFieldCombo)), PropertyNameResolver.gil(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(secondFieldCombo)), ResourceLookup.GetString(1125602));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(secondFieldCombo)), ResourceLookup.GetString(1582096));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(secondFieldCombo)), ResourceLookup.GetString(1003));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(secondFieldCombo)), ResourceLookup.GetString(612));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(secondFieldCombo)), ResourceLookup.GetString(615383));
 
-            ComboResetter.adhd(secondFieldCombo, CodeTable.gho(743196));
+            ComboSelector.SetSelectedIndex(secondFieldCombo, CodeTable.GetInt(743196));
 
             // The seven TypeCombo entries from RecordEditForm4, followed by the same shared entry.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(623));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(1582107));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(1080943));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(952644));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(861119));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(1035103));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(1035126));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(thirdFieldCombo)), PropertyNameResolver.gil(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(623));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(1582107));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(1080943));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(861119));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(1035103));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(1035126));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(thirdFieldCombo)), ResourceLookup.GetString(615383));
 
-            ComboResetter.adhd(thirdFieldCombo, CodeTable.gho(743200));
+            ComboSelector.SetSelectedIndex(thirdFieldCombo, CodeTable.GetInt(743200));
 
             // The shortest list: two entries of its own, with the shared entry last.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fourthFieldCombo)), PropertyNameResolver.gil(1463));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fourthFieldCombo)), PropertyNameResolver.gil(1450));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(fourthFieldCombo)), PropertyNameResolver.gil(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fourthFieldCombo)), ResourceLookup.GetString(1463));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fourthFieldCombo)), ResourceLookup.GetString(1450));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(fourthFieldCombo)), ResourceLookup.GetString(615383));
             
-            ComboResetter.adhd(fourthFieldCombo, CodeTable.gho(743204));
+            ComboSelector.SetSelectedIndex(fourthFieldCombo, CodeTable.GetInt(743204));
 
             // Same check as RecordEditForm4, reading AppSettings.gep. The message and the
-            // StartupHelper.fon call come before any control is touched.
-            if (AccessChecker.aaun(AppSettings.gep, PropertyNameResolver.gil(65)) == true)
+            // ViewOnlyNotice.Show call come before any control is touched.
+            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)) == true)
             {
                 DialogResult answer;
-                answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
+                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // Every enumerated control gets the same flag. The finally disposes the enumerator
                 // when it is disposable, even if the loop throws.
-                System.Collections.IEnumerator items = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                System.Collections.IEnumerator items = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(items))
+                    while (EnumeratorAdapter.MoveNext(items))
                     {
                         Control child;
-                        child = ControlResolver.zwm(EnumeratorCurrent.abst(items));
-                        ControlEnabler.adph(child, CodeTable.gho(743208) != 0);
+                        child = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(items));
+                        ControlEnabler.SetEnabled(child, CodeTable.GetInt(743208) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable;
-                    if ((disposable = DisposableCast.abno(items)) != null) Singleton018.afsv(disposable);
+                    if ((disposable = DisposableCast.AsDisposable(items)) != null) Disposer.Dispose(disposable);
                 }
             }
         }

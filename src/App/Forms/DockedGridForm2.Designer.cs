@@ -76,9 +76,9 @@ namespace App.Forms
         {
             // The grid takes the layout saved under the layout folder, when that file exists.
             string layoutFile = PathBuilder.Combine(layoutPath, layoutName);
-            if (BooleanConverter.Exists(layoutFile))
+            if (FileHelper.Exists(layoutFile))
             {
-                GridBinder2.RestoreLayout(gridView, layoutFile, CommandFactory.Create());
+                LayoutRestorer.Restore(gridView, layoutFile, LayoutOptionsFactory.Create());
             }
         }
 

@@ -28,9 +28,9 @@ namespace App.Forms
         private string
             sqlText = "",
             // STRING
-            layoutPath = PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(623870)),
+            layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870)),
             // STRING
-            layoutName = PropertyNameResolver.GetString(1595878);
+            layoutName = ResourceLookup.GetString(1595878);
         // STRING
 
         // OBJ variables
@@ -55,7 +55,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private BarManager
@@ -139,23 +139,23 @@ namespace App.Forms
             // GET DATA
 
             // FILTER
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936263));
             // Twelve entries are added in a fixed order. The index set below picks by position, so
             // adding, removing or reordering entries changes the initial selection.
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936282));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936299));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936316));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936333));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936352));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(936371));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(615331));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(615342));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(615359));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(615370));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(typeCombo)), PropertyNameResolver.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(typeCombo)), ResourceLookup.GetString(615383));
             // The start index comes from the code table and has to point into the twelve entries
             // added above.
-            ComboResetter.SetSelectedIndex(typeCombo, CodeTable.GetValue(767080));
+            ComboSelector.SetSelectedIndex(typeCombo, CodeTable.GetInt(767080));
             // FILTER
 
             // SET DATA
@@ -167,27 +167,27 @@ namespace App.Forms
             // SET DATA
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // The read-only block runs after the data is shown, so the grid is filled even
                 // when every input then gets disabled.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // The same table flag is applied to every control ChildFinder returns.
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(767084) != 0);
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(767084) != 0);
                     } // while
                 }
                 finally
                 {
                     // Released in finally so the enumerator is freed even when the loop throws.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION

@@ -24,14 +24,14 @@ namespace App.Forms
         /// Read from CodeTable once per instance, during field initialization, before the
         /// constructor body runs.
         /// </summary>
-        int nuHesaplamaSekli = CodeTable.Get(97928);
+        int nuHesaplamaSekli = CodeTable.GetInt(97928);
         public string Barcode = "";
         string stLayoutPath = "";
         private MySqlDataAdapter daFaturalar;
         private DataTable dtFaturalar;
         private BindingSource bFaturalar = new BindingSource();
         private MySqlDataAdapter daFaturaDetaylari;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.TextEdit textEdit1;
         private DevExpress.XtraEditors.TextEdit textEdit2;
@@ -142,73 +142,73 @@ namespace App.Forms
             // The converted boolean becomes 1 or 0 so it can be compared with a numeric code. When
             // they match, only a message is shown, stLayoutPath stays empty and no layout is bound
             // to gridView1.
-            if ((BooleanConverter.ToBoolean(PathBuilder.Build(AppSettings.BaseFolder, ResourceLookup.Get(952573))) ? 1 : 0) == CodeTable.Get(97932))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(952573))) ? 1 : 0) == CodeTable.GetInt(97932))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // The per-user, per-company path has six parts: base folder, fixed text, user key,
                 // fixed text, company key, fixed text. Every slot index comes from CodeTable, so
                 // the length from code 97936 must exceed all six indexes or the assignments throw.
-                string[] pathParts = ArrayFactory.Create(CodeTable.Get(97936));
-                pathParts[CodeTable.Get(97940)] = AppSettings.BaseFolder;
-                pathParts[CodeTable.Get(97944)] = ResourceLookup.Get(946668);
-                pathParts[CodeTable.Get(97948)] = AppSettings.UserKey;
-                pathParts[CodeTable.Get(97952)] = ResourceLookup.Get(614850);
-                pathParts[CodeTable.Get(97956)] = AppSettings.CompanyKey;
-                pathParts[CodeTable.Get(97960)] = ResourceLookup.Get(614853);
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(97936));
+                pathParts[CodeTable.GetInt(97940)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(97944)] = ResourceLookup.GetString(946668);
+                pathParts[CodeTable.GetInt(97948)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(97952)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(97956)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(97960)] = ResourceLookup.GetString(614853);
                 // This tests the joined per-user path. When the test matches, the shorter path
                 // built from the base folder alone is stored instead of the per-user one.
-                if ((BooleanConverter.ToBoolean(ArrayJoiner.Join(pathParts)) ? 1 : 0) == CodeTable.Get(97964))
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(97964))
                 {
-                    stLayoutPath = PathBuilder.Build(AppSettings.BaseFolder, ResourceLookup.Get(952573));
+                    stLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(952573));
                 }
                 else
                 {
                     // This rebuilds the same six parts through separate code lookups. Both part
                     // lists must stay in step, or the stored path differs from the one just
                     // tested.
-                    string[] layoutParts = ArrayFactory.Create(CodeTable.Get(97968));
-                    layoutParts[CodeTable.Get(97972)] = AppSettings.BaseFolder;
-                    layoutParts[CodeTable.Get(97976)] = ResourceLookup.Get(946668);
-                    layoutParts[CodeTable.Get(97980)] = AppSettings.UserKey;
-                    layoutParts[CodeTable.Get(97984)] = ResourceLookup.Get(614850);
-                    layoutParts[CodeTable.Get(97988)] = AppSettings.CompanyKey;
-                    layoutParts[CodeTable.Get(97992)] = ResourceLookup.Get(614853);
-                    stLayoutPath = ArrayJoiner.Join(layoutParts);
+                    string[] layoutParts = ArrayFactory.CreateStrings(CodeTable.GetInt(97968));
+                    layoutParts[CodeTable.GetInt(97972)] = AppSettings.BaseFolder;
+                    layoutParts[CodeTable.GetInt(97976)] = ResourceLookup.GetString(946668);
+                    layoutParts[CodeTable.GetInt(97980)] = AppSettings.UserCode;
+                    layoutParts[CodeTable.GetInt(97984)] = ResourceLookup.GetString(614850);
+                    layoutParts[CodeTable.GetInt(97988)] = AppSettings.TerminalCode;
+                    layoutParts[CodeTable.GetInt(97992)] = ResourceLookup.GetString(614853);
+                    stLayoutPath = StringJoiner.Concat(layoutParts);
                 }
                 // Binding happens only on this branch and only after stLayoutPath has been set. A
-                // new object from CommandFactory.Create is passed each time the form is built.
-                GridBinder2.Bind(gridView1, stLayoutPath, CommandFactory.Create());
+                // new object from LayoutOptionsFactory.Create is passed each time the form is built.
+                LayoutRestorer.Restore(gridView1, stLayoutPath, LayoutOptionsFactory.Create());
             }
 
             // Items are appended in this order, and the index selected below refers to it.
             // Inserting or reordering entries changes which one is preselected.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(952644));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(952663));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(939832));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(952678));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(941082));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(952663));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(939832));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(952678));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(941082));
             // Selection must follow the Add calls, because an index past the items already added
             // has no entry to select.
-            ComboResetter.Select(comboBoxEdit2, CodeTable.Get(97996));
+            ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(97996));
 
             // This runs last, so every control created above is already in place. The message is
             // shown before anything is disabled.
-            if (AccessChecker.Check(AppSettings.LockFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it))
                     {
-                        Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it));
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it));
                         // Every enumerated control gets the same value: a nonzero code enables it
                         // and zero disables it.
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(98000) != 0);
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(98000) != 0);
                     }
                 }
                 finally
@@ -216,7 +216,7 @@ namespace App.Forms
                     // The enumerator may or may not be IDisposable. The finally block releases it
                     // even if a SetEnabled call throws part-way through.
                     IDisposable disposable = DisposableCast.AsDisposable(it);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
         }

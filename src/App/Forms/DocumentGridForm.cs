@@ -11,43 +11,43 @@ namespace App.Forms
 
             // Same pattern as RecordListForm: on a match only a message shows and DocumentGridView
             // stays unbound. There is no rights check in this form.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1322220))) ? 1 : 0) == CodeTable.gho(459712))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1322220))) ? 1 : 0) == CodeTable.GetInt(459712))
             {
-                DialogResult wrong = MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                string[] mysqlColumnNams = ArrayFactory.aigm(CodeTable.gho(459716));
-                mysqlColumnNams[CodeTable.gho(459720)] = AppSettings.fsf;
-                mysqlColumnNams[CodeTable.gho(459724)] = ResourceLookup.gil(1322295);
-                mysqlColumnNams[CodeTable.gho(459728)] = AppSettings.fts;
-                mysqlColumnNams[CodeTable.gho(459732)] = ResourceLookup.gil(614850);
-                mysqlColumnNams[CodeTable.gho(459736)] = AppSettings.ftv;
-                mysqlColumnNams[CodeTable.gho(459740)] = ResourceLookup.gil(614853);
+                string[] mysqlColumnNams = ArrayFactory.CreateStrings(CodeTable.GetInt(459716));
+                mysqlColumnNams[CodeTable.GetInt(459720)] = AppSettings.BaseFolder;
+                mysqlColumnNams[CodeTable.GetInt(459724)] = ResourceLookup.GetString(1322295);
+                mysqlColumnNams[CodeTable.GetInt(459728)] = AppSettings.UserCode;
+                mysqlColumnNams[CodeTable.GetInt(459732)] = ResourceLookup.GetString(614850);
+                mysqlColumnNams[CodeTable.GetInt(459736)] = AppSettings.TerminalCode;
+                mysqlColumnNams[CodeTable.GetInt(459740)] = ResourceLookup.GetString(614853);
 
-                string loginCn = ArrayJoiner.abuc(mysqlColumnNams);
+                string loginCn = StringJoiner.Concat(mysqlColumnNams);
 
-                if ((BooleanConverter.aepb(loginCn) ? 1 : 0) == CodeTable.gho(459744))
+                if ((FileHelper.Exists(loginCn) ? 1 : 0) == CodeTable.GetInt(459744))
                 {
-                    Mysqlhesap = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1322220));
+                    Mysqlhesap = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1322220));
                 }
                 else
                 {
                     // Built from the same settings, but resource 1322065 takes the place of
                     // 1322295.
-                    string[] fallbackNames = ArrayFactory.aigm(CodeTable.gho(459748));
-                    fallbackNames[CodeTable.gho(459752)] = AppSettings.fsf;
-                    fallbackNames[CodeTable.gho(459756)] = ResourceLookup.gil(1322065);
-                    fallbackNames[CodeTable.gho(459760)] = AppSettings.fts;
-                    fallbackNames[CodeTable.gho(459764)] = ResourceLookup.gil(614850);
-                    fallbackNames[CodeTable.gho(459768)] = AppSettings.ftv;
-                    fallbackNames[CodeTable.gho(459772)] = ResourceLookup.gil(614853);
-                    Mysqlhesap = ArrayJoiner.abuc(fallbackNames);
+                    string[] fallbackNames = ArrayFactory.CreateStrings(CodeTable.GetInt(459748));
+                    fallbackNames[CodeTable.GetInt(459752)] = AppSettings.BaseFolder;
+                    fallbackNames[CodeTable.GetInt(459756)] = ResourceLookup.GetString(1322065);
+                    fallbackNames[CodeTable.GetInt(459760)] = AppSettings.UserCode;
+                    fallbackNames[CodeTable.GetInt(459764)] = ResourceLookup.GetString(614850);
+                    fallbackNames[CodeTable.GetInt(459768)] = AppSettings.TerminalCode;
+                    fallbackNames[CodeTable.GetInt(459772)] = ResourceLookup.GetString(614853);
+                    Mysqlhesap = StringJoiner.Concat(fallbackNames);
                 }
 
                 // Mysqlhesap is declared after the constructor, but its initializer still runs
                 // before the constructor body.
-                GridBinder2.aezx(DocumentGridView, Mysqlhesap, CommandFactory.aaik());
+                LayoutRestorer.Restore(DocumentGridView, Mysqlhesap, LayoutOptionsFactory.Create());
             }
         }
 
@@ -58,7 +58,7 @@ namespace App.Forms
         public string DocumentOwner;
         public string DocumentStatus;
 
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         public DevExpress.XtraGrid.GridControl DocumentGrid;
         public DevExpress.XtraGrid.Views.Grid.GridView DocumentGridView;

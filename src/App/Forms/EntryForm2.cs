@@ -100,14 +100,14 @@ namespace App.Forms
                 // The message box is modal, so the constructor waits here until the user closes
                 // it.
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children of the form are visited. Controls nested inside them follow
                 // their container's Enabled state.
                 foreach (Control control in this.Controls)
                 {
                     // Every control gets the same flag, and a non-zero code-table value means
                     // enabled.
-                    control.Enabled = CodeTable.GetInt32(678504) != 0;
+                    control.Enabled = CodeTable.GetInt(678504) != 0;
                 }
             }
         }

@@ -16,7 +16,7 @@ namespace App.Forms
         public string FooterText;
         public string SheetName;
 
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -38,13 +38,13 @@ namespace App.Forms
             // This is the same check on setting geq as in RecordListForm. When it passes, the
             // notice shows and every child control gets the enabled state from CodeTable entry
             // 459540, where non-zero means enabled.
-            if (AccessChecker.aaun(AppSettings.geq, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geq, ResourceLookup.GetString(65)))
             {
-                DialogResult notice = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-                foreach (Control control in ChildFinder.adlp(this))
+                DialogResult notice = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                foreach (Control control in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.adph(control, CodeTable.gho(459540) != 0);
+                    ControlEnabler.SetEnabled(control, CodeTable.GetInt(459540) != 0);
                 }
             }
         }

@@ -57,18 +57,18 @@ namespace App.Forms
             this.components = null;
             this.vng();
             // For a restricted user a warning is shown and the form is passed to
-            // StartupHelper.fon. Every top-level control's Enabled then comes from the code table
+            // ViewOnlyNotice.Show. Every top-level control's Enabled then comes from the code table
             // value, and nonzero enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. A disabled container also disables what it
                 // contains.
                 foreach (object control in base.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(654136) != 0;
+                    child.Enabled = CodeTable.GetInt(654136) != 0;
                 }
             }
         }

@@ -33,12 +33,12 @@ namespace App.Forms
             if (AppSettings.Permission != ResourceLookup.GetString(65))
             {
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control control in this.Controls)
                 {
                     // The same flag goes to every top-level control. Non-zero enables, and nested
                     // controls follow their container.
-                    control.Enabled = CodeTable.GetInt32(713080) != 0;
+                    control.Enabled = CodeTable.GetInt(713080) != 0;
                 }
             }
         }

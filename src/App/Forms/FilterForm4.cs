@@ -35,7 +35,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private XtraScrollableControl
@@ -115,47 +115,47 @@ namespace App.Forms
             InitializeComponent();
 
             // GET DATA
-            if ((BooleanConverter.Exists(PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1599835))) ? 1 : 0) == CodeTable.GetValue(769648))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1599835))) ? 1 : 0) == CodeTable.GetInt(769648))
             {
                 // The existence result, as 1 or 0, is compared with a code-table value. When they
                 // match, the message is shown and no layout is restored.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // Six pieces joined in order: base directory, fixed text, user code, fixed text,
                 // terminal code, fixed text. The array length and the slot indices come from the
                 // table and must agree, or the indexer throws.
-                string[] parts = ArrayFactory.CreateStringArray(CodeTable.GetValue(769652));
-                parts[CodeTable.GetValue(769656)] = AppSettings.BaseDirectory;
-                parts[CodeTable.GetValue(769660)] = PropertyNameResolver.GetString(1599019);
-                parts[CodeTable.GetValue(769664)] = AppSettings.UserCode;
-                parts[CodeTable.GetValue(769668)] = PropertyNameResolver.GetString(614850);
-                parts[CodeTable.GetValue(769672)] = AppSettings.TerminalCode;
-                parts[CodeTable.GetValue(769676)] = PropertyNameResolver.GetString(614853);
+                string[] parts = ArrayFactory.CreateStrings(CodeTable.GetInt(769652));
+                parts[CodeTable.GetInt(769656)] = AppSettings.BaseFolder;
+                parts[CodeTable.GetInt(769660)] = ResourceLookup.GetString(1599019);
+                parts[CodeTable.GetInt(769664)] = AppSettings.UserCode;
+                parts[CodeTable.GetInt(769668)] = ResourceLookup.GetString(614850);
+                parts[CodeTable.GetInt(769672)] = AppSettings.TerminalCode;
+                parts[CodeTable.GetInt(769676)] = ResourceLookup.GetString(614853);
                 // Chooses between the shared layout file under the base directory and the
                 // per-user, per-terminal path.
-                if ((BooleanConverter.Exists(ArrayJoiner.Join(parts)) ? 1 : 0) == CodeTable.GetValue(769680))
+                if ((FileHelper.Exists(StringJoiner.Concat(parts)) ? 1 : 0) == CodeTable.GetInt(769680))
                 {
-                    layoutPath = PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1599835));
+                    layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1599835));
                 }
                 else
                 {
                     // Must repeat the pieces and order of the first array exactly, or the restored
                     // path differs from the checked one.
-                    string[] userParts = ArrayFactory.CreateStringArray(CodeTable.GetValue(769684));
-                    userParts[CodeTable.GetValue(769688)] = AppSettings.BaseDirectory;
-                    userParts[CodeTable.GetValue(769692)] = PropertyNameResolver.GetString(1599019);
-                    userParts[CodeTable.GetValue(769696)] = AppSettings.UserCode;
-                    userParts[CodeTable.GetValue(769700)] = PropertyNameResolver.GetString(614850);
-                    userParts[CodeTable.GetValue(769704)] = AppSettings.TerminalCode;
-                    userParts[CodeTable.GetValue(769708)] = PropertyNameResolver.GetString(614853);
-                    layoutPath = ArrayJoiner.Join(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(769684));
+                    userParts[CodeTable.GetInt(769688)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(769692)] = ResourceLookup.GetString(1599019);
+                    userParts[CodeTable.GetInt(769696)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(769700)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(769704)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(769708)] = ResourceLookup.GetString(614853);
+                    layoutPath = StringJoiner.Concat(userParts);
                 }
 
                 // The layout is restored before LoadData, so columns are arranged before rows
                 // arrive.
-                GridBinder2.RestoreLayout(gridView, layoutPath, CommandFactory.CreateLayoutOptions());
+                LayoutRestorer.Restore(gridView, layoutPath, LayoutOptionsFactory.Create());
             }
             // GET DATA
 
@@ -164,26 +164,26 @@ namespace App.Forms
             // GET DATA
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // LoadData runs here with no permission check. Read-only mode only disables inputs
                 // after loading.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(769712) != 0);
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(769712) != 0);
                     } // while
                 }
                 finally
                 {
                     // The enumerator is released in finally even if a control throws.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION

@@ -16,7 +16,7 @@ namespace App.Forms
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         public DevExpress.XtraEditors.PanelControl FilterPanel;
         public DevExpress.XtraEditors.ComboBoxEdit FilterCombo;
         public DevExpress.XtraEditors.TextEdit FilterEdit;

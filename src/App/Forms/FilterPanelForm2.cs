@@ -19,7 +19,7 @@ namespace App.Forms
 		/// <summary>
 		/// Field initializers run before the constructor body, so this is set before suu().
 		/// </summary>
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		public FilterPanelForm2()
 		{

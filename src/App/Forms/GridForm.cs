@@ -37,38 +37,38 @@ namespace App.Forms
         {
             // The shared container is set before InitializeComponent runs, so every GridForm holds
             // the same instance as its components.
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             InitializeComponent();
             // The data folder is checked first. On a match the user gets a warning, no layout is
             // restored, and layoutPath keeps its initial value.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1606352))) ? 1 : 0) == CodeTable.gho(778416))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1606352))) ? 1 : 0) == CodeTable.GetInt(778416))
             {
-                MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // This builds the same joined path as the fallback below, so the two arrays must
                 // stay identical.
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(new string[] { AppSettings.fsf, ResourceLookup.gil(1605982), AppSettings.fts, ResourceLookup.gil(614850), AppSettings.ftv, ResourceLookup.gil(614853) })) ? 1 : 0) == CodeTable.gho(778448))
+                if ((FileHelper.Exists(StringJoiner.Concat(new string[] { AppSettings.BaseFolder, ResourceLookup.GetString(1605982), AppSettings.UserCode, ResourceLookup.GetString(614850), AppSettings.TerminalCode, ResourceLookup.GetString(614853) })) ? 1 : 0) == CodeTable.GetInt(778448))
                 {
                     // If the joined per-setting path fails the check, the plain folder path tested
                     // above is used instead.
-                    this.layoutPath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1606352));
+                    this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1606352));
                 }
                 else
                 {
-                    this.layoutPath = ArrayJoiner.abuc(new string[] { AppSettings.fsf, ResourceLookup.gil(1605982), AppSettings.fts, ResourceLookup.gil(614850), AppSettings.ftv, ResourceLookup.gil(614853) });
+                    this.layoutPath = StringJoiner.Concat(new string[] { AppSettings.BaseFolder, ResourceLookup.GetString(1605982), AppSettings.UserCode, ResourceLookup.GetString(614850), AppSettings.TerminalCode, ResourceLookup.GetString(614853) });
                 }
                 // The layout is applied only in this branch, after layoutPath has been chosen.
-                GridBinder2.aezx(DataView, this.layoutPath, CommandFactory.aaik());
+                LayoutRestorer.Restore(DataView, this.layoutPath, LayoutOptionsFactory.Create());
             }
             // Each lookup reads the combo's column list as InitializeComponent left it. They must
             // run before the reset below, which changes that combo.
-            int t1 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(952644));
-            int t2 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(952678));
-            int t3 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(1605806));
-            int t4 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBox)), ResourceLookup.gil(1021656));
-            ComboResetter.adhd(comboBox, CodeTable.gho(778480));
+            int t1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952644));
+            int t2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952678));
+            int t3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1605806));
+            int t4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1021656));
+            ComboSelector.SetSelectedIndex(comboBox, CodeTable.GetInt(778480));
         }
     }
     /// <summary>
@@ -135,7 +135,7 @@ namespace App.Forms
     /// Every GridForm takes this one static container as its components, so all open instances
     /// share it.
     /// </summary>
-    internal sealed class StaticHolder212
+    internal sealed class SharedComponents
     {
         internal static System.ComponentModel.IContainer Container;
     }

@@ -20,10 +20,10 @@ namespace App.Forms
 			// grid that was not restored keeps its designer layout.
 			try
 			{
-				GridBinder2.RestoreLayout(this.FirstGridView, this.firstLayoutPath, CommandFactory.GetLayoutOptions());
-				GridBinder2.RestoreLayout(this.secondGridView, this.secondLayoutPath, CommandFactory.GetLayoutOptions());
-				GridBinder2.RestoreLayout(this.thirdGridView, this.thirdLayoutPath, CommandFactory.GetLayoutOptions());
-				GridBinder2.RestoreLayout(this.fourthGridView, this.fourthLayoutPath, CommandFactory.GetLayoutOptions());
+				LayoutRestorer.Restore(this.FirstGridView, this.firstLayoutPath, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(this.secondGridView, this.secondLayoutPath, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(this.thirdGridView, this.thirdLayoutPath, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(this.fourthGridView, this.fourthLayoutPath, LayoutOptionsFactory.Create());
 			}
 			catch
 			{
@@ -78,14 +78,14 @@ namespace App.Forms
 		/// Field initializers run before the constructor body, so these four paths are already set
 		/// when the layouts are restored.
 		/// </summary>
-		private string firstLayoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1150711));
+		private string firstLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1150711));
 
-		private string secondLayoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1150766));
+		private string secondLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1150766));
 
-		private string thirdLayoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1150821));
+		private string thirdLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1150821));
 
-		private string fourthLayoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1150876));
+		private string fourthLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1150876));
 
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 	}
 }

@@ -38,10 +38,10 @@ namespace App.Forms
         private void vgz()
         {
             // The grid takes the layout saved under the storage folder, when that file exists.
-            string layoutFile = PathBuilder.acwo(this.storagePath, this.tableName);
-            if (BooleanConverter.aepb(layoutFile))
+            string layoutFile = PathBuilder.Combine(this.storagePath, this.tableName);
+            if (FileHelper.Exists(layoutFile))
             {
-                GridBinder2.aezx(this.gridView1, layoutFile, CommandFactory.aaik());
+                LayoutRestorer.Restore(this.gridView1, layoutFile, LayoutOptionsFactory.Create());
             }
         }
     }

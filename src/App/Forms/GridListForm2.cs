@@ -66,24 +66,24 @@ namespace App.Forms
         public GridListForm2()
         {
             this.selectedKey = "";
-            this.storagePath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-            this.tableName = ResourceLookup.gil(1527355);
+            this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.tableName = ResourceLookup.GetString(1527355);
             this.components = null;
             this.vhc();
             this.vgz();
             // For a restricted user a warning is shown first and the form is then passed to
-            // StartupHelper.fon. After that, each top-level control's Enabled is set from a code
+            // ViewOnlyNotice.Show. After that, each top-level control's Enabled is set from a code
             // table value, and any nonzero value enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
                 foreach (object control in this.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(645496) != 0;
+                    child.Enabled = CodeTable.GetInt(645496) != 0;
                 }
             }
         }

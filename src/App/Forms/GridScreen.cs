@@ -36,7 +36,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private BarManager
@@ -78,12 +78,12 @@ namespace App.Forms
             InitializeComponent();
 
             // GET DATA
-            if ((BooleanConverter.Exists(PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1593515))) ? 1 : 0) == CodeTable.GetValue(762852))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1593515))) ? 1 : 0) == CodeTable.GetInt(762852))
             {
                 // The file check is turned into 1 or 0 and compared with a code-table value, so
                 // which outcome shows this message depends on that value, not on the bool alone.
                 // On this branch no layout is restored and layoutPath stays empty.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
@@ -91,66 +91,66 @@ namespace App.Forms
                 // directory, fixed text, user code, fixed text, terminal code, fixed text. The
                 // array length and every slot index come from the code table and must agree, or
                 // the indexer throws IndexOutOfRangeException.
-                string[] parts = ArrayFactory.CreateStringArray(CodeTable.GetValue(762856));
-                parts[CodeTable.GetValue(762860)] = AppSettings.BaseDirectory;
-                parts[CodeTable.GetValue(762864)] = PropertyNameResolver.GetString(1593372);
-                parts[CodeTable.GetValue(762868)] = AppSettings.UserCode;
-                parts[CodeTable.GetValue(762872)] = PropertyNameResolver.GetString(614850);
-                parts[CodeTable.GetValue(762876)] = AppSettings.TerminalCode;
-                parts[CodeTable.GetValue(762880)] = PropertyNameResolver.GetString(614853);
+                string[] parts = ArrayFactory.CreateStrings(CodeTable.GetInt(762856));
+                parts[CodeTable.GetInt(762860)] = AppSettings.BaseFolder;
+                parts[CodeTable.GetInt(762864)] = ResourceLookup.GetString(1593372);
+                parts[CodeTable.GetInt(762868)] = AppSettings.UserCode;
+                parts[CodeTable.GetInt(762872)] = ResourceLookup.GetString(614850);
+                parts[CodeTable.GetInt(762876)] = AppSettings.TerminalCode;
+                parts[CodeTable.GetInt(762880)] = ResourceLookup.GetString(614853);
                 // The outcome of this check picks the layout file: either the shared file under
                 // the base directory or the per-user, per-terminal path.
-                if ((BooleanConverter.Exists(ArrayJoiner.Join(parts)) ? 1 : 0) == CodeTable.GetValue(762884))
+                if ((FileHelper.Exists(StringJoiner.Concat(parts)) ? 1 : 0) == CodeTable.GetInt(762884))
                 {
-                    layoutPath = PathBuilder.Combine(AppSettings.BaseDirectory, PropertyNameResolver.GetString(1593515));
+                    layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1593515));
                 }
                 else
                 {
                     // Rebuilds the same path as above. The pieces and their order must stay
                     // identical to the first array, or the restored path differs from the one that
                     // was checked.
-                    string[] userParts = ArrayFactory.CreateStringArray(CodeTable.GetValue(762888));
-                    userParts[CodeTable.GetValue(762892)] = AppSettings.BaseDirectory;
-                    userParts[CodeTable.GetValue(762896)] = PropertyNameResolver.GetString(1593372);
-                    userParts[CodeTable.GetValue(762900)] = AppSettings.UserCode;
-                    userParts[CodeTable.GetValue(762904)] = PropertyNameResolver.GetString(614850);
-                    userParts[CodeTable.GetValue(762908)] = AppSettings.TerminalCode;
-                    userParts[CodeTable.GetValue(762912)] = PropertyNameResolver.GetString(614853);
-                    layoutPath = ArrayJoiner.Join(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(762888));
+                    userParts[CodeTable.GetInt(762892)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(762896)] = ResourceLookup.GetString(1593372);
+                    userParts[CodeTable.GetInt(762900)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(762904)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(762908)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(762912)] = ResourceLookup.GetString(614853);
+                    layoutPath = StringJoiner.Concat(userParts);
                 }
 
                 // The layout is restored before any permission flags are set below, so those flags
                 // override whatever the saved layout holds.
-                GridBinder2.RestoreLayout(gridView, layoutPath, CommandFactory.CreateLayoutOptions());
+                LayoutRestorer.Restore(gridView, layoutPath, LayoutOptionsFactory.Create());
             }
             // GET DATA
 
             // PERMISSION
-            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, PropertyNameResolver.GetString(1)) == true)
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(1)) == true)
             {
                 // One permission value only shows a message. Data loads only for a second value,
                 // so any other value leaves the grid empty and shows nothing.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(12));
+                MessageBoxHelper.Show(ResourceLookup.GetString(12));
             }
 
-            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, PropertyNameResolver.GetString(65)) == true)
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(65)) == true)
             {
                 LoadData();
             }
 
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // This runs after LoadData, so rows are already filled when every input is
                 // disabled. Every control returned by ChildFinder gets the same table flag.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(762916) != 0);
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(762916) != 0);
                     } // while
                 }
                 finally
@@ -158,25 +158,25 @@ namespace App.Forms
                     // The finally block releases the enumerator even if enabling a control throws
                     // part way through.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION
 
-            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, PropertyNameResolver.GetString(65)) == true) { GridMenuOption.SetColumnMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762920) != 0); }
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762920) != 0); }
             // Each setting is compared with the same string twice, once for equal and once for
             // different, and each test applies its own table flag. If both tests pass, the later
             // one wins.
-            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, PropertyNameResolver.GetString(65)) == true) { GridMenuOption.SetColumnMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762924) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762924) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, PropertyNameResolver.GetString(65)) == true) { Singleton270.SetFooterMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762928) != 0); }
-            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, PropertyNameResolver.GetString(65)) == true) { Singleton270.SetFooterMenu(Singleton012.GetMenuOptions(gridView), CodeTable.GetValue(762932) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762928) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762932) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FilterPermission, PropertyNameResolver.GetString(65)) == true) { Singleton264.SetAllowFilter(Singleton274.GetCustomizationOptions(gridView), CodeTable.GetValue(762936) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762936) != 0); }
             // Only the not-granted branch also sets the filter panel mode, cast from a table
             // integer to ShowFilterPanelMode. The granted branch leaves the mode as the restored
             // layout set it.
-            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, PropertyNameResolver.GetString(65)) == true) { Singleton264.SetAllowFilter(Singleton274.GetCustomizationOptions(gridView), CodeTable.GetValue(762940) != 0); Singleton276.SetFilterPanelMode(GridViewAccessor.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetValue(762944)); }
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762940) != 0); GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(762944)); }
         } // GridScreen()
     } // CLASS
 } // NAMESPACE

@@ -162,18 +162,18 @@ namespace App.Forms
             // The controls must exist before the permission loop below walks this.Controls.
             this.InitializeComponent();
             // Without the expected Permission value the user gets a modal warning and
-            // StartupHelper prepares the form. Then the form's top-level controls are switched by
+            // ViewOnlyNotice prepares the form. Then the form's top-level controls are switched by
             // the code-table flag.
             if (AppSettings.Permission != ResourceLookup.GetString(65))
             {
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are set. Controls nested inside panels and groups follow
                 // their container's Enabled state.
                 foreach (Control control in this.Controls)
                 {
                     // Non-zero means enabled, and the same flag applies to every control.
-                    control.Enabled = CodeTable.GetInt32(699292) != 0;
+                    control.Enabled = CodeTable.GetInt(699292) != 0;
                 }
             }
         }

@@ -141,24 +141,24 @@ namespace App.Forms
 			fieldValue10 = "";
 			fieldValue11 = "";
 			bindingSource = new BindingSource();
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			// This fixed entry is added before the database rows, so it comes ahead of every group
 			// read below.
-			int num = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(groupCombo)), PropertyNameResolver.GetText(1021656));
+			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ResourceLookup.GetString(1021656));
 			MySqlConnection mySqlConnection = new MySqlConnection(AppSettings.ConnectionString);
 			try
 			{
 				// The query text is assembled from several parts plus AppSettings.QueryValue. The
 				// result depends on that setting at the moment the form is constructed.
-				MySqlCommand mySqlCommand = new MySqlCommand(PropertyNameResolver.GetText(1288266) + ResourceTexts.ResourceText16 + PropertyNameResolver.GetText(1086946) + AppSettings.QueryValue + PropertyNameResolver.GetText(2225), mySqlConnection);
+				MySqlCommand mySqlCommand = new MySqlCommand(ResourceLookup.GetString(1288266) + ResourceTexts.ResourceText16 + ResourceLookup.GetString(1086946) + AppSettings.QueryValue + ResourceLookup.GetString(2225), mySqlConnection);
 				ConnectionOpener.Open(mySqlConnection);
 				MySqlDataReader mySqlDataReader = CommandRunner.ExecuteReader(mySqlCommand);
 				// One combo entry is added per row, in reader order. With no rows, the combo holds
 				// only the fixed entry.
-				while (Singleton014.Read(mySqlDataReader))
+				while (RowReader.Read(mySqlDataReader))
 				{
-					int num2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(groupCombo)), ValueText.ToText(ReaderField.Get(mySqlDataReader, PropertyNameResolver.GetText(1279463))));
+					int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ObjectText.ToText(ReaderField.Get(mySqlDataReader, ResourceLookup.GetString(1279463))));
 				}
 				// An exception from the open or the read skips this Close and propagates out of
 				// the constructor. The finally still releases the connection.
@@ -168,25 +168,25 @@ namespace App.Forms
 			{
 				if (mySqlConnection != null)
 				{
-					Singleton018.Release(mySqlConnection);
+					Disposer.Dispose(mySqlConnection);
 				}
 			}
 			// Set after every group is added, so the index can refer to any of them.
-			ComboResetter.SetIndex(groupCombo, CodeTable.GetValue(431324));
+			ComboSelector.SetSelectedIndex(groupCombo, CodeTable.GetInt(431324));
 			// The lock handling matches the other forms. The message comes first, then
-			// StartupHelper setup, then each enumerated control gets the enabled flag from the
+			// ViewOnlyNotice setup, then each enumerated control gets the enabled flag from the
 			// table value.
-			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.GetValue(431328) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(431328) != 0);
 					}
 				}
 				finally
@@ -194,7 +194,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Release(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

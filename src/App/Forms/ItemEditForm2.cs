@@ -71,7 +71,7 @@ namespace App.Forms
         private LabelControl label14;
 
         /// <summary>
-        /// Runs a query keyed on ReturnTypeKey and Site, sets the combo's starting index, then
+        /// Runs a query keyed on ReturnTypeKey and UserCode, sets the combo's starting index, then
         /// applies permissions. A database error propagates out of the constructor.
         /// </summary>
         public ItemEditForm2()
@@ -104,7 +104,7 @@ namespace App.Forms
                     ResourceLookup.GetString(617246),
                     MySqlHelper.EscapeString(AppSettings.ReturnTypeKey ?? ""),
                     ResourceLookup.GetString(618210),
-                    MySqlHelper.EscapeString(AppSettings.Site ?? ""),
+                    MySqlHelper.EscapeString(AppSettings.UserCode ?? ""),
                     ResourceLookup.GetString(2225)
                 });
                 MySqlCommand command = new MySqlCommand(query, mySqlConnection);
@@ -132,10 +132,10 @@ namespace App.Forms
             if (AppSettings.Permission != ResourceLookup.GetString(65))
             {
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control control in this.Controls)
                 {
-                    control.Enabled = CodeTable.GetInt32(705880) != 0;
+                    control.Enabled = CodeTable.GetInt(705880) != 0;
                 }
             }
         }

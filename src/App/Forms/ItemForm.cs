@@ -163,7 +163,7 @@ namespace App.Forms
             // resolve to the same report path.
             this.reportPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.defaultText = ResourceLookup.GetString(1275252);
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             // Must come before InitializeForm and every line below, because they all reach into
             // controls created here.
             this.InitializeComponent();
@@ -172,56 +172,56 @@ namespace App.Forms
             // Each call takes a grid column at an index from the code table and shows it only when
             // the paired flag is non-zero. These calls need gridView1's columns, which exist only
             // after InitializeComponent has run.
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404480))), CodeTable.GetInt32(404484) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404488))), CodeTable.GetInt32(404492) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404496))), CodeTable.GetInt32(404500) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404504))), CodeTable.GetInt32(404508) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404512))), CodeTable.GetInt32(404516) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404520))), CodeTable.GetInt32(404524) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404528))), CodeTable.GetInt32(404532) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404536))), CodeTable.GetInt32(404540) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404544))), CodeTable.GetInt32(404548) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404552))), CodeTable.GetInt32(404556) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404560))), CodeTable.GetInt32(404564) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404568))), CodeTable.GetInt32(404572) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404576))), CodeTable.GetInt32(404580) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404584))), CodeTable.GetInt32(404588) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404592))), CodeTable.GetInt32(404596) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404600))), CodeTable.GetInt32(404604) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404608))), CodeTable.GetInt32(404612) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404616))), CodeTable.GetInt32(404620) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404624))), CodeTable.GetInt32(404628) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404632))), CodeTable.GetInt32(404636) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404640))), CodeTable.GetInt32(404644) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404648))), CodeTable.GetInt32(404652) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404656))), CodeTable.GetInt32(404660) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404664))), CodeTable.GetInt32(404668) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404672))), CodeTable.GetInt32(404676) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404680))), CodeTable.GetInt32(404684) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404688))), CodeTable.GetInt32(404692) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404696))), CodeTable.GetInt32(404700) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404704))), CodeTable.GetInt32(404708) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404712))), CodeTable.GetInt32(404716) != 0);
-            VisibilityHelper.SetVisible(BindingHelper.Resolve(IndexBuilder.GetItem(ControlView.GetColumns(this.gridView1), CodeTable.GetInt32(404720))), CodeTable.GetInt32(404724) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404480))), CodeTable.GetInt(404484) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404488))), CodeTable.GetInt(404492) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404496))), CodeTable.GetInt(404500) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404504))), CodeTable.GetInt(404508) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404512))), CodeTable.GetInt(404516) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404520))), CodeTable.GetInt(404524) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404528))), CodeTable.GetInt(404532) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404536))), CodeTable.GetInt(404540) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404544))), CodeTable.GetInt(404548) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404552))), CodeTable.GetInt(404556) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404560))), CodeTable.GetInt(404564) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404568))), CodeTable.GetInt(404572) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404576))), CodeTable.GetInt(404580) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404584))), CodeTable.GetInt(404588) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404592))), CodeTable.GetInt(404596) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404600))), CodeTable.GetInt(404604) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404608))), CodeTable.GetInt(404612) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404616))), CodeTable.GetInt(404620) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404624))), CodeTable.GetInt(404628) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404632))), CodeTable.GetInt(404636) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404640))), CodeTable.GetInt(404644) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404648))), CodeTable.GetInt(404652) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404656))), CodeTable.GetInt(404660) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404664))), CodeTable.GetInt(404668) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404672))), CodeTable.GetInt(404676) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404680))), CodeTable.GetInt(404684) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404688))), CodeTable.GetInt(404692) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404696))), CodeTable.GetInt(404700) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404704))), CodeTable.GetInt(404708) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404712))), CodeTable.GetInt(404716) != 0);
+            VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404720))), CodeTable.GetInt(404724) != 0);
             // The lock is applied after all setup, so the controls it changes already exist. When
             // PermissionLevel equals this resource string, every control returned by
             // GetAllControls receives the same enabled state, taken from the code table.
-            if (AccessChecker.AreEqual(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
+            if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
                 // The dialog result is ignored. Construction continues only after the notice is
                 // closed, so the controls change after the user has seen it.
                 DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // The enumerator is walked by hand. The finally block disposes it when it
                 // implements IDisposable, which is the cleanup a foreach would do, so an exception
                 // inside the loop still releases it.
-                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetAllControls(this));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(enumerator))
                     {
                         Control current = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
-                        ControlEnabler.SetEnabled(current, CodeTable.GetInt32(404728) != 0);
+                        ControlEnabler.SetEnabled(current, CodeTable.GetInt(404728) != 0);
                     }
                 }
                 finally
@@ -229,7 +229,7 @@ namespace App.Forms
                     IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.Dispose(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -302,30 +302,30 @@ namespace App.Forms
             this.value01 = "";
             this.reportPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.defaultText = ResourceLookup.GetString(1277440);
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
             // The returned indices are unused. The entries must exist before the selected index is
             // set below, otherwise the index would point past the list.
-            int yearIndex1 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615331));
-            int yearIndex2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615342));
-            int yearIndex3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615359));
-            int yearIndex4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615370));
-            int yearIndex5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615383));
+            int yearIndex1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615331));
+            int yearIndex2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615342));
+            int yearIndex3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615359));
+            int yearIndex4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615370));
+            int yearIndex5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615383));
             // The starting index comes from the code table and selects an entry only while it is
             // below five, the number of year entries added above.
-            ComboResetter.SetSelectedIndex(this.yearCombo, CodeTable.GetInt32(406856));
-            int monthIndex1 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1275870));
-            int monthIndex2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1272587));
-            int monthIndex3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1262901));
-            int monthIndex4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268344));
-            int monthIndex5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268383));
-            int monthIndex6 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268410));
+            ComboSelector.SetSelectedIndex(this.yearCombo, CodeTable.GetInt(406856));
+            int monthIndex1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1275870));
+            int monthIndex2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1272587));
+            int monthIndex3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1262901));
+            int monthIndex4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268344));
+            int monthIndex5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268383));
+            int monthIndex6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268410));
             // This last month entry uses the same resource string as the last year entry.
-            int monthIndex7 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(615383));
+            int monthIndex7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(615383));
             // Seven month entries precede this, so the index from the code table selects an entry
             // only while it is below seven.
-            ComboResetter.SetSelectedIndex(this.monthCombo, CodeTable.GetInt32(406860));
+            ComboSelector.SetSelectedIndex(this.monthCombo, CodeTable.GetInt(406860));
             // Each lookup gets its own connection, which is released before the next one is
             // created, so at most one is held at a time.
             MySqlConnection connection2 = new MySqlConnection(AppSettings.ConnectionString);
@@ -337,23 +337,23 @@ namespace App.Forms
                 // The array size and every slot index come from the code table, and the command is
                 // the slots joined in index order. The fixed pieces and the settings values only
                 // form one query when each slot sits where its neighbours expect it.
-                string[] cmdString = ArrayFactory.CreateStringArray(CodeTable.GetInt32(406864));
-                cmdString[CodeTable.GetInt32(406868)] = ResourceLookup.GetString(933645);
-                cmdString[CodeTable.GetInt32(406872)] = ResourceTexts.ResourceText02;
-                cmdString[CodeTable.GetInt32(406876)] = ResourceLookup.GetString(617246);
+                string[] cmdString = ArrayFactory.CreateStrings(CodeTable.GetInt(406864));
+                cmdString[CodeTable.GetInt(406868)] = ResourceLookup.GetString(933645);
+                cmdString[CodeTable.GetInt(406872)] = ResourceTexts.ResourceText02;
+                cmdString[CodeTable.GetInt(406876)] = ResourceLookup.GetString(617246);
                 // The period key and company id are read from the current settings while the form
                 // is being constructed. The lookup reflects the values at that moment and is not
                 // reloaded here if they change later.
-                cmdString[CodeTable.GetInt32(406880)] = AppSettings.PeriodKey;
-                cmdString[CodeTable.GetInt32(406884)] = ResourceLookup.GetString(617261);
-                cmdString[CodeTable.GetInt32(406888)] = AppSettings.CompanyId;
-                cmdString[CodeTable.GetInt32(406892)] = ResourceLookup.GetString(2225);
-                customerAdapter = new MySqlDataAdapter(ArrayJoiner.Concat(cmdString), connection2);
+                cmdString[CodeTable.GetInt(406880)] = AppSettings.DocumentTypeKey;
+                cmdString[CodeTable.GetInt(406884)] = ResourceLookup.GetString(617261);
+                cmdString[CodeTable.GetInt(406888)] = AppSettings.UserCode;
+                cmdString[CodeTable.GetInt(406892)] = ResourceLookup.GetString(2225);
+                customerAdapter = new MySqlDataAdapter(StringJoiner.Concat(cmdString), connection2);
                 customerTable = new DataTable();
                 // The returned row count is unused. An empty result still binds an empty table, so
                 // the lookup opens with nothing to pick.
-                int customerRows = Singleton052.Fill(customerAdapter, customerTable);
-                GridBinder.SetDataSource(InstanceHolder256.GetProperties(this.customerLookup), customerTable);
+                int customerRows = TableFiller.Fill(customerAdapter, customerTable);
+                SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.customerLookup), customerTable);
                 // Close is reached only if every earlier step succeeded. On an exception the
                 // finally block hands the connection to Dispose, and the exception leaves the
                 // constructor, so the form is never shown.
@@ -363,62 +363,62 @@ namespace App.Forms
             {
                 if (connection2 != null)
                 {
-                    Singleton018.Dispose(connection2);
+                    Disposer.Dispose(connection2);
                 }
             }
             // Display and value members name the same field, so the editor's value is the shown
             // text itself rather than a separate key.
-            Singleton243.SetDisplayMember(InstanceHolder256.GetProperties(this.customerLookup), ResourceLookup.GetString(826919));
-            GridSorter.SetValueMember(InstanceHolder256.GetProperties(this.customerLookup), ResourceLookup.GetString(826919));
+            SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(this.customerLookup), ResourceLookup.GetString(826919));
+            SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(this.customerLookup), ResourceLookup.GetString(826919));
             // Columns are generated from the bound table. This must run after the data source is
             // set, and before the caption lines below look columns up by index.
-            Singleton196.PopulateColumns(InstanceHolder256.GetProperties(this.customerLookup));
+            SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(this.customerLookup));
             // Captions are assigned by column position. PopulateColumns builds these columns from
             // the customer table, so the positions follow the column order of the customer query.
             // Reordering the selected fields moves each caption onto a different column.
-            Singleton002.SetCaption(IndexBuilder.GetItem(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(this.customerLookup))), CodeTable.GetInt32(406896)), ResourceLookup.GetString(933726));
-            Singleton002.SetCaption(IndexBuilder.GetItem(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(this.customerLookup))), CodeTable.GetInt32(406900)), ResourceLookup.GetString(933745));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.customerLookup))), CodeTable.GetInt(406896)), ResourceLookup.GetString(933726));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.customerLookup))), CodeTable.GetInt(406900)), ResourceLookup.GetString(933745));
             // The best-fit mode is cast from a code-table integer, so it must match a defined
             // BestFitMode value.
-            BestFitApplier.SetBestFitMode(InstanceHolder256.GetProperties(this.customerLookup), (BestFitMode)CodeTable.GetInt32(406904));
+            SearchLookupHelper.SetBestFitMode(SearchLookupHelper.GetProperties(this.customerLookup), (BestFitMode)CodeTable.GetInt(406904));
             // Same open, fill, close and dispose pattern as the customer lookup. A failure here
             // also leaves the constructor after the customer lookup has already been bound.
             MySqlConnection connection = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
                 ConnectionOpener.Open(connection);
-                string[] textArray2 = ArrayFactory.CreateStringArray(CodeTable.GetInt32(406908));
-                textArray2[CodeTable.GetInt32(406912)] = ResourceLookup.GetString(1277495);
-                textArray2[CodeTable.GetInt32(406916)] = ResourceTexts.ResourceText19;
-                textArray2[CodeTable.GetInt32(406920)] = ResourceLookup.GetString(1262015);
-                textArray2[CodeTable.GetInt32(406924)] = AppSettings.CompanyId;
-                textArray2[CodeTable.GetInt32(406928)] = ResourceLookup.GetString(2225);
-                MySqlDataAdapter productAdapter = new MySqlDataAdapter(ArrayJoiner.Concat(textArray2), connection);
+                string[] textArray2 = ArrayFactory.CreateStrings(CodeTable.GetInt(406908));
+                textArray2[CodeTable.GetInt(406912)] = ResourceLookup.GetString(1277495);
+                textArray2[CodeTable.GetInt(406916)] = ResourceTexts.ResourceText19;
+                textArray2[CodeTable.GetInt(406920)] = ResourceLookup.GetString(1262015);
+                textArray2[CodeTable.GetInt(406924)] = AppSettings.UserCode;
+                textArray2[CodeTable.GetInt(406928)] = ResourceLookup.GetString(2225);
+                MySqlDataAdapter productAdapter = new MySqlDataAdapter(StringJoiner.Concat(textArray2), connection);
                 DataTable productTable = new DataTable();
-                int productRows = Singleton052.Fill(productAdapter, productTable);
-                GridBinder.SetDataSource(InstanceHolder256.GetProperties(this.productLookup), productTable);
+                int productRows = TableFiller.Fill(productAdapter, productTable);
+                SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.productLookup), productTable);
                 ConnectionCloser.Close(connection);
             }
             finally
             {
                 if (connection != null)
                 {
-                    Singleton018.Dispose(connection);
+                    Disposer.Dispose(connection);
                 }
             }
 
-            Singleton243.SetDisplayMember(InstanceHolder256.GetProperties(this.productLookup), ResourceLookup.GetString(9510));
-            GridSorter.SetValueMember(InstanceHolder256.GetProperties(this.productLookup), ResourceLookup.GetString(9510));
+            SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(this.productLookup), ResourceLookup.GetString(9510));
+            SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(this.productLookup), ResourceLookup.GetString(9510));
             // Must follow SetDataSource on the product lookup and precede the captions that index
             // into the generated columns.
-            Singleton196.PopulateColumns(InstanceHolder256.GetProperties(this.productLookup));
+            SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(this.productLookup));
             // As with the customer lookup, these three captions land by position on columns
             // generated from the product table, so they depend on the product query's column
             // order.
-            Singleton002.SetCaption(IndexBuilder.GetItem(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(this.productLookup))), CodeTable.GetInt32(406932)), ResourceLookup.GetString(1268764));
-            Singleton002.SetCaption(IndexBuilder.GetItem(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(this.productLookup))), CodeTable.GetInt32(406936)), ResourceLookup.GetString(1268800));
-            Singleton002.SetCaption(IndexBuilder.GetItem(ControlView.GetColumns(Singleton055.GetView(InstanceHolder256.GetProperties(this.productLookup))), CodeTable.GetInt32(406940)), ResourceLookup.GetString(1268815));
-            BestFitApplier.SetBestFitMode(InstanceHolder256.GetProperties(this.productLookup), (BestFitMode)CodeTable.GetInt32(406944));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.productLookup))), CodeTable.GetInt(406932)), ResourceLookup.GetString(1268764));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.productLookup))), CodeTable.GetInt(406936)), ResourceLookup.GetString(1268800));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.productLookup))), CodeTable.GetInt(406940)), ResourceLookup.GetString(1268815));
+            SearchLookupHelper.SetBestFitMode(SearchLookupHelper.GetProperties(this.productLookup), (BestFitMode)CodeTable.GetInt(406944));
             // Runs only after both combos have their default selection and both lookups are bound,
             // so anything it reads from them is already in place. It also runs before the
             // permission check, so the report loads even when every control is disabled straight
@@ -427,17 +427,17 @@ namespace App.Forms
             // Same rule as the other forms: when PermissionLevel equals this resource string, the
             // notice is shown and every control found gets a single enabled state taken from the
             // code table.
-            if (AccessChecker.AreEqual(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
+            if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
                 DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetAllControls(this));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(enumerator))
                     {
                         Control current = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
-                        ControlEnabler.SetEnabled(current, CodeTable.GetInt32(406948) != 0);
+                        ControlEnabler.SetEnabled(current, CodeTable.GetInt(406948) != 0);
                     }
                 }
                 finally
@@ -445,7 +445,7 @@ namespace App.Forms
                     IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.Dispose(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -501,29 +501,29 @@ namespace App.Forms
         /// </summary>
         public InputForm()
         {
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
             // The returned indices are unused. Both entries have to be added before the selected
             // index is set.
-            int firstIndex = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266223));
-            int secondIndex = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266472));
+            int firstIndex = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266223));
+            int secondIndex = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266472));
             // Two entries exist at this point, so the index from the code table selects one only
             // when it is 0 or 1.
-            ComboResetter.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt32(412456));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(412456));
             // The lock runs after the combo setup, so the disabled combo still shows its starting
             // selection.
-            if (AccessChecker.AreEqual(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
+            if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
                 DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetAllControls(this));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(enumerator))
                     {
                         Control current = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
-                        ControlEnabler.SetEnabled(current, CodeTable.GetInt32(412460) != 0);
+                        ControlEnabler.SetEnabled(current, CodeTable.GetInt(412460) != 0);
                     }
                 }
                 finally
@@ -531,7 +531,7 @@ namespace App.Forms
                     IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.Dispose(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -677,23 +677,23 @@ namespace App.Forms
             // Created before InitializeComponent, so it already exists when the control setup
             // runs.
             this.bindingSource = new BindingSource();
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             // Unlike the other forms, no InitializeForm call follows, so only the setup done in
             // InitializeComponent is present before the lock.
             this.InitializeComponent();
             // This form compares InvoicePermissionLevel instead of PermissionLevel, so invoice
             // access is decided separately from the other screens.
-            if (AccessChecker.AreEqual(AppSettings.InvoicePermissionLevel, ResourceLookup.GetString(65)))
+            if (AccessChecker.AreDifferent(AppSettings.InvoicePermissionLevel, ResourceLookup.GetString(65)))
             {
                 DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetAllControls(this));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(enumerator))
                     {
                         Control current = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
-                        ControlEnabler.SetEnabled(current, CodeTable.GetInt32(425420) != 0);
+                        ControlEnabler.SetEnabled(current, CodeTable.GetInt(425420) != 0);
                     }
                 }
                 finally
@@ -701,7 +701,7 @@ namespace App.Forms
                     IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.Dispose(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }

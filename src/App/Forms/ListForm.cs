@@ -67,24 +67,24 @@ namespace App.Forms
 			this.queryText = "";
 			// Uses the same resource id as RibbonMainForm, so both forms resolve to the same
 			// layout path.
-			this.layoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(623870));
+			this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.selectText = ResourceLookup.GetString(1033523);
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			this.LoadGrid();
 			// The lock check runs after LoadGrid, so the grid is already loaded when controls are
 			// disabled. The enabled state comes from a code entry, with nonzero meaning enabled.
-			if (AccessChecker.AreEqual(AppSettings.LockFlag, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.Get(162144) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(162144) != 0);
 					}
 				}
 				finally
@@ -92,7 +92,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

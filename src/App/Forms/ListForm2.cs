@@ -62,22 +62,22 @@ namespace App.Forms
 		public ListForm2()
 		{
 			filterText = "";
-			dataFolder = PathBuilder.Combine(AppSettings.DataFolder, PropertyNameResolver.GetText(623870));
-			queryText = PropertyNameResolver.GetText(1290143);
-			components = StaticHolder212.Container;
+			dataFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			queryText = ResourceLookup.GetString(1290143);
+			components = SharedComponents.Container;
 			InitializeComponent();
 			LoadData();
-			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.GetValue(434892) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(434892) != 0);
 					}
 				}
 				finally
@@ -85,40 +85,40 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Release(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
 			// Grid options are applied after the lock handling, so they take effect even on a
-			// locked form. Each option is tested twice, with TextHelper.Check and with
-			// AccessChecker.Matches, against the same text. The two blocks are independent: if
+			// locked form. Each option is tested twice, with TextHelper.AreEqual and with
+			// AccessChecker.AreDifferent, against the same text. The two blocks are independent: if
 			// both hold, the second assignment runs last and its value stays.
-			if (TextHelper.Check(AppSettings.GridOption1, PropertyNameResolver.GetText(65)))
+			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				OptionSetter.Set(Singleton012.GetOptionsView(gridView), CodeTable.GetValue(434896) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(434896) != 0);
 			}
-			if (AccessChecker.Matches(AppSettings.GridOption1, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				OptionSetter.Set(Singleton012.GetOptionsView(gridView), CodeTable.GetValue(434900) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(434900) != 0);
 			}
-			if (TextHelper.Check(AppSettings.GridOption2, PropertyNameResolver.GetText(65)))
+			if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.Set(Singleton012.GetOptionsView(gridView), CodeTable.GetValue(434904) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(434904) != 0);
 			}
-			if (AccessChecker.Matches(AppSettings.GridOption2, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.Set(Singleton012.GetOptionsView(gridView), CodeTable.GetValue(434908) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(434908) != 0);
 			}
-			if (TextHelper.Check(AppSettings.GridOption3, PropertyNameResolver.GetText(65)))
+			if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.Set(Singleton274.Get(gridView), CodeTable.GetValue(434912) != 0);
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(434912) != 0);
 			}
-			if (AccessChecker.Matches(AppSettings.GridOption3, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
 				// Only this branch also sets the filter panel mode. The table value is cast
 				// directly to ShowFilterPanelMode with no range check.
-				Singleton264.Set(Singleton274.Get(gridView), CodeTable.GetValue(434916) != 0);
-				Singleton276.Set(ViewOptionsAccessor.Get(gridView), (ShowFilterPanelMode)CodeTable.GetValue(434920));
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(434916) != 0);
+				GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(434920));
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Apply(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception ex)
 				{
-					ExceptionReporter.Report(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					throw;
 				}
 			}

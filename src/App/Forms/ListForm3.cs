@@ -102,71 +102,71 @@ namespace App.Forms
 			this.customerName = "";
 			this.name = "";
 			this.script = "";
-			this.connectionString = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-			this.n = ResourceLookup.gil(1425494);
-			this.db = ResourceLookup.gil(1425541);
+			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.n = ResourceLookup.GetString(1425494);
+			this.db = ResourceLookup.GetString(1425541);
 			this.kdu = "";
 			this.kod = "";
 			this.tat = "";
 			this.bat = "";
 			this.dosya = "";
 			// Set here so the container is already in place when ste() runs.
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.ste();
-			ComboLoader.afko(this.branchLookup);
-			DateTime now = DateProvider.aarp();
-			ts.zll(bfs.acex(ref now));
+			EditorFocuser.Focus(this.branchLookup);
+			DateTime now = DateProvider.Now();
+			ConsoleWriter.WriteLine(DateText.ToText(ref now));
 			// Added before the loop, so this entry precedes every year value.
-			ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), ResourceLookup.gil(615383));
-			int year = CodeTable.gho(574224);
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit1)), ResourceLookup.GetString(615383));
+			int year = CodeTable.GetInt(574224);
 			// Adds year values from the start value up to, but not including, the bound, moving by
 			// the table step. The step must be positive or the loop never ends. With start 10,
 			// step 1 and bound 13 it adds 10, 11 and 12. A start at or past the bound adds
 			// nothing.
 			while (true)
 			{
-				string yearFormat = ResourceLookup.gil(804565);
-				now = Singleton025.afwc(DateProvider.aarp());
+				string yearFormat = ResourceLookup.GetString(804565);
+				now = DateConverter.ToDateTime(DateProvider.Now());
 				// The bound is rebuilt from the clock on every pass.
-				if (year >= yd.ztt(Singleton239.aiuz(yearFormat, Singleton021.afud(ref now, CodeTable.gho(574232)))))
+				if (year >= NumericHelper.ToInt32(DateFormatter.Format(yearFormat, DateShifter.AddYears(ref now, CodeTable.GetInt(574232)))))
 				{
 					break;
 				}
-				ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), year);
-				year += CodeTable.gho(574228);
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit1)), year);
+				year += CodeTable.GetInt(574228);
 			}
-			ComboResetter.adhd(this.comboBoxEdit1, CodeTable.gho(574236));
-			DateTime selected = Singleton025.afwc(DateProvider.aarp());
+			ComboSelector.SetSelectedIndex(this.comboBoxEdit1, CodeTable.GetInt(574236));
+			DateTime selected = DateConverter.ToDateTime(DateProvider.Now());
 			// Runs after the combo is filled, selecting the entry that matches the current date in
 			// the same format string.
-			Singleton235.aitq(this.comboBoxEdit1, Singleton239.aiuz(ResourceLookup.gil(804565), selected));
+			ControlText.SetText(this.comboBoxEdit1, DateFormatter.Format(ResourceLookup.GetString(804565), selected));
 			this.stb();
 			this.stc();
 			this.std();
 			this.ssx();
 			this.ssz();
-			if (AccessChecker.aaun(AppSettings.gen, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.gen, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Disposed in finally, as foreach would do, even if setting a control throws.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// The table value becomes the enabled flag: nonzero is true, zero is
 						// false.
-						ControlEnabler.adph(control, CodeTable.gho(574240) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(574240) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

@@ -12,7 +12,7 @@ namespace App.Forms
         String stHizmetAdi = "";
         private MySqlDataAdapter daKullanilanListeFiltreleri;
         private DataTable dtKullanilanListeFiltreleri;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraEditors.GroupControl groupControl1;
@@ -34,23 +34,23 @@ namespace App.Forms
             InitializeComponent();
 
             // This form tests ViewOnlyFlag, not the LockFlag used by the edit and report screens.
-            if (AccessChecker.Check(AppSettings.ViewOnlyFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ViewOnlyFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it2 = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it2))
                     {
-                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it2));
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(102920) != 0);
+                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it2));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(102920) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable = DisposableCast.AsDisposable(it2);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
 
@@ -62,29 +62,29 @@ namespace App.Forms
                 ConnectionOpener.Open(cnn);
                 // The command text is ResourceText50 placed between two fixed resource strings and
                 // used as it stands.
-                MySqlDataAdapter da = new MySqlDataAdapter(Singleton030.Concat(ResourceLookup.Get(958242), ResourceTexts.ResourceText50, ResourceLookup.Get(958301)), cnn);
+                MySqlDataAdapter da = new MySqlDataAdapter(StringJoiner.Concat(ResourceLookup.GetString(958242), ResourceTexts.ResourceText50, ResourceLookup.GetString(958301)), cnn);
                 DataTable dt = new DataTable();
-                Singleton052.Fill(da, dt);
+                TableFiller.Fill(da, dt);
 
                 // The table is bound before the column setup below. Those steps pick columns by
                 // position from CodeTable, so changing the SELECT column order moves each caption
                 // and option onto another column.
-                GridBinder.Bind(InstanceHolder256.Properties(ItemLookUp), dt);
+                SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(ItemLookUp), dt);
                 ConnectionCloser.Close(cnn);
             }
             finally
             {
-                if (cnn != null) Singleton018.Dispose(cnn);
+                if (cnn != null) Disposer.Dispose(cnn);
             }
 
             // The same resource name is used for both assignment and sort, and they must agree.
-            Singleton243.Assign(InstanceHolder256.Properties(ItemLookUp), ResourceLookup.Get(957456));
-            GridSorter.Apply(InstanceHolder256.Properties(ItemLookUp), ResourceLookup.Get(957456));
-            Singleton196.Apply(InstanceHolder256.Properties(ItemLookUp));
-            Singleton002.Assign(IndexBuilder.At(ControlView.Columns(Singleton055.View(InstanceHolder256.Properties(ItemLookUp))), CodeTable.Get(102924)), ResourceLookup.Get(480));
-            Singleton002.Assign(IndexBuilder.At(ControlView.Columns(Singleton055.View(InstanceHolder256.Properties(ItemLookUp))), CodeTable.Get(102928)), ResourceLookup.Get(786720));
-            Singleton002.Assign(IndexBuilder.At(ControlView.Columns(Singleton055.View(InstanceHolder256.Properties(ItemLookUp))), CodeTable.Get(102932)), ResourceLookup.Get(958422));
-            ColumnOptions.Assign(IndexBuilder.At(ControlView.Columns(Singleton055.View(InstanceHolder256.Properties(ItemLookUp))), CodeTable.Get(102936)), CodeTable.Get(102940));
+            SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(ItemLookUp), ResourceLookup.GetString(957456));
+            SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(ItemLookUp), ResourceLookup.GetString(957456));
+            SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(ItemLookUp));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ItemLookUp))), CodeTable.GetInt(102924)), ResourceLookup.GetString(480));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ItemLookUp))), CodeTable.GetInt(102928)), ResourceLookup.GetString(786720));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ItemLookUp))), CodeTable.GetInt(102932)), ResourceLookup.GetString(958422));
+            GridColumns.SetWidth(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(ItemLookUp))), CodeTable.GetInt(102936)), CodeTable.GetInt(102940));
             // This runs after the lookup is fully configured.
             LoadData();
         }

@@ -101,14 +101,14 @@ namespace App.Forms
 			this.codeText = "";
 			this.nameText = "";
 			this.typeText = "";
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// The lock check runs before any data is loaded, so the grid and combos below still
 			// load even after every control has been disabled.
-			if (AccessChecker.AreEqual(AppSettings.RestrictFlag, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.RestrictFlag, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Works like foreach: walk the controls, then dispose the enumerator in finally if
 				// it implements IDisposable, even when SetEnabled throws.
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
@@ -116,10 +116,10 @@ namespace App.Forms
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// Every control gets the same enabled state, taken from this code entry; a
 						// nonzero value means enabled.
-						ControlEnabler.SetEnabled(control, CodeTable.Get(154300) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(154300) != 0);
 					}
 				}
 				finally
@@ -127,7 +127,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -135,11 +135,11 @@ namespace App.Forms
 			// Combos must be filled before the category index is looked up and selected below.
 			// Otherwise the lookups search an empty item list.
 			this.LoadCombos();
-			int num = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
-			int num1 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));
-			int num2 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60744));
-			ComboResetter.SetSelectedIndex(this.CategoryComboBox, CodeTable.Get(154304));
-			ComboLoader.Focus(this.CodeEdit);
+			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
+			int num1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));
+			int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60744));
+			ComboSelector.SetSelectedIndex(this.CategoryComboBox, CodeTable.GetInt(154304));
+			EditorFocuser.Focus(this.CodeEdit);
 		}
 	}
 }

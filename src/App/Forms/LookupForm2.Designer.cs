@@ -105,13 +105,13 @@ namespace App.Forms
                 ConnectionOpener.Open(connection);
                 dataAdapter = new MySqlDataAdapter(queryText, connection);
                 dataTable = new DataTable();
-                Singleton052.Fill(dataAdapter, dataTable);
-                DataSourceBinder.Assign(gridControl, dataTable);
+                TableFiller.Fill(dataAdapter, dataTable);
+                DataSourceBinder.SetDataSource(gridControl, dataTable);
                 ConnectionCloser.Close(connection);
             }
             finally
             {
-                Singleton018.Release(connection);
+                Disposer.Dispose(connection);
             }
         }
     }

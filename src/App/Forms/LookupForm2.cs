@@ -105,11 +105,11 @@ namespace App.Forms
 
 		private string selectedText = "";
 
-		private string dataFolder = PathBuilder.Combine(AppSettings.DataFolder, PropertyNameResolver.GetText(623870));
+		private string dataFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 
-		private string queryText = PropertyNameResolver.GetText(1293403);
+		private string queryText = ResourceLookup.GetString(1293403);
 
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		/// <summary>
 		/// Builds the lookup form in this order: designer setup, grid setup, three combos, then
@@ -121,31 +121,31 @@ namespace App.Forms
 			InitializeGrid();
 			// These are the same twelve text ids, in the same order, as the period combo of
 			// MainForm4, so an index means the same entry on both forms.
-			int num = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936263));
-			int num2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936282));
-			int num3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936299));
-			int num4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936316));
-			int num5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936333));
-			int num6 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936352));
-			int num7 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936371));
-			int num8 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615331));
-			int num9 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615342));
-			int num10 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615359));
-			int num11 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615370));
-			int num12 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615383));
-			ComboResetter.SetIndex(periodCombo, CodeTable.GetValue(438648));
+			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936263));
+			int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936282));
+			int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936299));
+			int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936316));
+			int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936333));
+			int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936352));
+			int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936371));
+			int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615331));
+			int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615342));
+			int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615359));
+			int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615370));
+			int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615383));
+			ComboSelector.SetSelectedIndex(periodCombo, CodeTable.GetInt(438648));
 			// comboBoxEdit2 and comboBoxEdit3 get three entries each. Their last entry uses the
 			// same text id as the period combo's last entry.
-			int num13 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(961337));
-			int num14 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(961352));
-			int num15 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), PropertyNameResolver.GetText(615383));
+			int num13 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961337));
+			int num14 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961352));
+			int num15 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(615383));
 			// Each combo gets its index right after its own items are added, so the index always
 			// refers to one of them.
-			ComboResetter.SetIndex(comboBoxEdit2, CodeTable.GetValue(438652));
-			int num16 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(939832));
-			int num17 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(952644));
-			int num18 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), PropertyNameResolver.GetText(615383));
-			ComboResetter.SetIndex(comboBoxEdit3, CodeTable.GetValue(438656));
+			ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(438652));
+			int num16 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(939832));
+			int num17 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(952644));
+			int num18 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
+			ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(438656));
 			// LoadLookups comes before LoadData, and both come after every combo has a selection.
 			// Whatever LoadData reads from the lookups or the combos is therefore already in
 			// place.
@@ -158,25 +158,25 @@ namespace App.Forms
 		{
 			public static Func<string, string> Transformer;
 
-			public static readonly ValueCallbacks Instance = InstanceHolder157.Create();
+			public static readonly ValueCallbacks Instance = LookupFormCallbackFactory.Create();
 
 			public ValueCallbacks()
 			{
 			}
 
 			/// <summary>
-			/// Forwards to Holder066.Apply. On failure it reports the exception with this instance
+			/// Forwards to FileHelper.GetFileName. On failure it reports the exception with this instance
 			/// and the input, then rethrows with 'throw;', keeping the original stack trace.
 			/// </summary>
 			internal string Decode(string e)
 			{
 				try
 				{
-					return Holder066.Apply(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception ex)
 				{
-					ExceptionReporter.Report(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					throw;
 				}
 			}

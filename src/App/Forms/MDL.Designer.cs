@@ -98,7 +98,7 @@ namespace App.Forms
         /// <summary>Applies the saved grid layout from the form's layout path.</summary>
         private void LoadLayout()
         {
-            GridBinder2.RestoreLayout(this.gridView, this.layoutPath, CommandFactory.CreateLayoutOptions());
+            LayoutRestorer.Restore(this.gridView, this.layoutPath, LayoutOptionsFactory.Create());
         }
 
         private void ApplyFilter()

@@ -150,7 +150,7 @@ namespace App.Forms
 			layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			queryText = ResourceLookup.GetString(1368042);
 			detailQueryText = ResourceLookup.GetString(1368089);
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			// Data loads before the saved layout is applied, and both happen before the combos are
 			// filled.
@@ -158,30 +158,30 @@ namespace App.Forms
 			LoadLayout();
 			// The filter combo gets twelve entries. Its last entry is the same resource string
 			// that ends the sort combo list.
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936263));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936282));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936299));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936316));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936333));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936352));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936371));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615331));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615342));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615359));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615370));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615383));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936263));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936282));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936299));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936316));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936333));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936352));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(936371));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615331));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615342));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615359));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615370));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(filterCombo)), ResourceLookup.GetString(615383));
 			// The selection is set only after all twelve entries are in the list. The index read
 			// from the table must be below 12 to pick an existing entry.
-			ComboResetter.SetSelectedIndex(filterCombo, CodeTable.GetInt(525232));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368148));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368177));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368204));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368243));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368280));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368309));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(615383));
+			ComboSelector.SetSelectedIndex(filterCombo, CodeTable.GetInt(525232));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368148));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368177));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368204));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368243));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368280));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(1368309));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(sortCombo)), ResourceLookup.GetString(615383));
 			// The sort combo has seven entries, so the table index must be below 7.
-			ComboResetter.SetSelectedIndex(sortCombo, CodeTable.GetInt(525236));
+			ComboSelector.SetSelectedIndex(sortCombo, CodeTable.GetInt(525236));
 			// Runs only after both combos have their entries and selection.
 			ApplyFilter();
 			// Runs during construction, so the message appears before the form is shown. The grid
@@ -190,7 +190,7 @@ namespace App.Forms
 			if (AccessChecker.AreDifferent(AppSettings.RestrictedFlag, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				// This is the expansion of a foreach loop. The finally block disposes the
 				// enumerator if it is IDisposable, even when a SetEnabled call throws partway
@@ -208,7 +208,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -216,37 +216,37 @@ namespace App.Forms
 			// AreEqual and once with AreDifferent, and each test writes its own table value. Keep
 			// both tests of a pair in step when changing either, or both branches or neither may
 			// run.
-			if (TextHelper.AreEqual(AppSettings.GroupPanelSetting, ResourceLookup.GetString(65)))
+			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				OptionsViewSetter.SetFlag(Singleton012.GetOptionsView(gridView), CodeTable.GetInt(525244) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(525244) != 0);
 			}
-			if (AccessChecker.AreDifferent(AppSettings.GroupPanelSetting, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
-				OptionsViewSetter.SetFlag(Singleton012.GetOptionsView(gridView), CodeTable.GetInt(525248) != 0);
+				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(525248) != 0);
 			}
-			if (TextHelper.AreEqual(AppSettings.ColumnFilterSetting, ResourceLookup.GetString(65)))
+			if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.SetFlag(Singleton012.GetOptionsView(gridView), CodeTable.GetInt(525252) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(525252) != 0);
 			}
-			if (AccessChecker.AreDifferent(AppSettings.ColumnFilterSetting, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton270.SetFlag(Singleton012.GetOptionsView(gridView), CodeTable.GetInt(525256) != 0);
+				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(525256) != 0);
 			}
-			if (TextHelper.AreEqual(AppSettings.FilterPanelSetting, ResourceLookup.GetString(65)))
+			if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.SetFlag(Singleton274.GetOptions(gridView), CodeTable.GetInt(525260) != 0);
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(525260) != 0);
 			}
-			if (AccessChecker.AreDifferent(AppSettings.FilterPanelSetting, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
 			{
-				Singleton264.SetFlag(Singleton274.GetOptions(gridView), CodeTable.GetInt(525264) != 0);
+				GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(525264) != 0);
 				// Only this branch sets the filter panel mode. The cast to ShowFilterPanelMode
 				// accepts any int, including one that is not a defined member.
-				Singleton276.SetFilterPanelMode(GridViewOptionsAccessor.GetOptionsView(gridView), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(525268));
+				GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(525268));
 			}
 		}
 
 		/// <summary>
-		/// Wraps Holder066.Resolve so that any failure is logged with the input before it
+		/// Wraps FileHelper.GetFileName so that any failure is logged with the input before it
 		/// propagates.
 		/// </summary>
 		[Serializable]
@@ -277,7 +277,7 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Resolve(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception exception)
 				{
@@ -289,13 +289,13 @@ namespace App.Forms
 			}
 
 			/// <summary>
-			/// Same path as ResolveText: the input goes to Holder066.Resolve unchanged.
+			/// Same path as ResolveText: the input goes to FileHelper.GetFileName unchanged.
 			/// </summary>
 			internal string ResolveAlternateText(string e)
 			{
 				try
 				{
-					return Holder066.Resolve(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception exception)
 				{
@@ -311,7 +311,7 @@ namespace App.Forms
 					// An exception from reading or normalising the file text is logged and
 					// rethrown. A file that cannot be read fails the call instead of counting as a
 					// non-match.
-					return TextHelper.AreEqual(InstanceHolder036.Normalize(FileInfoReader.GetText(e)), ResourceLookup.GetString(75960));
+					return TextHelper.AreEqual(TextHelper.ToLowerInvariant(FileHelper.GetExtension(e)), ResourceLookup.GetString(75960));
 				}
 				catch (Exception exception)
 				{
@@ -570,43 +570,43 @@ namespace App.Forms
 			textValue25 = "";
 			textValue26 = "";
 			bindingSource = new BindingSource();
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			// All four combos on this form start with the same first entry. Each selection is set
 			// only after that combo's entries are all added.
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1021656));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1368576));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1368587));
-			ComboResetter.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(530844));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1021656));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1233));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1262));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(13259));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(13313));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(34622));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(33788));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1415));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1368576));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(1368587));
+			ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(530844));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1233));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1262));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(13259));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(13313));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(34622));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(33788));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(1415));
 			// comboBoxEdit3 holds eight entries, so the table index must be below 8.
-			ComboResetter.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(530848));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(1021656));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(10384));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(10084));
-			ComboResetter.SetSelectedIndex(comboBoxEdit4, CodeTable.GetInt(530852));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1021656));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141544));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141553));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141564));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141573));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141584));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141595));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141610));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141623));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141638));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141649));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141658));
-			ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141669));
+			ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(530848));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(10384));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit4)), ResourceLookup.GetString(10084));
+			ComboSelector.SetSelectedIndex(comboBoxEdit4, CodeTable.GetInt(530852));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141544));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141553));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141564));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141573));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141584));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141595));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141610));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141623));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141638));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141649));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141658));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit5)), ResourceLookup.GetString(1141669));
 			// comboBoxEdit5 holds thirteen entries, so the table index must be below 13.
-			ComboResetter.SetSelectedIndex(comboBoxEdit5, CodeTable.GetInt(530856));
+			ComboSelector.SetSelectedIndex(comboBoxEdit5, CodeTable.GetInt(530856));
 			// Keep this order: the combo lists are filled before the data, lookups and record are
 			// loaded. Any value LoadRecord puts into a combo or lookup then meets a list that is
 			// already complete.
@@ -618,7 +618,7 @@ namespace App.Forms
 			if (AccessChecker.AreDifferent(AppSettings.RestrictedFlag, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
@@ -633,7 +633,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -723,12 +723,12 @@ namespace App.Forms
 		/// </summary>
 		public OptionsForm2()
 		{
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			if (AccessChecker.AreDifferent(AppSettings.RestrictedFlag, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
@@ -743,7 +743,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -777,7 +777,7 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Resolve(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception exception)
 				{
@@ -790,7 +790,7 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Resolve(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception exception)
 				{
@@ -805,7 +805,7 @@ namespace App.Forms
 				{
 					// Exceptions from reading or normalising the file text are logged and
 					// rethrown, not treated as a non-match.
-					return TextHelper.AreEqual(InstanceHolder036.Normalize(FileInfoReader.GetText(e)), ResourceLookup.GetString(75960));
+					return TextHelper.AreEqual(TextHelper.ToLowerInvariant(FileHelper.GetExtension(e)), ResourceLookup.GetString(75960));
 				}
 				catch (Exception exception)
 				{
@@ -841,7 +841,7 @@ namespace App.Forms
 		/// A field initializer runs before the constructor body, so components is set before
 		/// InitializeComponent.
 		/// </summary>
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 		/// <summary>
 		/// This form has no restriction check, and its controls stay as the designer sets them.
@@ -875,7 +875,7 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Resolve(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception exception)
 				{
@@ -908,11 +908,11 @@ namespace App.Forms
 			// Starts empty and stays empty when the base-folder test below sends the constructor
 			// into the message branch.
 			layoutPath = "";
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			// The base-folder layout path is tested first. When the test result matches the table
 			// value, the message is shown and the grid is never bound, so layoutPath stays empty.
-			if ((BooleanConverter.Evaluate(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1372542))) ? 1 : 0) == CodeTable.GetInt(537304))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1372542))) ? 1 : 0) == CodeTable.GetInt(537304))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
@@ -923,14 +923,14 @@ namespace App.Forms
 				string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(537308));
 				pathParts[CodeTable.GetInt(537312)] = AppSettings.BaseFolder;
 				pathParts[CodeTable.GetInt(537316)] = ResourceLookup.GetString(1372613);
-				pathParts[CodeTable.GetInt(537320)] = AppSettings.UserFolder;
+				pathParts[CodeTable.GetInt(537320)] = AppSettings.UserCode;
 				pathParts[CodeTable.GetInt(537324)] = ResourceLookup.GetString(614850);
-				pathParts[CodeTable.GetInt(537328)] = AppSettings.LayoutFile;
+				pathParts[CodeTable.GetInt(537328)] = AppSettings.TerminalCode;
 				pathParts[CodeTable.GetInt(537332)] = ResourceLookup.GetString(614853);
 				// When the joined per-user path tests equal to the table value, the base-folder
 				// path is used instead. Otherwise the per-user path is built again from the same
 				// sources and used.
-				if ((BooleanConverter.Evaluate(ArrayJoiner.Join(pathParts)) ? 1 : 0) == CodeTable.GetInt(537336))
+				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(537336))
 				{
 					layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1372542));
 				}
@@ -939,15 +939,15 @@ namespace App.Forms
 					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(537340));
 					userParts[CodeTable.GetInt(537344)] = AppSettings.BaseFolder;
 					userParts[CodeTable.GetInt(537348)] = ResourceLookup.GetString(1372613);
-					userParts[CodeTable.GetInt(537352)] = AppSettings.UserFolder;
+					userParts[CodeTable.GetInt(537352)] = AppSettings.UserCode;
 					userParts[CodeTable.GetInt(537356)] = ResourceLookup.GetString(614850);
-					userParts[CodeTable.GetInt(537360)] = AppSettings.LayoutFile;
+					userParts[CodeTable.GetInt(537360)] = AppSettings.TerminalCode;
 					userParts[CodeTable.GetInt(537364)] = ResourceLookup.GetString(614853);
-					layoutPath = ArrayJoiner.Join(userParts);
+					layoutPath = StringJoiner.Concat(userParts);
 				}
 				// Binding only happens in this branch, after layoutPath holds one of the two
 				// candidate paths.
-				GridBinder2.Bind(gridView, layoutPath, CommandFactory.Create());
+				LayoutRestorer.Restore(gridView, layoutPath, LayoutOptionsFactory.Create());
 			}
 		}
 	}
@@ -1016,7 +1016,7 @@ namespace App.Forms
 			textValue2 = "";
 			textValue3 = "";
 			textValue4 = "";
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			LoadLookups();
 			// This form checks RestrictedFlag2 rather than RestrictedFlag. Lookups load before the
@@ -1024,7 +1024,7 @@ namespace App.Forms
 			if (AccessChecker.AreDifferent(AppSettings.RestrictedFlag2, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
@@ -1039,7 +1039,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -1121,14 +1121,14 @@ namespace App.Forms
 			PdfSubject = "";
 			PdfKeywords = "";
 			settingText = ResourceLookup.GetString(1376207);
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			// Checks RestrictedFlag2, the same setting SearchForm2 uses, not the RestrictedFlag
 			// used by the record and option forms.
 			if (AccessChecker.AreDifferent(AppSettings.RestrictedFlag2, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Apply(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
@@ -1143,32 +1143,32 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
 			// Defaults fill only the boxes that InitializeComponent left empty, so text set in the
 			// designer is kept. These run after the restriction block, so a restricted form still
 			// gets them.
-			if (TextHelper.AreEqual(Singleton128.GetText(textEdit5), ""))
+			if (TextHelper.AreEqual(EditorValue.GetText(textEdit5), ""))
 			{
-				Singleton235.SetText(textEdit5, ResourceLookup.GetString(615990));
+				ControlText.SetText(textEdit5, ResourceLookup.GetString(615990));
 			}
-			if (TextHelper.AreEqual(Singleton128.GetText(textEdit1), ""))
+			if (TextHelper.AreEqual(EditorValue.GetText(textEdit1), ""))
 			{
-				Singleton235.SetText(textEdit1, ResourceLookup.GetString(616042));
+				ControlText.SetText(textEdit1, ResourceLookup.GetString(616042));
 			}
-			if (TextHelper.AreEqual(Singleton128.GetText(textEdit3), ""))
+			if (TextHelper.AreEqual(EditorValue.GetText(textEdit3), ""))
 			{
-				Singleton235.SetText(textEdit3, ResourceLookup.GetString(1375525));
+				ControlText.SetText(textEdit3, ResourceLookup.GetString(1375525));
 			}
-			if (TextHelper.AreEqual(Singleton128.GetText(textEdit2), ""))
+			if (TextHelper.AreEqual(EditorValue.GetText(textEdit2), ""))
 			{
-				Singleton235.SetText(textEdit2, ResourceLookup.GetString(1375530));
+				ControlText.SetText(textEdit2, ResourceLookup.GetString(1375530));
 			}
-			if (TextHelper.AreEqual(Singleton128.GetText(textEdit4), ""))
+			if (TextHelper.AreEqual(EditorValue.GetText(textEdit4), ""))
 			{
-				Singleton235.SetText(textEdit4, ResourceLookup.GetString(1375537));
+				ControlText.SetText(textEdit4, ResourceLookup.GetString(1375537));
 			}
 			// The document loads last, after the property boxes hold either designer text or a
 			// default.

@@ -311,55 +311,55 @@ namespace App.Forms
         /// </summary>
         private string selectedValue = "";
         private string previousValue = "";
-        private string defaultText = ResourceLookup.gil(7045);
+        private string defaultText = ResourceLookup.GetString(7045);
         /// <summary>
         /// The field initializer runs before the constructor body, so the container is set by the
         /// time InitializeComponent is called.
         /// </summary>
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         public MainForm()
         {
             this.InitializeComponent();
-            // The two branches write to the same target from PathProvider.aeen and differ only in
-            // the value: a fixed resource string when the test holds, otherwise AppSettings.fue
-            // itself. Which comparison runs depends on TextHelper.abvs(AppSettings.fue, ""); when
-            // that is false, NumericHelper.abbi(AppSettings.fue) is compared with a table value.
-            if (TextHelper.abvs(AppSettings.fue, "") ? CodeTable.gho(10660) != 0 : NumericHelper.abbi(AppSettings.fue) < CodeTable.gho(10656))
+            // The two branches write to the same target from LookAndFeelSettings.GetDefault and differ only in
+            // the value: a fixed resource string when the test holds, otherwise AppSettings.SkinName
+            // itself. Which comparison runs depends on TextHelper.AreEqual(AppSettings.SkinName, ""); when
+            // that is false, NumericHelper.ToInt32(AppSettings.SkinName) is compared with a table value.
+            if (TextHelper.AreEqual(AppSettings.SkinName, "") ? CodeTable.GetInt(10660) != 0 : NumericHelper.ToInt32(AppSettings.SkinName) < CodeTable.GetInt(10656))
             {
-                SettingsWriter.affi(PathProvider.aeen(), ResourceLookup.gil(60123));
+                LookAndFeelSettings.SetSkinName(LookAndFeelSettings.GetDefault(), ResourceLookup.GetString(60123));
             }
             else
             {
-                SettingsWriter.affi(PathProvider.aeen(), AppSettings.fue);
+                LookAndFeelSettings.SetSkinName(LookAndFeelSettings.GetDefault(), AppSettings.SkinName);
             }
-            MySqlConnection mySqlConnection = new MySqlConnection(AppSettings.ftr);
+            MySqlConnection mySqlConnection = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
-                // The finally block still hands the connection to Singleton018.afsv when acpt
+                // The finally block still hands the connection to Disposer.Dispose when Open
                 // throws. The exception then leaves the constructor, so the second connection
                 // below is never created.
-                ConnectionOpener.acpt(mySqlConnection);
+                ConnectionOpener.Open(mySqlConnection);
             }
             finally
             {
                 if (mySqlConnection != null)
                 {
-                    Singleton018.afsv(mySqlConnection);
+                    Disposer.Dispose(mySqlConnection);
                 }
             }
             // This is a second, separate connection on the same connection string. It runs only
-            // after the first one has gone through acpt and afsv without an exception escaping.
-            MySqlConnection mySqlConnection2 = new MySqlConnection(AppSettings.ftr);
+            // after the first one has gone through Open and Dispose without an exception escaping.
+            MySqlConnection mySqlConnection2 = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
-                ConnectionOpener.acpt(mySqlConnection2);
+                ConnectionOpener.Open(mySqlConnection2);
             }
             finally
             {
                 if (mySqlConnection2 != null)
                 {
-                    Singleton018.afsv(mySqlConnection2);
+                    Disposer.Dispose(mySqlConnection2);
                 }
             }
         }
@@ -370,16 +370,16 @@ namespace App.Forms
         /// </summary>
         static MainForm()
         {
-            isLicensed = CodeTable.gho(10664) != 0;
-            licenseKey = ResourceLookup.gil(60156);
-            isDemoMode = CodeTable.gho(10668) != 0;
-            demoText = ResourceLookup.gil(60161);
-            isDebugMode = CodeTable.gho(10672) != 0;
-            logPath = ResourceLookup.gil(1209);
-            // dataPath is built by PathBuilder.acwo from the Singleton034 value and a resource
+            isLicensed = CodeTable.GetInt(10664) != 0;
+            licenseKey = ResourceLookup.GetString(60156);
+            isDemoMode = CodeTable.GetInt(10668) != 0;
+            demoText = ResourceLookup.GetString(60161);
+            isDebugMode = CodeTable.GetInt(10672) != 0;
+            logPath = ResourceLookup.GetString(1209);
+            // dataPath is built by PathBuilder.Combine from the startup path and a resource
             // string. It is computed once, so later changes to either source are not reflected
             // here.
-            dataPath = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(60172));
+            dataPath = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(60172));
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gjs(ex, this);
+                        ErrorLogger.Report(ex, this);
                         throw;
                     }
                 }
@@ -411,7 +411,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gka(ex, this, value);
+                        ErrorLogger.Report(ex, this, value);
                         throw;
                     }
                 }
@@ -431,7 +431,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gjs(ex, this);
+                        ErrorLogger.Report(ex, this);
                         throw;
                     }
                 }
@@ -443,7 +443,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gka(ex, this, value);
+                        ErrorLogger.Report(ex, this, value);
                         throw;
                     }
                 }
@@ -459,7 +459,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gjs(ex, this);
+                        ErrorLogger.Report(ex, this);
                         throw;
                     }
                 }
@@ -471,7 +471,7 @@ namespace App.Forms
                     }
                     catch (Exception ex)
                     {
-                        ErrorLogger.gka(ex, this, value);
+                        ErrorLogger.Report(ex, this, value);
                         throw;
                     }
                 }
@@ -508,45 +508,41 @@ namespace App.Forms
         /// These are initialized when the class is first accessed. They are not readonly, so any
         /// code in the assembly can replace a value after that.
         /// </summary>
-        internal static string ResourceString01 = ResourceLookup.gil(1609828);
+        internal static string ResourceString01 = ResourceLookup.GetString(1609828);
 
-        internal static string ResourceString02 = ResourceLookup.gil(1609960);
+        internal static string ResourceString02 = ResourceLookup.GetString(1609960);
 
-        internal static string ResourceString03 = ResourceLookup.gil(1610029);
+        internal static string ResourceString03 = ResourceLookup.GetString(1610029);
 
-        internal static string ResourceString04 = ResourceLookup.gil(1610311);
+        internal static string ResourceString04 = ResourceLookup.GetString(1610311);
 
-        internal static string ResourceString05 = ResourceLookup.gil(1610342);
+        internal static string ResourceString05 = ResourceLookup.GetString(1610342);
 
-        internal static string ResourceString06 = ResourceLookup.gil(1610401);
+        internal static string ResourceString06 = ResourceLookup.GetString(1610401);
 
-        internal static string ResourceString07 = ResourceLookup.gil(1610472);
+        internal static string ResourceString07 = ResourceLookup.GetString(1610472);
 
-        internal static string ResourceString08 = ResourceLookup.gil(1609147);
+        internal static string ResourceString08 = ResourceLookup.GetString(1609147);
 
-        internal static string ResourceString09 = ResourceLookup.gil(1610485);
+        internal static string ResourceString09 = ResourceLookup.GetString(1610485);
 
-        internal static string ResourceString10 = ResourceLookup.gil(1610496);
+        internal static string ResourceString10 = ResourceLookup.GetString(1610496);
 
-        internal static string ResourceString11 = ResourceLookup.gil(1610559);
+        internal static string ResourceString11 = ResourceLookup.GetString(1610559);
 
-        internal static string ResourceString12 = ResourceLookup.gil(77452);
+        internal static string ResourceString12 = ResourceLookup.GetString(77452);
 
-        internal static string ResourceString13 = ResourceLookup.gil(1610632);
+        internal static string ResourceString13 = ResourceLookup.GetString(1610632);
 
-        internal static string ResourceString14 = ResourceLookup.gil(1610693);
+        internal static string ResourceString14 = ResourceLookup.GetString(1610693);
     }
 
-    internal sealed class StartupHelper
+    internal sealed class ViewOnlyNotice
     {
         private static readonly AlertControl notice = new AlertControl();
 
         /// <summary>Shows the notice that a form opens view-only.</summary>
-        internal static void fon(Form form, string caption, string text) => notice.Show(form, caption, text);
-        internal static void Apply(Form form, string caption, string text) => fon(form, caption, text);
-        internal static void Configure(Form form, string caption, string text) => fon(form, caption, text);
-        internal static void Prepare(Form form, string caption, string text) => fon(form, caption, text);
-        internal static void ShowLockedScreen(Form form, string caption, string text) => fon(form, caption, text);
+        internal static void Show(Form form, string caption, string text) => notice.Show(form, caption, text);
     }
 
     internal sealed partial class AssemblyResolver
@@ -557,11 +553,11 @@ namespace App.Forms
         /// </summary>
         static AssemblyResolver()
         {
-            AssemblyResolverRegistry.aeph(StaticHolder330.aalc(), new ResolveEventHandler(AssemblyResolver.OnResourceResolve));
-            StaticHolder003.zdo(StaticHolder330.aalc(), new ResolveEventHandler(AssemblyResolver.OnAssemblyResolve));
-            Assembly entryAssembly = EntryAssemblyProvider.absz();
+            AppDomainEvents.AddResourceResolve(AppDomainEvents.GetCurrentDomain(), new ResolveEventHandler(AssemblyResolver.OnResourceResolve));
+            AppDomainEvents.AddAssemblyResolve(AppDomainEvents.GetCurrentDomain(), new ResolveEventHandler(AssemblyResolver.OnAssemblyResolve));
+            Assembly entryAssembly = EntryAssemblyProvider.GetEntryAssembly();
             string name = AssemblyResolver.GetAssemblyName(entryAssembly);
-            AssemblyResolver.loadedAssembly = AssemblyLoader.abzs(name);
+            AssemblyResolver.loadedAssembly = AssemblyLoader.Load(name);
         }
 
         /// <summary>
@@ -577,10 +573,10 @@ namespace App.Forms
             this.InitializeComponent();
             // This must follow InitializeComponent. webBrowser1 has no initializer, so before that
             // call it is null in this constructor.
-            BrowserNavigator.acbb(this.webBrowser1, ResourceLookup.gil(60473));
+            BrowserNavigator.Navigate(this.webBrowser1, ResourceLookup.GetString(60473));
         }
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private WebBrowser webBrowser1;
 
@@ -599,8 +595,8 @@ namespace App.Forms
         /// </summary>
         static StatusEventArgs()
         {
-            showDialogs = CodeTable.gho(780760) != 0;
-            verboseLogging = CodeTable.gho(780764) != 0;
+            showDialogs = CodeTable.GetInt(780760) != 0;
+            verboseLogging = CodeTable.GetInt(780764) != 0;
         }
 
         public bool GetCompleted()
@@ -689,15 +685,15 @@ namespace App.Forms
         {
             // The container is assigned ahead of InitializeComponent, so it is already set when
             // that call runs.
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             // These two settings are applied before InitializeComponent and LoadData, so both of
             // those calls run with them in effect. Moving them after LoadData means the first load
             // runs without them.
-            ProtocolConfigurator.zzf(CodeTable.gho(11356) != 0);
+            ServicePointSettings.SetExpect100Continue(CodeTable.GetInt(11356) != 0);
             // The cast does not check the value. Any int from the table becomes a
             // SecurityProtocolType, including combined flag values and values with no named
             // member.
-            SecurityProtocolSetter.zsm((SecurityProtocolType)CodeTable.gho(11360));
+            ServicePointSettings.SetSecurityProtocol((SecurityProtocolType)CodeTable.GetInt(11360));
             this.InitializeComponent();
             this.LoadData();
         }
@@ -752,20 +748,20 @@ namespace App.Forms
         /// readonly fixes only which Hashtable each field refers to. The contents of both tables
         /// can still be added to or cleared.
         /// </summary>
-        private static readonly Hashtable primaryTable = Holder011.ahpw();
+        private static readonly Hashtable primaryTable = HashtableFactory.Create();
 
-        private static readonly Hashtable secondaryTable = Holder011.ahpw();
+        private static readonly Hashtable secondaryTable = HashtableFactory.Create();
     }
 
     internal sealed class ExchangeRateClient
     {
         /// <summary>
-        /// adol receives this before the constructor returns. Until adol assigns them, every field
+        /// SetCurrencyDate receives this before the constructor returns. Until it assigns them, every field
         /// still holds its default: null strings, DateTime.MinValue dates and a null document.
         /// </summary>
         public ExchangeRateClient(DateTime date)
         {
-            ExchangeRateInitializer.adol(this, date);
+            ExchangeRateInitializer.SetCurrencyDate(this, date);
         }
 
         public string ApiUrl
@@ -778,7 +774,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gjs(ex, this);
+                    ErrorLogger.Report(ex, this);
                     throw;
                 }
             }
@@ -790,7 +786,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gka(ex, this, value);
+                    ErrorLogger.Report(ex, this, value);
                     throw;
                 }
             }
@@ -810,7 +806,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gjs(ex, this);
+                    ErrorLogger.Report(ex, this);
                     throw;
                 }
             }
@@ -822,7 +818,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gka(ex, this, value);
+                    ErrorLogger.Report(ex, this, value);
                     throw;
                 }
             }
@@ -838,7 +834,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gjs(ex, this);
+                    ErrorLogger.Report(ex, this);
                     throw;
                 }
             }
@@ -850,7 +846,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gka(ex, this, value);
+                    ErrorLogger.Report(ex, this, value);
                     throw;
                 }
             }
@@ -870,7 +866,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gjs(ex, this);
+                    ErrorLogger.Report(ex, this);
                     throw;
                 }
             }
@@ -882,7 +878,7 @@ namespace App.Forms
                 }
                 catch (Exception ex)
                 {
-                    ErrorLogger.gka(ex, this, value);
+                    ErrorLogger.Report(ex, this, value);
                     throw;
                 }
             }
@@ -947,7 +943,7 @@ namespace App.Forms
             this.InitializeComponent();
         }
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private SimpleButton simpleButton1;
 

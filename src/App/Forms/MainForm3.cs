@@ -107,12 +107,12 @@ namespace App.Forms
 		{
 			// Stays empty when the check below shows the message instead of restoring a layout.
 			this.layoutPath = "";
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// The file check becomes 0 or 1 and is compared with a value from CodeTable. On a
 			// match only a message is shown and no layout is restored. The option, data and column
 			// steps below still run either way.
-			bool flag = (BooleanConverter.Exists(PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1154173))) ? 1 : 0) == CodeTable.GetInt(284660);
+			bool flag = (FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173))) ? 1 : 0) == CodeTable.GetInt(284660);
 			if (flag)
 			{
 				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
@@ -120,22 +120,22 @@ namespace App.Forms
 			else
 			{
 				// The path is joined from six parts: the startup folder, AppSettings.UserCode,
-				// AppSettings.PeriodCode and three resource strings, so it changes with user and
+				// AppSettings.TerminalCode and three resource strings, so it changes with user and
 				// period. The array size and every index come from CodeTable. An index at or past
 				// the size throws IndexOutOfRangeException.
 				string[] array = ArrayFactory.CreateStrings(CodeTable.GetInt(284664));
-				array[CodeTable.GetInt(284668)] = AppSettings.StartupPath;
+				array[CodeTable.GetInt(284668)] = AppSettings.BaseFolder;
 				array[CodeTable.GetInt(284672)] = ResourceLookup.GetString(1151992);
 				array[CodeTable.GetInt(284676)] = AppSettings.UserCode;
 				array[CodeTable.GetInt(284680)] = ResourceLookup.GetString(614850);
-				array[CodeTable.GetInt(284684)] = AppSettings.PeriodCode;
+				array[CodeTable.GetInt(284684)] = AppSettings.TerminalCode;
 				array[CodeTable.GetInt(284688)] = ResourceLookup.GetString(614853);
 				// This uses the same 0-or-1 comparison as above. On a match the shared file under
 				// the startup folder is used; otherwise the joined path is used.
-				bool flag2 = (BooleanConverter.Exists(ArrayJoiner.Join(array)) ? 1 : 0) == CodeTable.GetInt(284692);
+				bool flag2 = (FileHelper.Exists(StringJoiner.Concat(array)) ? 1 : 0) == CodeTable.GetInt(284692);
 				if (flag2)
 				{
-					this.layoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1154173));
+					this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173));
 				}
 				else
 				{
@@ -143,55 +143,55 @@ namespace App.Forms
 					// one. The two must stay in step, or the path that was checked differs from
 					// the one that is restored.
 					string[] array2 = ArrayFactory.CreateStrings(CodeTable.GetInt(284696));
-					array2[CodeTable.GetInt(284700)] = AppSettings.StartupPath;
+					array2[CodeTable.GetInt(284700)] = AppSettings.BaseFolder;
 					array2[CodeTable.GetInt(284704)] = ResourceLookup.GetString(1151992);
 					array2[CodeTable.GetInt(284708)] = AppSettings.UserCode;
 					array2[CodeTable.GetInt(284712)] = ResourceLookup.GetString(614850);
-					array2[CodeTable.GetInt(284716)] = AppSettings.PeriodCode;
+					array2[CodeTable.GetInt(284716)] = AppSettings.TerminalCode;
 					array2[CodeTable.GetInt(284720)] = ResourceLookup.GetString(614853);
-					this.layoutPath = ArrayJoiner.Join(array2);
+					this.layoutPath = StringJoiner.Concat(array2);
 				}
 				// The layout is restored before the data is bound and before the column settings
 				// below. Those settings therefore win over the saved layout for the columns they
 				// touch.
-				GridBinder2.RestoreLayout(this.itemsGridView, this.layoutPath, CommandFactory.GetLayoutOptions());
+				LayoutRestorer.Restore(this.itemsGridView, this.layoutPath, LayoutOptionsFactory.Create());
 			}
 			// Sets a view option from a CodeTable value cast to DefaultBoolean, before the data
 			// source is assigned.
-			StaticHolder294.SetValue(GridOptionsAccessor.GetOptions(this.itemsGridView), (DefaultBoolean)CodeTable.GetInt(284724));
+			GridOptions.SetShowVerticalLines(GridOptions.GetOptionsView(this.itemsGridView), (DefaultBoolean)CodeTable.GetInt(284724));
 			// Binds the rows from LoadItems after the layout restore.
-			DataSourceBinder.Assign(this.ItemsGrid, this.LoadItems());
+			DataSourceBinder.SetDataSource(this.ItemsGrid, this.LoadItems());
 			// Each line picks a column by its position in the view's column list. It then sets a
 			// flag on that column's options from a CodeTable value, where any nonzero value means
 			// true. Positions, not names, select the column, so adding, removing or reordering
 			// columns shifts which column each line changes.
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284728))), CodeTable.GetInt(284732) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284736))), CodeTable.GetInt(284740) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284744))), CodeTable.GetInt(284748) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284752))), CodeTable.GetInt(284756) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284760))), CodeTable.GetInt(284764) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284768))), CodeTable.GetInt(284772) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284776))), CodeTable.GetInt(284780) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284784))), CodeTable.GetInt(284788) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284792))), CodeTable.GetInt(284796) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284800))), CodeTable.GetInt(284804) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284808))), CodeTable.GetInt(284812) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284816))), CodeTable.GetInt(284820) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284824))), CodeTable.GetInt(284828) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284832))), CodeTable.GetInt(284836) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284840))), CodeTable.GetInt(284844) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284848))), CodeTable.GetInt(284852) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284856))), CodeTable.GetInt(284860) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284864))), CodeTable.GetInt(284868) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284872))), CodeTable.GetInt(284876) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284880))), CodeTable.GetInt(284884) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284888))), CodeTable.GetInt(284892) != 0);
-			VisibilityHelper.SetVisible(BindingHelper.GetOptions(IndexBuilder.GetAt(ControlView.GetColumns(this.itemsGridView), CodeTable.GetInt(284896))), CodeTable.GetInt(284900) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284728))), CodeTable.GetInt(284732) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284736))), CodeTable.GetInt(284740) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284744))), CodeTable.GetInt(284748) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284752))), CodeTable.GetInt(284756) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284760))), CodeTable.GetInt(284764) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284768))), CodeTable.GetInt(284772) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284776))), CodeTable.GetInt(284780) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284784))), CodeTable.GetInt(284788) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284792))), CodeTable.GetInt(284796) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284800))), CodeTable.GetInt(284804) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284808))), CodeTable.GetInt(284812) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284816))), CodeTable.GetInt(284820) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284824))), CodeTable.GetInt(284828) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284832))), CodeTable.GetInt(284836) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284840))), CodeTable.GetInt(284844) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284848))), CodeTable.GetInt(284852) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284856))), CodeTable.GetInt(284860) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284864))), CodeTable.GetInt(284868) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284872))), CodeTable.GetInt(284876) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284880))), CodeTable.GetInt(284884) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284888))), CodeTable.GetInt(284892) != 0);
+			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284896))), CodeTable.GetInt(284900) != 0);
 			// Puts today's date into the date field as text. The value is copied to a local first
 			// because Format takes it by ref.
 			DateEdit editor = this.dateEdit;
-			DateTime now = DateProvider.GetNow();
-			Singleton235.SetText(editor, DateTextFormatter.Format(ref now));
+			DateTime now = DateProvider.Now();
+			ControlText.SetText(editor, DateTextFormatter.Format(ref now));
 		}
 
 		/// <summary>

@@ -153,48 +153,48 @@ namespace App.Forms
 			ProductName = "";
 			ProductGroup = "";
 			filterText = "";
-			dataFolder = PathBuilder.Combine(AppSettings.DataFolder, PropertyNameResolver.GetText(623870));
-			queryText = PropertyNameResolver.GetText(1287092);
+			dataFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			queryText = ResourceLookup.GetString(1287092);
 			values = new List<double>();
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
 			InitializeGrid();
 			// Period entries can only be added once InitializeComponent has created periodCombo.
 			// The twelve are added in a fixed order, so a stored index selects the same entry
 			// every time. Reordering them changes what each index means.
-			int num = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936263));
-			int num2 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936282));
-			int num3 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936299));
-			int num4 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936316));
-			int num5 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936333));
-			int num6 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936352));
-			int num7 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(936371));
-			int num8 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615331));
-			int num9 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615342));
-			int num10 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615359));
-			int num11 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615370));
-			int num12 = ColumnIndexResolver.Add(ColumnLookup.GetItems(ComboAccessor.GetProperties(periodCombo)), PropertyNameResolver.GetText(615383));
+			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936263));
+			int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936282));
+			int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936299));
+			int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936316));
+			int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936333));
+			int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936352));
+			int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936371));
+			int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615331));
+			int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615342));
+			int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615359));
+			int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615370));
+			int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615383));
 			// The selection is set after the items are added, so the index refers to one of them.
-			ComboResetter.SetIndex(periodCombo, CodeTable.GetValue(428384));
+			ComboSelector.SetSelectedIndex(periodCombo, CodeTable.GetInt(428384));
 			// The order is period selection, then filters, then data. LoadData runs last, so
 			// anything it reads from the period or the filters is already set.
 			LoadFilters();
 			LoadData();
 			// The lock check runs after the data is loaded, so a locked form still holds its rows.
-			// When the state matches, the message is shown first. StartupHelper then configures
+			// When the state matches, the message is shown first. ViewOnlyNotice then configures
 			// the form, and each enumerated control gets its enabled state.
-			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// One flag from the table applies to every control, whatever its type.
-						ControlEnabler.SetEnabled(control, CodeTable.GetValue(428388) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(428388) != 0);
 					}
 				}
 				finally
@@ -204,14 +204,14 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Release(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
 		}
 
 		/// <summary>
-		/// Static holder around Holder066.Apply. Instance is built once by the factory when the
+		/// Static holder around FileHelper.GetFileName. Instance is built once by the factory when the
 		/// type is first used.
 		/// </summary>
 		[Serializable]
@@ -233,11 +233,11 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Apply(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception ex)
 				{
-					ExceptionReporter.Report(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					throw;
 				}
 			}

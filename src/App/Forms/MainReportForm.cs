@@ -17,11 +17,11 @@ namespace App.Forms
         public string ReportNotes = "";
         string currentFilter = "";
         /// <summary>
-        /// reportPath is built on AppSettings.fsf, while the other forms build their paths on
-        /// Singleton034.afzm().
+        /// reportPath is built on AppSettings.BaseFolder, while the other forms build their paths on
+        /// ApplicationPaths.GetStartupPath().
         /// </summary>
-        string reportPath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-        string baseText = ResourceLookup.gil(936206);
+        string reportPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string baseText = ResourceLookup.GetString(936206);
         MySqlDataAdapter dataAdapter;
         DataTable dataTable;
         DateTime startDate;
@@ -73,36 +73,36 @@ namespace App.Forms
 
             // Items are added before SelectedIndex is set. With an empty list there would be
             // nothing for the index to select.
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936263));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936282));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936299));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936316));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936333));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936352));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(936371));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(615331));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(615342));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(615359));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(615370));
-            comboBoxEdit1.Properties.Items.Add(ResourceLookup.gil(615383));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936263));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936282));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936299));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936316));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936333));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936352));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(936371));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(615331));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(615342));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(615359));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(615370));
+            comboBoxEdit1.Properties.Items.Add(ResourceLookup.GetString(615383));
             // The CodeTable index chooses among the twelve entries above, 0 to 11.
-            comboBoxEdit1.SelectedIndex = CodeTable.gho(87144);
+            comboBoxEdit1.SelectedIndex = CodeTable.GetInt(87144);
 
             // All three lists end with the same resource, 615383.
-            comboBoxEdit3.Properties.Items.Add(ResourceLookup.gil(936390));
-            comboBoxEdit3.Properties.Items.Add(ResourceLookup.gil(936423));
-            comboBoxEdit3.Properties.Items.Add(ResourceLookup.gil(615383));
+            comboBoxEdit3.Properties.Items.Add(ResourceLookup.GetString(936390));
+            comboBoxEdit3.Properties.Items.Add(ResourceLookup.GetString(936423));
+            comboBoxEdit3.Properties.Items.Add(ResourceLookup.GetString(615383));
             // This list has three entries, so the index picks from 0 to 2.
-            comboBoxEdit3.SelectedIndex = CodeTable.gho(87148);
+            comboBoxEdit3.SelectedIndex = CodeTable.GetInt(87148);
 
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(936458));
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(936477));
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(936492));
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(936525));
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(936546));
-            comboBoxEdit2.Properties.Items.Add(ResourceLookup.gil(615383));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(936458));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(936477));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(936492));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(936525));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(936546));
+            comboBoxEdit2.Properties.Items.Add(ResourceLookup.GetString(615383));
             // This list has six entries, so the index picks from 0 to 5.
-            comboBoxEdit2.SelectedIndex = CodeTable.gho(87152);
+            comboBoxEdit2.SelectedIndex = CodeTable.GetInt(87152);
 
             // ibe and ibf run only after all three lists are filled and have a selection.
             this.ibe();
@@ -110,16 +110,16 @@ namespace App.Forms
 
             // This runs in the constructor, so the modal message box appears before the form is
             // shown, and construction waits until it is closed.
-            if (AccessChecker.aaun(AppSettings.gej, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gej, ResourceLookup.GetString(65)))
             {
-                MessageBox.Show(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                MessageBox.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only the form's direct children are visited. Nested controls follow their
                 // parent's Enabled state, and controls added after this loop are not affected.
                 foreach (Control control in this.Controls)
                 {
                     // Enabled ends up true only when the CodeTable value is nonzero.
-                    control.Enabled = CodeTable.gho(87156) != 0;
+                    control.Enabled = CodeTable.GetInt(87156) != 0;
                 }
             }
         }

@@ -17,11 +17,11 @@ namespace App.Forms
 
         string fetansno = "";
         /// <summary>
-        /// Field initializers run before the constructor body, so AppSettings.fsf must already be
+        /// Field initializers run before the constructor body, so AppSettings.BaseFolder must already be
         /// set when the form is created.
         /// </summary>
-        string acilandosyayolu = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-        string yuklenendosya = ResourceLookup.gil(1573864);
+        string acilandosyayolu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string yuklenendosya = ResourceLookup.GetString(1573864);
         /// <summary>
         /// These start empty. The constructor copies the QueryStrings values current at that
         /// moment, so later changes to QueryStrings are not seen by this form.
@@ -34,7 +34,7 @@ namespace App.Forms
         MySqlDataAdapter listeler;
         DataTable dataTable;
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private Bar bar1;
         private Bar bar2;
@@ -92,14 +92,14 @@ namespace App.Forms
         {
             InitializeComponent();
 
-            ComboLoader.afko(SearchEdit);
+            EditorFocuser.Focus(SearchEdit);
 
             detaysidepanelgizle();
 
-            // jqy() must run on the fresh instance before the static QueryNN values are copied
+            // Load() must run on the fresh instance before the static QueryNN values are copied
             // below.
             QueryStrings baglan = new QueryStrings();
-            baglan.jqy();
+            baglan.Load();
             query25 = QueryStrings.Query25;
             query26 = QueryStrings.Query26;
             query27 = QueryStrings.Query27;
@@ -127,44 +127,44 @@ namespace App.Forms
             // gridView1 when the form is view-only.
             if (AppSettings.ged == "KAPALI")
             {
-                DialogResult dialog = MessageBoxHelper.acjb("Görüntüleme Modunda Açılacak!");
-                StartupHelper.fon(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
+                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
-                foreach (Control ntrl in ChildFinder.adlp(this))
+                foreach (Control ntrl in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.adph(ntrl, false);
+                    ControlEnabler.SetEnabled(ntrl, false);
                 }
             }
-            // Each of gcs, gct and gcu has two tests. If both hold, the == test runs second and
+            // Each of the three grid permissions has two tests. If both hold, the == test runs second and
             // its value is the one left on the view.
-            if (TextHelper.abvs(AppSettings.gcs, "KAPALI"))
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, "KAPALI"))
             {
-                // Writing CodeTable.gho(n) != 0 turns the stored number into a flag: 0 gives false
+                // Writing CodeTable.GetInt(n) != 0 turns the stored number into a flag: 0 gives false
                 // and any other value gives true.
-                aeb.aaev(Singleton012.afql(gridView1), CodeTable.gho(726764) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(726764) != 0);
             }
-            if (AppSettings.gcs == "KAPALI")
+            if (AppSettings.ColumnMenuPermission == "KAPALI")
             {
-                aeb.aaev(Singleton012.afql(gridView1), CodeTable.gho(726768) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(726768) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gct, "KAPALI"))
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, "KAPALI"))
             {
-                Singleton270.ajet(Singleton012.afql(gridView1), CodeTable.gho(726772) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(726772) != 0);
             }
-            if (AppSettings.gct == "KAPALI")
+            if (AppSettings.FooterMenuPermission == "KAPALI")
             {
-                Singleton270.ajet(Singleton012.afql(gridView1), CodeTable.gho(726776) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(726776) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gcu, "KAPALI"))
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, "KAPALI"))
             {
-                Singleton264.ajdj(Singleton274.ajfr(gridView1), CodeTable.gho(726780) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(726780) != 0);
             }
-            if (AppSettings.gcu == "KAPALI")
+            if (AppSettings.FilterPermission == "KAPALI")
             {
-                Singleton264.ajdj(Singleton274.ajfr(gridView1), CodeTable.gho(726784) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(726784) != 0);
                 // The enum cast does not validate its input. A number outside
                 // ShowFilterPanelMode's defined values is passed through unchanged.
-                Singleton276.ajgd(ala.aarx(gridView1), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.gho(726788));
+                GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView1), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(726788));
             }
 
             // Both branches set Visible, so the designer value never survives construction.

@@ -27,8 +27,8 @@ namespace App.Forms
         /// Field initializers run before the constructor body, so reportName and components are
         /// already set when xmw() is called.
         /// </summary>
-        string reportName = PropertyNameResolver.gil(7045);
-        System.ComponentModel.IContainer components = StaticHolder212.Container;
+        string reportName = ResourceLookup.GetString(7045);
+        System.ComponentModel.IContainer components = SharedComponents.Container;
 
         /// <summary>
         /// Unlike the other forms, this constructor runs no access check.

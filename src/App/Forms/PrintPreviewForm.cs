@@ -103,19 +103,19 @@ namespace App.Forms
             this.components = null;
             this.InitializeComponent();
             this.InitializeReport();
-            // On a permission mismatch the user is warned modally, and StartupHelper prepares the
+            // On a permission mismatch the user is warned modally, and ViewOnlyNotice prepares the
             // form before the controls are switched.
             if (AppSettings.Permission != ResourceLookup.GetString(65))
             {
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only Controls are visited. The three timers are components, not controls, so
                 // this loop never changes their Enabled state.
                 foreach (Control control in this.Controls)
                 {
                     // A non-zero code-table value enables. One flag covers all top-level controls,
                     // and nested ones follow their container.
-                    control.Enabled = CodeTable.GetInt32(711220) != 0;
+                    control.Enabled = CodeTable.GetInt(711220) != 0;
                 }
             }
         }

@@ -13,7 +13,7 @@ namespace App.Forms
 		public string DetailText;
 		private string stateText = ResourceLookup.GetString(10136);
 		private Thread workerThread;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		private PanelControl panelControl1;
 		private GroupControl groupControl1;
 		public TextEdit NameEdit;
@@ -41,18 +41,18 @@ namespace App.Forms
 			InitializeComponent();
 			// Same sequence as ReportPreviewForm with LockCodeOne: message, locked screen, then
 			// every child's enabled state set from one CodeTable value.
-			if (AccessChecker.Matches(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.ShowLockedScreen(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-				foreach (Control c in ChildFinder.AllChildren(this))
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				foreach (Control c in ChildFinder.GetControls(this))
 				{
 					ControlEnabler.SetEnabled(c, CodeTable.GetInt(151704) != 0);
 				}
 			}
 			// Runs whether or not the lock branch ran, so the product picker is loaded even when
 			// its controls are disabled.
-			ComboLoader.Load(ProductPicker);
+			EditorFocuser.Focus(ProductPicker);
 		}
 	}
 }

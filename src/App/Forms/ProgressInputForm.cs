@@ -16,7 +16,7 @@ namespace App.Forms
 		/// Null until some other code starts a worker. The constructor never touches it.
 		/// </summary>
 		private Thread workerThread;
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		private ProgressPanel progressPanel1;
 		private SimpleButton simpleButton1;
 		public TextEdit CodeEdit;
@@ -40,11 +40,11 @@ namespace App.Forms
 			InitializeComponent();
 			// Checks LockCodeTwo, while ProgressEntryForm and ReportPreviewForm check LockCodeOne.
 			// So this form can be locked independently of them.
-			if (AccessChecker.Matches(AppSettings.LockCodeTwo, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockCodeTwo, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.ShowLockedScreen(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-				foreach (Control c in ChildFinder.AllChildren(this))
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				foreach (Control c in ChildFinder.GetControls(this))
 				{
 					// Every child gets the same flag from CodeTable, so no control stays enabled
 					// on its own.

@@ -37,7 +37,7 @@ namespace App.Forms
         /// <summary>
         /// counter takes its starting value from CodeTable once per instance, before hyj runs.
         /// </summary>
-        private int counter = CodeTable.gho(84388);
+        private int counter = CodeTable.GetInt(84388);
 
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
 
@@ -48,37 +48,37 @@ namespace App.Forms
             this.hyj();
 
             ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
-            fileMap.ExeConfigFilename = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(65779));
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.gho(84392));
+            fileMap.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.GetInt(84392));
 
             try
             {
                 // ServerName is assigned first. If a later line throws, it stays updated while
                 // ConnectionText keeps its old value.
-                ServerName = configuration.AppSettings.Settings[ResourceLookup.gil(74263)].Value;
+                ServerName = configuration.AppSettings.Settings[ResourceLookup.GetString(74263)].Value;
                 // Each part's position in the joined text comes from the CodeTable indexes. Slots
                 // that are never written are null and are treated as empty by string.Concat. An
                 // index past the array's end throws into the catch.
-                string[] stEklentileri = new string[CodeTable.gho(84396)];
-                stEklentileri[CodeTable.gho(84400)] = ResourceLookup.gil(63314);
-                stEklentileri[CodeTable.gho(84404)] = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
-                stEklentileri[CodeTable.gho(84408)] = ResourceLookup.gil(63329);
-                stEklentileri[CodeTable.gho(84412)] = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74273)].Value, AppSettings.fsx);
-                stEklentileri[CodeTable.gho(84416)] = ResourceLookup.gil(63350);
-                stEklentileri[CodeTable.gho(84420)] = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
-                stEklentileri[CodeTable.gho(84424)] = ResourceLookup.gil(63363);
-                stEklentileri[CodeTable.gho(84428)] = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
-                stEklentileri[CodeTable.gho(84432)] = ResourceLookup.gil(63384);
-                // This is the same key as ServerName, read raw rather than through yjq.
-                stEklentileri[CodeTable.gho(84436)] = configuration.AppSettings.Settings[ResourceLookup.gil(74263)].Value;
-                stEklentileri[CodeTable.gho(84440)] = ResourceLookup.gil(920941);
+                string[] stEklentileri = new string[CodeTable.GetInt(84396)];
+                stEklentileri[CodeTable.GetInt(84400)] = ResourceLookup.GetString(63314);
+                stEklentileri[CodeTable.GetInt(84404)] = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
+                stEklentileri[CodeTable.GetInt(84408)] = ResourceLookup.GetString(63329);
+                stEklentileri[CodeTable.GetInt(84412)] = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74273)].Value, AppSettings.CipherKey);
+                stEklentileri[CodeTable.GetInt(84416)] = ResourceLookup.GetString(63350);
+                stEklentileri[CodeTable.GetInt(84420)] = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
+                stEklentileri[CodeTable.GetInt(84424)] = ResourceLookup.GetString(63363);
+                stEklentileri[CodeTable.GetInt(84428)] = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74283)].Value, AppSettings.CipherKey);
+                stEklentileri[CodeTable.GetInt(84432)] = ResourceLookup.GetString(63384);
+                // This is the same key as ServerName, read raw rather than through Decrypt.
+                stEklentileri[CodeTable.GetInt(84436)] = configuration.AppSettings.Settings[ResourceLookup.GetString(74263)].Value;
+                stEklentileri[CodeTable.GetInt(84440)] = ResourceLookup.GetString(920941);
                 ConnectionText = string.Concat(stEklentileri);
             }
             catch
             {
                 // Any exception in the block, including a missing key, is handed to
-                // Singleton083.agxa instead of leaving the constructor.
-                Singleton083.agxa(CodeTable.gho(84444));
+                // ExitCodeSetter.SetExitCode instead of leaving the constructor.
+                ExitCodeSetter.SetExitCode(CodeTable.GetInt(84444));
             }
         }
     }

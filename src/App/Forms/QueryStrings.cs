@@ -54,7 +54,7 @@ namespace App.Forms
 		public static string Query43;
 
 		/// <summary>Reads the query and setting texts from the settings file, one key per field name.</summary>
-		internal void jqy()
+		internal void Load()
 		{
 			foreach (FieldInfo field in typeof(QueryStrings).GetFields(BindingFlags.Public | BindingFlags.Static))
 			{

@@ -181,14 +181,14 @@ namespace App.Forms
 			this.Quantity = "";
 			this.Unit = "";
 			this.Currency = "";
-			this.recordState = CodeTable.Get(159484);
+			this.recordState = CodeTable.GetInt(159484);
 			this.layoutPath = "";
 			this.bindingSource = new BindingSource();
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// File existence is turned into 0 or 1 to compare with a code entry. When it matches,
 			// only a notice is shown, and no layout is loaded into the grid.
-			if ((BooleanConverter.FileExists(PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1032441))) ? 1 : 0) == CodeTable.Get(159488))
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1032441))) ? 1 : 0) == CodeTable.GetInt(159488))
 			{
 				DialogResult missingResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
@@ -196,47 +196,47 @@ namespace App.Forms
 			{
 				// The slot each part goes into comes from CodeTable. So the order of the joined
 				// path is fixed there, not by the order of these assignments.
-				string[] userParts = ArrayFactory.CreateStrings(CodeTable.Get(159492));
-				userParts[CodeTable.Get(159496)] = AppSettings.StartupPath;
-				userParts[CodeTable.Get(159500)] = ResourceLookup.GetString(1031708);
-				userParts[CodeTable.Get(159504)] = AppSettings.LayoutSegment;
-				userParts[CodeTable.Get(159508)] = ResourceLookup.GetString(614850);
-				userParts[CodeTable.Get(159512)] = AppSettings.LayoutName;
-				userParts[CodeTable.Get(159516)] = ResourceLookup.GetString(614853);
+				string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(159492));
+				userParts[CodeTable.GetInt(159496)] = AppSettings.BaseFolder;
+				userParts[CodeTable.GetInt(159500)] = ResourceLookup.GetString(1031708);
+				userParts[CodeTable.GetInt(159504)] = AppSettings.UserCode;
+				userParts[CodeTable.GetInt(159508)] = ResourceLookup.GetString(614850);
+				userParts[CodeTable.GetInt(159512)] = AppSettings.TerminalCode;
+				userParts[CodeTable.GetInt(159516)] = ResourceLookup.GetString(614853);
 				// The six-part path decides where the layout comes from. On one outcome the file
 				// under the startup path is used instead; on the other, the six-part path itself
 				// is used.
-				if ((BooleanConverter.FileExists(ArrayJoiner.Concat(userParts)) ? 1 : 0) == CodeTable.Get(159520))
+				if ((FileHelper.Exists(StringJoiner.Concat(userParts)) ? 1 : 0) == CodeTable.GetInt(159520))
 				{
-					this.layoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(1032441));
+					this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1032441));
 				}
 				else
 				{
 					// Built from the same parts as userParts, but with separate CodeTable entries
 					// for its size and slots.
-					string[] layoutParts = ArrayFactory.CreateStrings(CodeTable.Get(159524));
-					layoutParts[CodeTable.Get(159528)] = AppSettings.StartupPath;
-					layoutParts[CodeTable.Get(159532)] = ResourceLookup.GetString(1031708);
-					layoutParts[CodeTable.Get(159536)] = AppSettings.LayoutSegment;
-					layoutParts[CodeTable.Get(159540)] = ResourceLookup.GetString(614850);
-					layoutParts[CodeTable.Get(159544)] = AppSettings.LayoutName;
-					layoutParts[CodeTable.Get(159548)] = ResourceLookup.GetString(614853);
-					this.layoutPath = ArrayJoiner.Concat(layoutParts);
+					string[] layoutParts = ArrayFactory.CreateStrings(CodeTable.GetInt(159524));
+					layoutParts[CodeTable.GetInt(159528)] = AppSettings.BaseFolder;
+					layoutParts[CodeTable.GetInt(159532)] = ResourceLookup.GetString(1031708);
+					layoutParts[CodeTable.GetInt(159536)] = AppSettings.UserCode;
+					layoutParts[CodeTable.GetInt(159540)] = ResourceLookup.GetString(614850);
+					layoutParts[CodeTable.GetInt(159544)] = AppSettings.TerminalCode;
+					layoutParts[CodeTable.GetInt(159548)] = ResourceLookup.GetString(614853);
+					this.layoutPath = StringJoiner.Concat(layoutParts);
 				}
 				// Runs after both inner branches, so a layout is loaded whenever the first
 				// existence check does not match.
-				GridBinder2.LoadLayout(this.gridView, this.layoutPath, CommandFactory.Create());
+				LayoutRestorer.Restore(this.gridView, this.layoutPath, LayoutOptionsFactory.Create());
 			}
-			ComboLoader.Focus(this.entryEdit);
+			EditorFocuser.Focus(this.entryEdit);
 			this.LoadData();
 			// Defaults apply only when entryEdit is still empty after LoadData. Values already
 			// loaded are therefore never overwritten by the default date or active flag.
-			if (TextHelper.AreEqual(TextConverter.ToText(Singleton128.GetEditValue(this.entryEdit)), ""))
+			if (TextHelper.AreEqual(ObjectText.ToText(EditorValue.GetEditValue(this.entryEdit)), ""))
 			{
 				DateEdit defaultDateEdit = this.dateEdit;
-				DateTime defaultDate = Singleton025.ParseDate(AppSettings.DefaultDate);
-				DataSourceBinder.SetEditValue(defaultDateEdit, DateValue.ToObject(ref defaultDate));
-				Singleton108.SetChecked(this.activeCheck, AppSettings.DefaultActive);
+				DateTime defaultDate = DateConverter.ToDateTime(AppSettings.DefaultDate);
+				EditorValue.SetEditValue(defaultDateEdit, DateText.ToText(ref defaultDate));
+				EditorValue.SetEditValue(this.activeCheck, AppSettings.DefaultActive);
 			}
 			// recordKey starts empty, so LoadRecord runs unless LoadData or the steps above gave
 			// it a value.
@@ -246,17 +246,17 @@ namespace App.Forms
 			}
 			// Checked last, after data and defaults are in place, so the disabled controls still
 			// show the loaded record.
-			if (AccessChecker.AreEqual(AppSettings.LockFlag, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.Get(159552) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(159552) != 0);
 					}
 				}
 				finally
@@ -264,7 +264,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

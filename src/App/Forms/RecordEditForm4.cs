@@ -83,57 +83,57 @@ namespace App.Forms
             Status = "";
             Owner = "";
             Location = "";
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             xjw();
 
             // StatusCombo gets these four entries in this order. The same four open
             // secondFieldCombo's list in DockedGridForm, which adds one more after them.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(StatusCombo)), PropertyNameResolver.gil(1125602));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(StatusCombo)), PropertyNameResolver.gil(1582096));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(StatusCombo)), PropertyNameResolver.gil(1003));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(StatusCombo)), PropertyNameResolver.gil(612));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(StatusCombo)), ResourceLookup.GetString(1125602));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(StatusCombo)), ResourceLookup.GetString(1582096));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(StatusCombo)), ResourceLookup.GetString(1003));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(StatusCombo)), ResourceLookup.GetString(612));
 
             // Called only after the last entry is added, with a code table value of its own for
             // this combo.
-            ComboResetter.adhd(StatusCombo, CodeTable.gho(740900));
+            ComboSelector.SetSelectedIndex(StatusCombo, CodeTable.GetInt(740900));
 
             // These seven entries, in this order, also open thirdFieldCombo's list in
             // DockedGridForm.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(623));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(1582107));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(1080943));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(952644));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(861119));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(1035103));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(TypeCombo)), PropertyNameResolver.gil(1035126));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(623));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(1582107));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(1080943));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(861119));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(1035103));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(TypeCombo)), ResourceLookup.GetString(1035126));
 
-            ComboResetter.adhd(TypeCombo, CodeTable.gho(740904));
+            ComboSelector.SetSelectedIndex(TypeCombo, CodeTable.GetInt(740904));
 
             // This check reads AppSettings.gep, as DockedGridForm does. ChartReportForm and
             // DetailEditForm2 read AppSettings.gee instead.
-            if (AccessChecker.aaun(AppSettings.gep, PropertyNameResolver.gil(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)) == true)
             {
                 DialogResult answer;
-                answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
+                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // Applies one flag from the code table to every control the enumerator yields. The
                 // try/finally mirrors foreach: it disposes the enumerator only when it is
                 // disposable, and does so even if the loop throws.
-                System.Collections.IEnumerator items = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                System.Collections.IEnumerator items = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(items))
+                    while (EnumeratorAdapter.MoveNext(items))
                     {
                         Control child;
-                        child = ControlResolver.zwm(EnumeratorCurrent.abst(items));
-                        ControlEnabler.adph(child, CodeTable.gho(740908) != 0);
+                        child = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(items));
+                        ControlEnabler.SetEnabled(child, CodeTable.GetInt(740908) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable;
-                    if ((disposable = DisposableCast.abno(items)) != null) Singleton018.afsv(disposable);
+                    if ((disposable = DisposableCast.AsDisposable(items)) != null) Disposer.Dispose(disposable);
                 }
             }
 

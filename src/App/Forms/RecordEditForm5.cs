@@ -27,7 +27,7 @@ namespace App.Forms
         #region DESIGNER
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         private PanelControl
@@ -122,40 +122,40 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.EditReadOnlyMode, PropertyNameResolver.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.EditReadOnlyMode, ResourceLookup.GetString(65)) == true)
             {
                 // This form checks EditReadOnlyMode, not ReadOnlyMode, so it can be read-only
                 // while the lists are not, or the other way round.
-                MessageBoxHelper.Show(PropertyNameResolver.GetString(623912));
-                StartupHelper.Configure(this, PropertyNameResolver.GetString(624013), PropertyNameResolver.GetString(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(_iterator) == true)
                     {
-                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.Get(_iterator));
+                        Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // The same table flag is applied to every child control returned by
                         // ChildFinder.
-                        ControlEnabler.SetEnabled(_control, CodeTable.GetValue(777692) != 0);
+                        ControlEnabler.SetEnabled(_control, CodeTable.GetInt(777692) != 0);
                     } // while
                 }
                 finally
                 {
                     // The enumerator is released in finally even if a control throws.
                     IDisposable _disposable = DisposableCast.AsDisposable(_iterator);
-                    if (_disposable != null) Singleton018.Release(_disposable);
+                    if (_disposable != null) Disposer.Dispose(_disposable);
                 } // finally
             }
             // PERMISSION
 
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), PropertyNameResolver.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), ResourceLookup.GetString(952644));
             // Items are added after the read-only block, so the list is filled in either mode. The
             // order matters because the index below picks by position.
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), PropertyNameResolver.GetString(952678));
-            ColumnIndexResolver.AddItem(ColumnLookup.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), PropertyNameResolver.GetString(1605806));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), ResourceLookup.GetString(952678));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit16)), ResourceLookup.GetString(1605806));
             // The start index comes from the code table and must point into the three items just
             // added.
-            ComboResetter.SetSelectedIndex(comboBoxEdit16, CodeTable.GetValue(777696));
+            ComboSelector.SetSelectedIndex(comboBoxEdit16, CodeTable.GetInt(777696));
         } // RecordEditForm5()
     } // CLASS
 } // NAMESPACE

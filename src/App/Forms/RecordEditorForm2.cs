@@ -264,10 +264,10 @@ namespace App.Forms
 		public TextEdit ExportEditFive;
 		private LabelControl labelControl80;
 		/// <summary>
-		/// Taken from StaticHolder212.Container rather than created here, like every form in this
+		/// Taken from SharedComponents.Container rather than created here, like every form in this
 		/// namespace.
 		/// </summary>
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 
 
 		/// <summary>

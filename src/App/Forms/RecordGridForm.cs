@@ -22,7 +22,7 @@ namespace App.Forms
         /// </summary>
         public string ConnectionString, TableName;
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private PanelControl panelControl1;
         private GridControl gridControl1;
@@ -40,12 +40,12 @@ namespace App.Forms
             // case-sensitive string "KAPALI" locks every control.
             if (AppSettings.ged == "KAPALI")
             {
-                DialogResult dialog = MessageBoxHelper.acjb("Görüntüleme Modunda Açılacak!");
-                StartupHelper.fon(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
+                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
-                foreach (Control ntrl in ChildFinder.adlp(this))
+                foreach (Control ntrl in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.adph(ntrl, false);
+                    ControlEnabler.SetEnabled(ntrl, false);
                 }
             }
         }

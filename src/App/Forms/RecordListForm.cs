@@ -27,7 +27,7 @@ namespace App.Forms
         /// Field initializers such as this one run before the constructor body, so firstNumber and
         /// secondNumber already hold their CodeTable values when the constructor starts.
         /// </summary>
-        int firstNumber = CodeTable.gho(454216);
+        int firstNumber = CodeTable.GetInt(454216);
         public string FormTitle = "";
         /// <summary>
         /// Stays empty when the first check in the constructor matches, because the grid is then
@@ -35,7 +35,7 @@ namespace App.Forms
         /// </summary>
         string sourceQuery = "";
 
-        private int secondNumber = CodeTable.gho(454220);
+        private int secondNumber = CodeTable.GetInt(454220);
         private MySqlDataAdapter dataAdapter;
         private System.Data.DataTable dataTable;
         private System.Windows.Forms.BindingSource bindingSource = new System.Windows.Forms.BindingSource();
@@ -43,9 +43,9 @@ namespace App.Forms
 
         /// <summary>
         /// The container is not created per form; every form here takes it from
-        /// StaticHolder212.Container.
+        /// SharedComponents.Container.
         /// </summary>
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.GroupControl groupControl1;
         private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
@@ -211,71 +211,71 @@ namespace App.Forms
             // The boolean result becomes 1 or 0 and is compared with a CodeTable value. Only a
             // table value of 1 or 0 can select this branch; any other value always falls to the
             // else branch.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1318769))) ? 1 : 0) == CodeTable.gho(454224))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1318769))) ? 1 : 0) == CodeTable.GetInt(454224))
             {
                 // The dialog result is not read. After the message the grid binding is skipped,
                 // but the combo and rights steps still run.
-                DialogResult wrong = MessageBoxHelper.acjb(ResourceLookup.gil(615250));
+                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                // Six parts alternate between the settings fsf, fts and ftv and fixed resources.
+                // Six parts alternate between the settings BaseFolder, UserCode and TerminalCode and fixed resources.
                 // Both the array length and the slot indices come from CodeTable, and an index
                 // past the array end throws IndexOutOfRangeException.
-                string[] antecipateAll = ArrayFactory.aigm(CodeTable.gho(454228));
-                antecipateAll[CodeTable.gho(454232)] = AppSettings.fsf;
-                antecipateAll[CodeTable.gho(454236)] = ResourceLookup.gil(1313824);
-                antecipateAll[CodeTable.gho(454240)] = AppSettings.fts;
-                antecipateAll[CodeTable.gho(454244)] = ResourceLookup.gil(614850);
-                antecipateAll[CodeTable.gho(454248)] = AppSettings.ftv;
-                antecipateAll[CodeTable.gho(454252)] = ResourceLookup.gil(614853);
+                string[] antecipateAll = ArrayFactory.CreateStrings(CodeTable.GetInt(454228));
+                antecipateAll[CodeTable.GetInt(454232)] = AppSettings.BaseFolder;
+                antecipateAll[CodeTable.GetInt(454236)] = ResourceLookup.GetString(1313824);
+                antecipateAll[CodeTable.GetInt(454240)] = AppSettings.UserCode;
+                antecipateAll[CodeTable.GetInt(454244)] = ResourceLookup.GetString(614850);
+                antecipateAll[CodeTable.GetInt(454248)] = AppSettings.TerminalCode;
+                antecipateAll[CodeTable.GetInt(454252)] = ResourceLookup.GetString(614853);
 
                 // Tests the joined string the same way as the first check. On a match the source
-                // is the fsf-based path tested first; otherwise it is rebuilt from the six parts
+                // is the BaseFolder-based path tested first; otherwise it is rebuilt from the six parts
                 // below.
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(antecipateAll)) ? 1 : 0) == CodeTable.gho(454256))
+                if ((FileHelper.Exists(StringJoiner.Concat(antecipateAll)) ? 1 : 0) == CodeTable.GetInt(454256))
                 {
-                    sourceQuery = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(1318769));
+                    sourceQuery = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1318769));
                 }
                 else
                 {
                     // Holds the same six values as the array above, but the slots come from their
                     // own CodeTable entries, so the joined order depends on those entries.
-                    string[] fallbackParts = ArrayFactory.aigm(CodeTable.gho(454260));
-                    fallbackParts[CodeTable.gho(454264)] = AppSettings.fsf;
-                    fallbackParts[CodeTable.gho(454268)] = ResourceLookup.gil(1313824);
-                    fallbackParts[CodeTable.gho(454272)] = AppSettings.fts;
-                    fallbackParts[CodeTable.gho(454276)] = ResourceLookup.gil(614850);
-                    fallbackParts[CodeTable.gho(454280)] = AppSettings.ftv;
-                    fallbackParts[CodeTable.gho(454284)] = ResourceLookup.gil(614853);
-                    sourceQuery = ArrayJoiner.abuc(fallbackParts);
+                    string[] fallbackParts = ArrayFactory.CreateStrings(CodeTable.GetInt(454260));
+                    fallbackParts[CodeTable.GetInt(454264)] = AppSettings.BaseFolder;
+                    fallbackParts[CodeTable.GetInt(454268)] = ResourceLookup.GetString(1313824);
+                    fallbackParts[CodeTable.GetInt(454272)] = AppSettings.UserCode;
+                    fallbackParts[CodeTable.GetInt(454276)] = ResourceLookup.GetString(614850);
+                    fallbackParts[CodeTable.GetInt(454280)] = AppSettings.TerminalCode;
+                    fallbackParts[CodeTable.GetInt(454284)] = ResourceLookup.GetString(614853);
+                    sourceQuery = StringJoiner.Concat(fallbackParts);
                 }
 
-                // Reached only in the else branch; the command comes from a fresh CommandFactory
+                // Reached only in the else branch; the layout options come from a fresh LayoutOptionsFactory
                 // call.
-                GridBinder2.aezx(gridView2, sourceQuery, CommandFactory.aaik());
+                LayoutRestorer.Restore(gridView2, sourceQuery, LayoutOptionsFactory.Create());
             }
 
             int ins_themeRow, ins_themeSelectionColor;
 
-            ins_themeRow = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(952644));
+            ins_themeRow = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(952644));
 
-            ins_themeSelectionColor = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(939832));
+            ins_themeSelectionColor = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(939832));
 
             // Runs after both lookups have read comboBoxEdit1.
-            ComboResetter.adhd(comboBoxEdit1, CodeTable.gho(454288));
+            ComboSelector.SetSelectedIndex(comboBoxEdit1, CodeTable.GetInt(454288));
 
             // Runs after the grid binding, so data is already loaded when the notice shows. Every
             // child control then gets the same enabled state.
-            if (AccessChecker.aaun(AppSettings.geq, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geq, ResourceLookup.GetString(65)))
             {
-                DialogResult notice = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-                foreach (Control control in ChildFinder.adlp(this))
+                DialogResult notice = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                foreach (Control control in ChildFinder.GetControls(this))
                 {
                     // Any non-zero table value enables the control and zero disables it. One value
                     // applies to all controls.
-                    ControlEnabler.adph(control, CodeTable.gho(454292) != 0);
+                    ControlEnabler.SetEnabled(control, CodeTable.GetInt(454292) != 0);
                 }
             }
         }

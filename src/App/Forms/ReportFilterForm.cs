@@ -45,19 +45,19 @@ namespace App.Forms
 		/// </summary>
 		public ReportFilterForm()
 		{
-			components = StaticHolder212.Container;
+			components = SharedComponents.Container;
 			InitializeComponent();
-			if (AccessChecker.Matches(AppSettings.LockState, PropertyNameResolver.GetText(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(PropertyNameResolver.GetText(623912));
-				StartupHelper.Configure(this, PropertyNameResolver.GetText(624013), PropertyNameResolver.GetText(624026));
+				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.GetValue(433120) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(433120) != 0);
 					}
 				}
 				finally
@@ -65,7 +65,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Release(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -92,11 +92,11 @@ namespace App.Forms
 			{
 				try
 				{
-					return Holder066.Apply(e);
+					return FileHelper.GetFileName(e);
 				}
 				catch (Exception ex)
 				{
-					ExceptionReporter.Report(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					throw;
 				}
 			}
@@ -109,11 +109,11 @@ namespace App.Forms
 			{
 				try
 				{
-					return TextHelper.Check(InstanceHolder036.Convert(FileNameReader.GetName(e)), PropertyNameResolver.GetText(75960));
+					return TextHelper.AreEqual(TextHelper.ToLowerInvariant(FileHelper.GetExtension(e)), ResourceLookup.GetString(75960));
 				}
 				catch (Exception ex)
 				{
-					ExceptionReporter.Report(ex, this, e);
+					ErrorLogger.Report(ex, this, e);
 					throw;
 				}
 			}

@@ -17,73 +17,73 @@ namespace App.Forms
 
             // The twelve lookup results are not kept. The last key here, 615383, also ends the
             // lists for comboBoxEdit3 and comboBoxEdit2.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936263));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936282));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936299));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936316));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936333));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936352));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(936371));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(615331));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(615342));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(615359));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(615370));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit1)), ResourceLookup.gil(615383));
-            ComboResetter.adhd(comboBoxEdit1, CodeTable.gho(457068));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(comboBoxEdit1, CodeTable.GetInt(457068));
 
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit3)), ResourceLookup.gil(961337));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit3)), ResourceLookup.gil(961352));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit3)), ResourceLookup.gil(615383));
-            ComboResetter.adhd(comboBoxEdit3, CodeTable.gho(457072));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(961337));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(961352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(457072));
 
             // These are the same two keys RecordListForm looks up on its comboBoxEdit1, in reverse
             // order.
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit2)), ResourceLookup.gil(939832));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit2)), ResourceLookup.gil(952644));
-            ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(comboBoxEdit2)), ResourceLookup.gil(615383));
-            ComboResetter.adhd(comboBoxEdit2, CodeTable.gho(457076));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(939832));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(457076));
 
             Panelfis();
             // Checks the setting gek, while RecordListForm and ExportOptionsForm check geq.
-            if (AccessChecker.aaun(AppSettings.gek, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))
             {
-                DialogResult wrong = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
-                foreach (Control c in ChildFinder.adlp(this))
+                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                foreach (Control c in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.adph(c, CodeTable.gho(457080) != 0);
+                    ControlEnabler.SetEnabled(c, CodeTable.GetInt(457080) != 0);
                 }
             }
 
-            // Each of gcs, gct and gcu is tested twice, first with TextHelper.abvs and then with
-            // AccessChecker.aaun, and each branch has its own CodeTable flag. If both tests pass,
+            // Each of the three grid permissions is tested twice, first with TextHelper.AreEqual and then with
+            // AccessChecker.AreDifferent, and each branch has its own CodeTable flag. If both tests pass,
             // the second call's flag is the one left in place.
-            if (TextHelper.abvs(AppSettings.gcs, ResourceLookup.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(gridView2), CodeTable.gho(457084) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView2), CodeTable.GetInt(457084) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gcs, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(gridView2), CodeTable.gho(457088) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView2), CodeTable.GetInt(457088) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gct, ResourceLookup.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(gridView2), CodeTable.gho(457092) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView2), CodeTable.GetInt(457092) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gct, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(gridView2), CodeTable.gho(457096) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView2), CodeTable.GetInt(457096) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gcu, ResourceLookup.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.ajdj(Singleton274.ajfr(gridView2), CodeTable.gho(457100) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView2), CodeTable.GetInt(457100) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gcu, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.ajdj(Singleton274.ajfr(gridView2), CodeTable.gho(457104) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView2), CodeTable.GetInt(457104) != 0);
                 // The cast does not check the value, so the CodeTable entry must be a defined
                 // ShowFilterPanelMode member.
-                Singleton276.ajgd(ala.aarx(gridView2), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.gho(457108));
+                GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView2), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(457108));
             }
         }
 
@@ -96,9 +96,9 @@ namespace App.Forms
         /// These initializers run before the constructor body, so LoadDefaults and PanelFillData
         /// can read them.
         /// </summary>
-        string Mysqlgosterb = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-        string sorgub = ResourceLookup.gil(1319865);
-        string sorguc = ResourceLookup.gil(1319916);
+        string Mysqlgosterb = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string sorgub = ResourceLookup.GetString(1319865);
+        string sorguc = ResourceLookup.GetString(1319916);
         MySqlDataAdapter protece_Mysqlad;
         System.Data.DataTable protece_Mysqldt;
         MySqlDataAdapter protece_Mysqlad_bpd;
@@ -112,7 +112,7 @@ namespace App.Forms
         string sorgusl;
         string Mysqlfaturasl_bpd;
 
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;

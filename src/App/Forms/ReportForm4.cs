@@ -143,143 +143,143 @@ namespace App.Forms
             summaryQuery=""; detailQuery01 = ""; detailQuery02 = ""; detailQuery03 = ""; detailQuery04 = ""; detailQuery05 = ""; detailQuery06 = ""; detailQuery07 = ""; detailQuery08 = ""; detailQuery09 = ""; detailQuery10 = ""; detailQuery11 = ""; detailQuery12 = ""; detailQuery13 = ""; detailQuery14 = ""; detailQuery15 = "";
 			// InitializeComponent has to stay ahead of this point, because SummaryView, the detail
 			// views and the two date edits are first used after it. Each of the sixteen blocks
-			// below runs its own aepb test and shows the same prompt when the test passes, so one
+			// below runs its own FileHelper.Exists test and shows the same prompt when the test passes, so one
 			// opening of the form can show that message up to sixteen times. A block that shows
 			// the prompt leaves its query empty and binds nothing to its view.
-			InitializeComponent();             if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent1.tdr,r1.name"))             {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+			InitializeComponent();             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent1.tdr,r1.name"))             {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                // The composed text is built twice, once for the aepb test and once for the
-                // assignment, so both copies must stay identical. When aepb finds no file there,
-                // the query falls back to AppSettings.fsf with only the fixed ordering by
+                // The composed text is built twice, once for the FileHelper.Exists test and once for the
+                // assignment, so both copies must stay identical. When FileHelper.Exists finds no file there,
+                // the query falls back to AppSettings.BaseFolder with only the fixed ordering by
                 // rent1.tdr, then r1.name.
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) summaryQuery = AppSettings.fsf + " ORDER BY rent1.tdr,r1.name";
-                else summaryQuery = AppSettings.fsf + ResourceLookup.gil(1327809) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) summaryQuery = AppSettings.BaseFolder + " ORDER BY rent1.tdr,r1.name";
+                else summaryQuery = AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
                 // The query string is handed over at bind time. A later assignment to summaryQuery
-                // does not rebind the view; the bind call has to run again. CommandFactory.aaik is
+                // does not rebind the view; the bind call has to run again. LayoutOptionsFactory.Create is
                 // called anew for each of the sixteen binds.
-                GridBinder2.aezx(SummaryView, summaryQuery, CommandFactory.aaik());
+                LayoutRestorer.Restore(SummaryView, summaryQuery, LayoutOptionsFactory.Create());
             }
             // From here on, the aliases run one ahead of the view number: DetailView01 orders by
             // rent2 and r2, and so on up to DetailView15 with rent16 and r16. Between blocks only
-            // the ResourceLookup.gil id and the aliases change. The tail from AppSettings.fts
+            // the ResourceLookup.GetString id and the aliases change. The tail from AppSettings.UserCode
             // onward is shared by all sixteen, so editing it in one block and not the others makes
             // the grids disagree.
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent2.tdr,r2.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery01 = AppSettings.fsf + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.fsf + ResourceLookup.gil(1327882) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView01, detailQuery01, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery01 = AppSettings.BaseFolder + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView01, detailQuery01, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery02 = AppSettings.fsf + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.fsf + ResourceLookup.gil(1327957) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView02, detailQuery02, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent3.tdr,r3.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery03 = AppSettings.fsf + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.fsf + ResourceLookup.gil(1328038) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView03, detailQuery03, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery02 = AppSettings.BaseFolder + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView02, detailQuery02, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery04 = AppSettings.fsf + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.fsf + ResourceLookup.gil(1328137) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView04, detailQuery04, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent4.tdr,r4.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery05 = AppSettings.fsf + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.fsf + ResourceLookup.gil(1328210) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView05, detailQuery05, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery03 = AppSettings.BaseFolder + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView03, detailQuery03, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery06 = AppSettings.fsf + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.fsf + ResourceLookup.gil(1328281) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView06, detailQuery06, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent5.tdr,r5.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery07 = AppSettings.fsf + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.fsf + ResourceLookup.gil(1328356) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView07, detailQuery07, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery04 = AppSettings.BaseFolder + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView04, detailQuery04, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery08 = AppSettings.fsf + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.fsf + ResourceLookup.gil(1328433) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView08, detailQuery08, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent6.tdr,r6.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery09 = AppSettings.fsf + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.fsf + ResourceLookup.gil(1328510) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView09, detailQuery09, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery05 = AppSettings.BaseFolder + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView05, detailQuery05, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery10 = AppSettings.fsf + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.fsf + ResourceLookup.gil(1328593) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView10, detailQuery10, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent7.tdr,r7.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery11 = AppSettings.fsf + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.fsf + ResourceLookup.gil(1328670) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView11, detailQuery11, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery06 = AppSettings.BaseFolder + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView06, detailQuery06, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery12 = AppSettings.fsf + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.fsf + ResourceLookup.gil(1328755) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView12, detailQuery12, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent8.tdr,r8.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery13 = AppSettings.fsf + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.fsf + ResourceLookup.gil(1328840) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView13, detailQuery13, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery07 = AppSettings.BaseFolder + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView07, detailQuery07, LayoutOptionsFactory.Create());
             }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
-            }
-            else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery14 = AppSettings.fsf + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.fsf + ResourceLookup.gil(1328913) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView14, detailQuery14, CommandFactory.aaik());
-            }
-            if (BooleanConverter.aepb(AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"))            {
-                MessageBoxHelper.acjb("Тухайн ирц гаргах ангийг сонгоно уу!");
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent9.tdr,r9.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!BooleanConverter.aepb(AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853))) detailQuery15 = AppSettings.fsf + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.fsf + ResourceLookup.gil(1328994) + AppSettings.fts + ResourceLookup.gil(614850) + AppSettings.ftv + ResourceLookup.gil(614853);
-                GridBinder2.aezx(DetailView15, detailQuery15, CommandFactory.aaik());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery08 = AppSettings.BaseFolder + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView08, detailQuery08, LayoutOptionsFactory.Create());
             }
-            // The current date goes in exactly as aarp returns it. The month end below is built
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent10.tdr,r10.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery09 = AppSettings.BaseFolder + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView09, detailQuery09, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent11.tdr,r11.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery10 = AppSettings.BaseFolder + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView10, detailQuery10, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent12.tdr,r12.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery11 = AppSettings.BaseFolder + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView11, detailQuery11, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent13.tdr,r13.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery12 = AppSettings.BaseFolder + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView12, detailQuery12, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent14.tdr,r14.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery13 = AppSettings.BaseFolder + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView13, detailQuery13, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent15.tdr,r15.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery14 = AppSettings.BaseFolder + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView14, detailQuery14, LayoutOptionsFactory.Create());
+            }
+            if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent16.tdr,r16.name"))            {
+                MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
+            }
+            else            {
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery15 = AppSettings.BaseFolder + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView15, detailQuery15, LayoutOptionsFactory.Create());
+            }
+            // The current date goes in exactly as DateProvider.Now returns it. The month end below is built
             // from year, month and day, so its time of day is always midnight.
-            DateTime now = DateProvider.aarp();
+            DateTime now = DateProvider.Now();
             currentDateEdit.EditValue = now;
             // Starting from the first of the month keeps AddMonths from clamping a late day such
             // as the 31st. The first of the next month minus one day is always the last day of
             // this one: in a February of a leap year that gives the 29th, in April the 30th, and
             // in December the year rolls over and back to the 31st. Year, Month and the value on
-            // the line above come from the one DateProvider.aarp call.
+            // the line above come from the one DateProvider.Now call.
             monthEndDateEdit.EditValue = new DateTime(now.Year, now.Month, 1).AddMonths(1).AddDays(-1);
         }
     }

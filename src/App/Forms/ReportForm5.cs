@@ -75,155 +75,155 @@ namespace App.Forms
             thirdLayoutPath = "";
             fourthLayoutPath = "";
             queryText = "";
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             // tlj runs after the field defaults are set and before any view or control below is
             // touched.
             tlj();
             // The four grid blocks follow one pattern, each with its own name strings. When this
             // test matches, only the message is shown. That grid's view then gets no layout, and
             // its path field stays as set above.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458815))) ? 1 : 0) == CodeTable.gho(604216))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458815))) ? 1 : 0) == CodeTable.GetInt(604216))
             {
-                MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                // The array size and every slot index come from CodeTable.gho, so each assignment
+                // The array size and every slot index come from CodeTable.GetInt, so each assignment
                 // fills the slot that the table gives.
-                string[] defaultParts = ArrayFactory.aigm(CodeTable.gho(604220));
-                defaultParts[CodeTable.gho(604224)] = AppSettings.fsf;
-                defaultParts[CodeTable.gho(604228)] = PropertyNameResolver.gil(1456708);
-                defaultParts[CodeTable.gho(604232)] = AppSettings.fts;
-                defaultParts[CodeTable.gho(604236)] = PropertyNameResolver.gil(614850);
-                defaultParts[CodeTable.gho(604240)] = AppSettings.ftv;
-                defaultParts[CodeTable.gho(604244)] = PropertyNameResolver.gil(614853);
+                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604220));
+                defaultParts[CodeTable.GetInt(604224)] = AppSettings.BaseFolder;
+                defaultParts[CodeTable.GetInt(604228)] = ResourceLookup.GetString(1456708);
+                defaultParts[CodeTable.GetInt(604232)] = AppSettings.UserCode;
+                defaultParts[CodeTable.GetInt(604236)] = ResourceLookup.GetString(614850);
+                defaultParts[CodeTable.GetInt(604240)] = AppSettings.TerminalCode;
+                defaultParts[CodeTable.GetInt(604244)] = ResourceLookup.GetString(614853);
                 // The view gets either the same path that was tested at the top of this block or
                 // the six-part join, depending on this test.
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(defaultParts)) ? 1 : 0) == CodeTable.gho(604248))
+                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604248))
                 {
-                    mainLayoutPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458815));
+                    mainLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458815));
                 }
                 else
                 {
-                    string[] userParts = ArrayFactory.aigm(CodeTable.gho(604252));
-                    userParts[CodeTable.gho(604256)] = AppSettings.fsf;
-                    userParts[CodeTable.gho(604260)] = PropertyNameResolver.gil(1456708);
-                    userParts[CodeTable.gho(604264)] = AppSettings.fts;
-                    userParts[CodeTable.gho(604268)] = PropertyNameResolver.gil(614850);
-                    userParts[CodeTable.gho(604272)] = AppSettings.ftv;
-                    userParts[CodeTable.gho(604276)] = PropertyNameResolver.gil(614853);
-                    mainLayoutPath = ArrayJoiner.abuc(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604252));
+                    userParts[CodeTable.GetInt(604256)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(604260)] = ResourceLookup.GetString(1456708);
+                    userParts[CodeTable.GetInt(604264)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(604268)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(604272)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(604276)] = ResourceLookup.GetString(614853);
+                    mainLayoutPath = StringJoiner.Concat(userParts);
                 }
-                GridBinder2.aezx(mainView, mainLayoutPath, CommandFactory.aaik());
+                LayoutRestorer.Restore(mainView, mainLayoutPath, LayoutOptionsFactory.Create());
             }
             // Same pattern for secondView with its own name strings; the warning branch leaves
             // secondLayoutPath empty.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458896))) ? 1 : 0) == CodeTable.gho(604280))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458896))) ? 1 : 0) == CodeTable.GetInt(604280))
             {
-                MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                string[] defaultParts = ArrayFactory.aigm(CodeTable.gho(604284));
-                defaultParts[CodeTable.gho(604288)] = AppSettings.fsf;
-                defaultParts[CodeTable.gho(604292)] = PropertyNameResolver.gil(1456856);
-                defaultParts[CodeTable.gho(604296)] = AppSettings.fts;
-                defaultParts[CodeTable.gho(604300)] = PropertyNameResolver.gil(614850);
-                defaultParts[CodeTable.gho(604304)] = AppSettings.ftv;
-                defaultParts[CodeTable.gho(604308)] = PropertyNameResolver.gil(614853);
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(defaultParts)) ? 1 : 0) == CodeTable.gho(604312))
+                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604284));
+                defaultParts[CodeTable.GetInt(604288)] = AppSettings.BaseFolder;
+                defaultParts[CodeTable.GetInt(604292)] = ResourceLookup.GetString(1456856);
+                defaultParts[CodeTable.GetInt(604296)] = AppSettings.UserCode;
+                defaultParts[CodeTable.GetInt(604300)] = ResourceLookup.GetString(614850);
+                defaultParts[CodeTable.GetInt(604304)] = AppSettings.TerminalCode;
+                defaultParts[CodeTable.GetInt(604308)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604312))
                 {
-                    secondLayoutPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458896));
+                    secondLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458896));
                 }
                 else
                 {
-                    string[] userParts = ArrayFactory.aigm(CodeTable.gho(604316));
-                    userParts[CodeTable.gho(604320)] = AppSettings.fsf;
-                    userParts[CodeTable.gho(604324)] = PropertyNameResolver.gil(1456856);
-                    userParts[CodeTable.gho(604328)] = AppSettings.fts;
-                    userParts[CodeTable.gho(604332)] = PropertyNameResolver.gil(614850);
-                    userParts[CodeTable.gho(604336)] = AppSettings.ftv;
-                    userParts[CodeTable.gho(604340)] = PropertyNameResolver.gil(614853);
-                    secondLayoutPath = ArrayJoiner.abuc(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604316));
+                    userParts[CodeTable.GetInt(604320)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(604324)] = ResourceLookup.GetString(1456856);
+                    userParts[CodeTable.GetInt(604328)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(604332)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(604336)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(604340)] = ResourceLookup.GetString(614853);
+                    secondLayoutPath = StringJoiner.Concat(userParts);
                 }
-                GridBinder2.aezx(secondView, secondLayoutPath, CommandFactory.aaik());
+                LayoutRestorer.Restore(secondView, secondLayoutPath, LayoutOptionsFactory.Create());
             }
             // Same pattern for thirdView; the warning branch leaves thirdLayoutPath empty.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458975))) ? 1 : 0) == CodeTable.gho(604344))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458975))) ? 1 : 0) == CodeTable.GetInt(604344))
             {
-                MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                string[] defaultParts = ArrayFactory.aigm(CodeTable.gho(604348));
-                defaultParts[CodeTable.gho(604352)] = AppSettings.fsf;
-                defaultParts[CodeTable.gho(604356)] = PropertyNameResolver.gil(1456783);
-                defaultParts[CodeTable.gho(604360)] = AppSettings.fts;
-                defaultParts[CodeTable.gho(604364)] = PropertyNameResolver.gil(614850);
-                defaultParts[CodeTable.gho(604368)] = AppSettings.ftv;
-                defaultParts[CodeTable.gho(604372)] = PropertyNameResolver.gil(614853);
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(defaultParts)) ? 1 : 0) == CodeTable.gho(604376))
+                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604348));
+                defaultParts[CodeTable.GetInt(604352)] = AppSettings.BaseFolder;
+                defaultParts[CodeTable.GetInt(604356)] = ResourceLookup.GetString(1456783);
+                defaultParts[CodeTable.GetInt(604360)] = AppSettings.UserCode;
+                defaultParts[CodeTable.GetInt(604364)] = ResourceLookup.GetString(614850);
+                defaultParts[CodeTable.GetInt(604368)] = AppSettings.TerminalCode;
+                defaultParts[CodeTable.GetInt(604372)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604376))
                 {
-                    thirdLayoutPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1458975));
+                    thirdLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458975));
                 }
                 else
                 {
-                    string[] userParts = ArrayFactory.aigm(CodeTable.gho(604380));
-                    userParts[CodeTable.gho(604384)] = AppSettings.fsf;
-                    userParts[CodeTable.gho(604388)] = PropertyNameResolver.gil(1456783);
-                    userParts[CodeTable.gho(604392)] = AppSettings.fts;
-                    userParts[CodeTable.gho(604396)] = PropertyNameResolver.gil(614850);
-                    userParts[CodeTable.gho(604400)] = AppSettings.ftv;
-                    userParts[CodeTable.gho(604404)] = PropertyNameResolver.gil(614853);
-                    thirdLayoutPath = ArrayJoiner.abuc(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604380));
+                    userParts[CodeTable.GetInt(604384)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(604388)] = ResourceLookup.GetString(1456783);
+                    userParts[CodeTable.GetInt(604392)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(604396)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(604400)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(604404)] = ResourceLookup.GetString(614853);
+                    thirdLayoutPath = StringJoiner.Concat(userParts);
                 }
-                GridBinder2.aezx(thirdView, thirdLayoutPath, CommandFactory.aaik());
+                LayoutRestorer.Restore(thirdView, thirdLayoutPath, LayoutOptionsFactory.Create());
             }
             // Same pattern for fourthView; the warning branch leaves fourthLayoutPath empty.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1459054))) ? 1 : 0) == CodeTable.gho(604408))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1459054))) ? 1 : 0) == CodeTable.GetInt(604408))
             {
-                MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                string[] defaultParts = ArrayFactory.aigm(CodeTable.gho(604412));
-                defaultParts[CodeTable.gho(604416)] = AppSettings.fsf;
-                defaultParts[CodeTable.gho(604420)] = PropertyNameResolver.gil(1456929);
-                defaultParts[CodeTable.gho(604424)] = AppSettings.fts;
-                defaultParts[CodeTable.gho(604428)] = PropertyNameResolver.gil(614850);
-                defaultParts[CodeTable.gho(604432)] = AppSettings.ftv;
-                defaultParts[CodeTable.gho(604436)] = PropertyNameResolver.gil(614853);
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(defaultParts)) ? 1 : 0) == CodeTable.gho(604440))
+                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604412));
+                defaultParts[CodeTable.GetInt(604416)] = AppSettings.BaseFolder;
+                defaultParts[CodeTable.GetInt(604420)] = ResourceLookup.GetString(1456929);
+                defaultParts[CodeTable.GetInt(604424)] = AppSettings.UserCode;
+                defaultParts[CodeTable.GetInt(604428)] = ResourceLookup.GetString(614850);
+                defaultParts[CodeTable.GetInt(604432)] = AppSettings.TerminalCode;
+                defaultParts[CodeTable.GetInt(604436)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604440))
                 {
-                    fourthLayoutPath = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1459054));
+                    fourthLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1459054));
                 }
                 else
                 {
-                    string[] userParts = ArrayFactory.aigm(CodeTable.gho(604444));
-                    userParts[CodeTable.gho(604448)] = AppSettings.fsf;
-                    userParts[CodeTable.gho(604452)] = PropertyNameResolver.gil(1456929);
-                    userParts[CodeTable.gho(604456)] = AppSettings.fts;
-                    userParts[CodeTable.gho(604460)] = PropertyNameResolver.gil(614850);
-                    userParts[CodeTable.gho(604464)] = AppSettings.ftv;
-                    userParts[CodeTable.gho(604468)] = PropertyNameResolver.gil(614853);
-                    fourthLayoutPath = ArrayJoiner.abuc(userParts);
+                    string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604444));
+                    userParts[CodeTable.GetInt(604448)] = AppSettings.BaseFolder;
+                    userParts[CodeTable.GetInt(604452)] = ResourceLookup.GetString(1456929);
+                    userParts[CodeTable.GetInt(604456)] = AppSettings.UserCode;
+                    userParts[CodeTable.GetInt(604460)] = ResourceLookup.GetString(614850);
+                    userParts[CodeTable.GetInt(604464)] = AppSettings.TerminalCode;
+                    userParts[CodeTable.GetInt(604468)] = ResourceLookup.GetString(614853);
+                    fourthLayoutPath = StringJoiner.Concat(userParts);
                 }
-                GridBinder2.aezx(fourthView, fourthLayoutPath, CommandFactory.aaik());
+                LayoutRestorer.Restore(fourthView, fourthLayoutPath, LayoutOptionsFactory.Create());
             }
-            // This block does not return early. A message is shown, fon is called with this form,
-            // and every control from ChildFinder.adlp gets the same enabled value from the table.
+            // This block does not return early. A message is shown, ViewOnlyNotice.Show is called with this form,
+            // and every control from ChildFinder.GetControls gets the same enabled value from the table.
             // The grid settings below still run afterwards.
-            if (AccessChecker.aaun(AppSettings.gek, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
-                IEnumerator controls = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator controls = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(controls))
+                    while (EnumeratorAdapter.MoveNext(controls))
                     {
-                        Control control = ControlResolver.zwm(EnumeratorCurrent.abst(controls));
-                        ControlEnabler.adph(control, CodeTable.gho(604472) != 0);
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(controls));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(604472) != 0);
                     }
                 }
                 finally
@@ -231,41 +231,41 @@ namespace App.Forms
                     // This mirrors what foreach does. The enumerator is disposed only when it
                     // implements IDisposable, and it is disposed even if enabling a control
                     // throws.
-                    IDisposable disposable = DisposableCast.abno(controls);
-                    if (disposable != null) Singleton018.afsv(disposable);
+                    IDisposable disposable = DisposableCast.AsDisposable(controls);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
-            // Each of gcs, gct and gcu is tested twice, first by TextHelper.abvs and then by
-            // AccessChecker.aaun, against the same string. These settings change mainView only;
+            // Each of the three grid permissions is tested twice, first by TextHelper.AreEqual and then by
+            // AccessChecker.AreDifferent, against the same string. These settings change mainView only;
             // the other three views keep whatever their layouts gave them.
-            if (TextHelper.abvs(AppSettings.gcs, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(mainView), CodeTable.gho(604476) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604476) != 0);
             }
             // This test reads the same setting as the one above. When both hold, this later
             // assignment wins, so the order within each pair decides the final state of mainView.
-            if (AccessChecker.aaun(AppSettings.gcs, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(mainView), CodeTable.gho(604480) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604480) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gct, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(mainView), CodeTable.gho(604484) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604484) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gct, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(mainView), CodeTable.gho(604488) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604488) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gcu, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.ajdj(Singleton274.ajfr(mainView), CodeTable.gho(604492) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(mainView), CodeTable.GetInt(604492) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gcu, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                // Only this branch of the gcu pair changes the filter panel mode. The
-                // TextHelper.abvs branch leaves the mode as it was.
-                Singleton264.ajdj(Singleton274.ajfr(mainView), CodeTable.gho(604496) != 0);
-                Singleton276.ajgd(ala.aarx(mainView), (ShowFilterPanelMode)CodeTable.gho(604500));
+                // Only this branch of the FilterPermission pair changes the filter panel mode. The
+                // TextHelper.AreEqual branch leaves the mode as it was.
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(mainView), CodeTable.GetInt(604496) != 0);
+                GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(mainView), (ShowFilterPanelMode)CodeTable.GetInt(604500));
             }
             // tlf, tlg and tlh run last, after every layout and rights setting above has been
             // applied to the views.

@@ -123,28 +123,28 @@ namespace App.Forms
             this.Description = "";
             this.Category = "";
             this.selectedKey = "";
-            this.storagePath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-            this.tableName = ResourceLookup.gil(1531981);
+            this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.tableName = ResourceLookup.GetString(1531981);
             this.components = null;
             this.vmn();
             this.vmk();
             // The combo is reset with a code table value after vmk and before vmm. This means vmm
             // runs against the reset selection.
-            ComboResetter.adhd(this.comboBoxEdit1, CodeTable.gho(652376));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit1, CodeTable.GetInt(652376));
             this.vmm();
             // For a restricted user a warning is shown first and the form is then passed to
-            // StartupHelper.fon. Each top-level control's Enabled is then set from the code table
+            // ViewOnlyNotice.Show. Each top-level control's Enabled is then set from the code table
             // value, where nonzero enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
                 foreach (object control in this.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(652380) != 0;
+                    child.Enabled = CodeTable.GetInt(652380) != 0;
                 }
             }
         }

@@ -86,7 +86,7 @@ namespace App.Forms
             this.FilterType = "";
             this.FilterNote = "";
             this.lastValue = "";
-            this.imagePadding = PathBuilder.Read(AppSettings.SettingsTable, ResourceLookup.GetString(623870));
+            this.imagePadding = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.captionText = ResourceLookup.GetString(1558563);
             this.values = new List<double>();
             this.components = null;
@@ -105,7 +105,7 @@ namespace App.Forms
             int index11 = this.ComboPeriod.Properties.Items.IndexOf(ResourceLookup.GetString(615370));
             int index12 = this.ComboPeriod.Properties.Items.IndexOf(ResourceLookup.GetString(615383));
             // The code-table value must be a valid position in ComboPeriod's item list.
-            this.ComboPeriod.SelectedIndex = CodeTable.GetInt32(702720);
+            this.ComboPeriod.SelectedIndex = CodeTable.GetInt(702720);
             MySqlConnection mySqlConnection = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
@@ -120,7 +120,7 @@ namespace App.Forms
                     ResourceLookup.GetString(617246),
                     MySqlHelper.EscapeString(AppSettings.DocumentTypeKey ?? ""),
                     ResourceLookup.GetString(617261),
-                    MySqlHelper.EscapeString(AppSettings.Site ?? ""),
+                    MySqlHelper.EscapeString(AppSettings.UserCode ?? ""),
                     ResourceLookup.GetString(2225)
                 });
                 MySqlDataAdapter da = new MySqlDataAdapter(query, mySqlConnection);
@@ -147,25 +147,25 @@ namespace App.Forms
             this.SearchLookup.Properties.PopulateViewColumns();
             // Both column positions come from the code table and must be below the number of
             // columns the query returns.
-            this.SearchLookup.Properties.View.Columns[CodeTable.GetInt32(702756)].Caption = ResourceLookup.GetString(933726);
-            this.SearchLookup.Properties.View.Columns[CodeTable.GetInt32(702760)].Caption = ResourceLookup.GetString(933745);
+            this.SearchLookup.Properties.View.Columns[CodeTable.GetInt(702756)].Caption = ResourceLookup.GetString(933726);
+            this.SearchLookup.Properties.View.Columns[CodeTable.GetInt(702760)].Caption = ResourceLookup.GetString(933745);
             this.LoadData();
-            // Lockout as in the other forms: a modal warning, then StartupHelper, then one
+            // Lockout as in the other forms: a modal warning, then ViewOnlyNotice, then one
             // code-table flag for every top-level control.
             if (AppSettings.Permission != ResourceLookup.GetString(65))
             {
                 MessageBox.Show(ResourceLookup.GetString(623912));
-                StartupHelper.Prepare(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control control in this.Controls)
                 {
-                    control.Enabled = CodeTable.GetInt32(702764) != 0;
+                    control.Enabled = CodeTable.GetInt(702764) != 0;
                 }
             }
             // An integer cast to an enum is never range-checked, so the table values must be
             // defined BarItemVisibility members. These lines run after the permission block and
             // apply whatever the user's rights.
-            this.barButton6.Visibility = (BarItemVisibility)CodeTable.GetInt32(702768);
-            this.barButton5.Visibility = (BarItemVisibility)CodeTable.GetInt32(702772);
+            this.barButton6.Visibility = (BarItemVisibility)CodeTable.GetInt(702768);
+            this.barButton5.Visibility = (BarItemVisibility)CodeTable.GetInt(702772);
         }
     }
 }

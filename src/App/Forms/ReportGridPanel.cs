@@ -28,81 +28,81 @@ namespace App.Forms
         public ReportGridPanel()
         {
             // Both file fields start empty. If a view's first check takes the message branch, its
-            // file stays empty and GridBinder2.aezx is never called for that view.
+            // file stays empty and LayoutRestorer.Restore is never called for that view.
             Code = "";
             detailFile = "";
             mainFile = "";
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
             xgu();
 
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1578729))) ? 1 : 0) == CodeTable.gho(736356))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578729))) ? 1 : 0) == CodeTable.GetInt(736356))
             {
-                DialogResult answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                DialogResult answer = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // checkParts and fileParts below are filled from the same six values in the same
                 // order. Keep them in step: when the test below does not match, the joined
                 // fileParts becomes mainFile.
-                string[] checkParts = ArrayFactory.aigm(CodeTable.gho(736360));
-                checkParts[CodeTable.gho(736364)] = AppSettings.fsf;
-                checkParts[CodeTable.gho(736368)] = PropertyNameResolver.gil(1577401);
-                checkParts[CodeTable.gho(736372)] = AppSettings.fts;
-                checkParts[CodeTable.gho(736376)] = PropertyNameResolver.gil(614850);
-                checkParts[CodeTable.gho(736380)] = AppSettings.ftv;
-                checkParts[CodeTable.gho(736384)] = PropertyNameResolver.gil(614853);
+                string[] checkParts = ArrayFactory.CreateStrings(CodeTable.GetInt(736360));
+                checkParts[CodeTable.GetInt(736364)] = AppSettings.BaseFolder;
+                checkParts[CodeTable.GetInt(736368)] = ResourceLookup.GetString(1577401);
+                checkParts[CodeTable.GetInt(736372)] = AppSettings.UserCode;
+                checkParts[CodeTable.GetInt(736376)] = ResourceLookup.GetString(614850);
+                checkParts[CodeTable.GetInt(736380)] = AppSettings.TerminalCode;
+                checkParts[CodeTable.GetInt(736384)] = ResourceLookup.GetString(614853);
 
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(checkParts)) ? 1 : 0) == CodeTable.gho(736388))
+                if ((FileHelper.Exists(StringJoiner.Concat(checkParts)) ? 1 : 0) == CodeTable.GetInt(736388))
                 {
-                    mainFile = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1578729));
+                    mainFile = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578729));
                 }
                 else
                 {
-                    string[] fileParts = ArrayFactory.aigm(CodeTable.gho(736392));
-                    fileParts[CodeTable.gho(736396)] = AppSettings.fsf;
-                    fileParts[CodeTable.gho(736400)] = PropertyNameResolver.gil(1577401);
-                    fileParts[CodeTable.gho(736404)] = AppSettings.fts;
-                    fileParts[CodeTable.gho(736408)] = PropertyNameResolver.gil(614850);
-                    fileParts[CodeTable.gho(736412)] = AppSettings.ftv;
-                    fileParts[CodeTable.gho(736416)] = PropertyNameResolver.gil(614853);
-                    mainFile = ArrayJoiner.abuc(fileParts);
+                    string[] fileParts = ArrayFactory.CreateStrings(CodeTable.GetInt(736392));
+                    fileParts[CodeTable.GetInt(736396)] = AppSettings.BaseFolder;
+                    fileParts[CodeTable.GetInt(736400)] = ResourceLookup.GetString(1577401);
+                    fileParts[CodeTable.GetInt(736404)] = AppSettings.UserCode;
+                    fileParts[CodeTable.GetInt(736408)] = ResourceLookup.GetString(614850);
+                    fileParts[CodeTable.GetInt(736412)] = AppSettings.TerminalCode;
+                    fileParts[CodeTable.GetInt(736416)] = ResourceLookup.GetString(614853);
+                    mainFile = StringJoiner.Concat(fileParts);
                 }
                 // Binding runs after either inner branch, using whichever file was chosen.
-                GridBinder2.aezx(mainView, mainFile, CommandFactory.aaik());
+                LayoutRestorer.Restore(mainView, mainFile, LayoutOptionsFactory.Create());
             }
 
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1578806))) ? 1 : 0) == CodeTable.gho(736420))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578806))) ? 1 : 0) == CodeTable.GetInt(736420))
             {
-                DialogResult answer = MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                DialogResult answer = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // Same six-part layout as the main view, differing only in the second part.
                 // fileParts below must match it.
-                string[] checkParts = ArrayFactory.aigm(CodeTable.gho(736424));
-                checkParts[CodeTable.gho(736428)] = AppSettings.fsf;
-                checkParts[CodeTable.gho(736432)] = PropertyNameResolver.gil(1577472);
-                checkParts[CodeTable.gho(736436)] = AppSettings.fts;
-                checkParts[CodeTable.gho(736440)] = PropertyNameResolver.gil(614850);
-                checkParts[CodeTable.gho(736444)] = AppSettings.ftv;
-                checkParts[CodeTable.gho(736448)] = PropertyNameResolver.gil(614853);
+                string[] checkParts = ArrayFactory.CreateStrings(CodeTable.GetInt(736424));
+                checkParts[CodeTable.GetInt(736428)] = AppSettings.BaseFolder;
+                checkParts[CodeTable.GetInt(736432)] = ResourceLookup.GetString(1577472);
+                checkParts[CodeTable.GetInt(736436)] = AppSettings.UserCode;
+                checkParts[CodeTable.GetInt(736440)] = ResourceLookup.GetString(614850);
+                checkParts[CodeTable.GetInt(736444)] = AppSettings.TerminalCode;
+                checkParts[CodeTable.GetInt(736448)] = ResourceLookup.GetString(614853);
 
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(checkParts)) ? 1 : 0) == CodeTable.gho(736452))
+                if ((FileHelper.Exists(StringJoiner.Concat(checkParts)) ? 1 : 0) == CodeTable.GetInt(736452))
                 {
-                    detailFile = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1578806));
+                    detailFile = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578806));
                 }
                 else
                 {
-                    string[] fileParts = ArrayFactory.aigm(CodeTable.gho(736456));
-                    fileParts[CodeTable.gho(736460)] = AppSettings.fsf;
-                    fileParts[CodeTable.gho(736464)] = PropertyNameResolver.gil(1577472);
-                    fileParts[CodeTable.gho(736468)] = AppSettings.fts;
-                    fileParts[CodeTable.gho(736472)] = PropertyNameResolver.gil(614850);
-                    fileParts[CodeTable.gho(736476)] = AppSettings.ftv;
-                    fileParts[CodeTable.gho(736480)] = PropertyNameResolver.gil(614853);
-                    detailFile = ArrayJoiner.abuc(fileParts);
+                    string[] fileParts = ArrayFactory.CreateStrings(CodeTable.GetInt(736456));
+                    fileParts[CodeTable.GetInt(736460)] = AppSettings.BaseFolder;
+                    fileParts[CodeTable.GetInt(736464)] = ResourceLookup.GetString(1577472);
+                    fileParts[CodeTable.GetInt(736468)] = AppSettings.UserCode;
+                    fileParts[CodeTable.GetInt(736472)] = ResourceLookup.GetString(614850);
+                    fileParts[CodeTable.GetInt(736476)] = AppSettings.TerminalCode;
+                    fileParts[CodeTable.GetInt(736480)] = ResourceLookup.GetString(614853);
+                    detailFile = StringJoiner.Concat(fileParts);
                 }
-                GridBinder2.aezx(detailView, detailFile, CommandFactory.aaik());
+                LayoutRestorer.Restore(detailView, detailFile, LayoutOptionsFactory.Create());
             }
         }
     }

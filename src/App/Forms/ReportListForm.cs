@@ -29,101 +29,101 @@ namespace App.Forms
             this.query13 = "";
             this.query14 = "";
             this.query15 = "";
-            this.reportFolder = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(623870));
-            this.resourceText1 = PropertyNameResolver.gil(1137809);
-            this.resourceText2 = PropertyNameResolver.gil(1137862);
+            this.reportFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.resourceText1 = ResourceLookup.GetString(1137809);
+            this.resourceText2 = ResourceLookup.GetString(1137862);
             // components is assigned before InitializeComponent so it already holds a container
             // when the generated setup runs.
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
             // LoadReports and LoadGridLayout run before query11 to query15 are copied in below, so
             // at that moment those fields still hold empty strings.
             this.LoadReports();
             this.LoadGridLayout();
-            // The instance is created only to call jqy(); the static QueryStrings values are read
+            // The instance is created only to call Load(); the static QueryStrings values are read
             // only after that call returns.
-            new QueryStrings().jqy();
+            new QueryStrings().Load();
             this.query11 = QueryStrings.Query11;
             this.query12 = QueryStrings.Query12;
             this.query13 = QueryStrings.Query13;
             this.query14 = QueryStrings.Query14;
             this.query15 = QueryStrings.Query15;
-            int num = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936263));
-            int num2 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936282));
-            int num3 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936299));
-            int num4 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936316));
-            int num5 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936333));
-            int num6 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936352));
-            int num7 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(936371));
-            int num8 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(615331));
-            int num9 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(615342));
-            int num10 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(615359));
-            int num11 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(615370));
-            int num12 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.filterCombo)), PropertyNameResolver.gil(615383));
-            ComboResetter.adhd(this.filterCombo, CodeTable.gho(266144));
+            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936263));
+            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936282));
+            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936299));
+            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936316));
+            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936333));
+            int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936352));
+            int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936371));
+            int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615331));
+            int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615342));
+            int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615359));
+            int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615370));
+            int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(this.filterCombo, CodeTable.GetInt(266144));
             // Runs after the combo has been reset, so the first filter pass sees the reset combo
             // state.
             this.ApplyFilter();
-            if (AccessChecker.aaun(AppSettings.gem, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // The loop covers only the child controls that exist at this point, so controls
                 // created later (for example by a later data load) are not touched by it.
-                IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(enumerator))
+                    while (EnumeratorAdapter.MoveNext(enumerator))
                     {
-                        Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
                         // Every child control gets the same enabled flag, read from the code table
                         // as an integer and turned into a bool by comparing it with zero.
-                        ControlEnabler.adph(control, CodeTable.gho(266148) != 0);
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(266148) != 0);
                     }
                 }
                 finally
                 {
                     // Disposes the enumerator when it supports IDisposable, the same cleanup a
                     // foreach would do, and it runs even if enabling a control throws.
-                    IDisposable disposable = DisposableCast.abno(enumerator);
+                    IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.afsv(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
-            // The checks come in pairs on the same setting (gcs, gct, gcu), each pair writing one
+            // The checks come in pairs on the same setting (the three grid permissions), each pair writing one
             // grid option; if both checks in a pair hold, the second block runs last and its flag
             // is the one kept.
-            if (TextHelper.abvs(AppSettings.gcs, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(this.gridView), CodeTable.gho(266152) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.gridView), CodeTable.GetInt(266152) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gcs, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                aeb.aaev(Singleton012.afql(this.gridView), CodeTable.gho(266156) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.gridView), CodeTable.GetInt(266156) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gct, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(this.gridView), CodeTable.gho(266160) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(this.gridView), CodeTable.GetInt(266160) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gct, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.ajet(Singleton012.afql(this.gridView), CodeTable.gho(266164) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(this.gridView), CodeTable.GetInt(266164) != 0);
             }
-            if (TextHelper.abvs(AppSettings.gcu, PropertyNameResolver.gil(65)))
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                // When both checks on AppSettings.gcu hold, this call runs first and the one in
+                // When both checks on AppSettings.FilterPermission hold, this call runs first and the one in
                 // the next block overwrites it, so the later flag wins.
-                Singleton264.ajdj(Singleton274.ajfr(this.gridView), CodeTable.gho(266168) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(this.gridView), CodeTable.GetInt(266168) != 0);
             }
-            if (AccessChecker.aaun(AppSettings.gcu, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.ajdj(Singleton274.ajfr(this.gridView), CodeTable.gho(266172) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(this.gridView), CodeTable.GetInt(266172) != 0);
                 // The filter panel mode is set only in this branch; when the check on
-                // AppSettings.gcu fails, the grid keeps the mode it had after InitializeComponent
+                // AppSettings.FilterPermission fails, the grid keeps the mode it had after InitializeComponent
                 // and LoadGridLayout.
-                Singleton276.ajgd(ala.aarx(this.gridView), (ShowFilterPanelMode)CodeTable.gho(266176));
+                GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(this.gridView), (ShowFilterPanelMode)CodeTable.GetInt(266176));
             }
         }
 
@@ -279,50 +279,50 @@ namespace App.Forms
             // Created before InitializeComponent, so any use of bindingSource during the generated
             // setup finds an instance rather than null.
             this.bindingSource = new BindingSource();
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
-            int num = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit2)), PropertyNameResolver.gil(1021656));
-            int num2 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit2)), PropertyNameResolver.gil(10384));
-            int num3 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit2)), PropertyNameResolver.gil(10084));
-            ComboResetter.adhd(this.comboBoxEdit2, CodeTable.gho(271604));
-            int num4 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1021656));
-            int num5 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141544));
-            int num6 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141553));
-            int num7 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141564));
-            int num8 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141573));
-            int num9 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141584));
-            int num10 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141595));
-            int num11 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141610));
-            int num12 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141623));
-            int num13 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141638));
-            int num14 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141649));
-            int num15 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141658));
-            int num16 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit3)), PropertyNameResolver.gil(1141669));
-            ComboResetter.adhd(this.comboBoxEdit3, CodeTable.gho(271608));
+            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1021656));
+            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10384));
+            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10084));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(271604));
+            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1021656));
+            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141544));
+            int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141553));
+            int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141564));
+            int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141573));
+            int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141584));
+            int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141595));
+            int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141610));
+            int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141623));
+            int num13 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141638));
+            int num14 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141649));
+            int num15 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141658));
+            int num16 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141669));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit3, CodeTable.GetInt(271608));
             // LoadData and LoadLookups run after both combos have been reset, and before the
             // permission check below, so the controls they populate are among those the loop can
             // reach.
             this.LoadData();
             this.LoadLookups();
-            if (AccessChecker.aaun(AppSettings.gem, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
-                IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(enumerator))
+                    while (EnumeratorAdapter.MoveNext(enumerator))
                     {
-                        Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-                        ControlEnabler.adph(control, CodeTable.gho(271612) != 0);
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(271612) != 0);
                     }
                 }
                 finally
                 {
-                    IDisposable disposable = DisposableCast.abno(enumerator);
+                    IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.afsv(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -544,30 +544,30 @@ namespace App.Forms
     {
         public FilterDialogForm()
         {
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
-            if (AccessChecker.aaun(AppSettings.gem, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
                 // Same permission handling as in the other forms: the message is shown,
-                // StartupHelper.fon runs, then every child control gets one flag from the code
+                // ViewOnlyNotice.Show runs, then every child control gets one flag from the code
                 // table.
-                DialogResult dialogResult = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
-                IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(enumerator))
+                    while (EnumeratorAdapter.MoveNext(enumerator))
                     {
-                        Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-                        ControlEnabler.adph(control, CodeTable.gho(274332) != 0);
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(274332) != 0);
                     }
                 }
                 finally
                 {
-                    IDisposable disposable = DisposableCast.abno(enumerator);
+                    IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.afsv(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -631,80 +631,80 @@ namespace App.Forms
             this.ReportOwner = "";
             this.ReportStatus = "";
             this.filterText = "";
-            this.reportFolder = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(623870));
-            this.resourceText = PropertyNameResolver.gil(1142834);
-            this.components = StaticHolder212.Container;
+            this.reportFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.resourceText = ResourceLookup.GetString(1142834);
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.LoadData();
-            int num = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.periodCombo)), PropertyNameResolver.gil(615331));
-            int num2 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.periodCombo)), PropertyNameResolver.gil(615342));
-            int num3 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.periodCombo)), PropertyNameResolver.gil(615359));
-            int num4 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.periodCombo)), PropertyNameResolver.gil(615370));
-            int num5 = ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.periodCombo)), PropertyNameResolver.gil(615383));
-            ComboResetter.adhd(this.periodCombo, CodeTable.gho(275896));
+            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615331));
+            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615342));
+            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615359));
+            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615370));
+            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(this.periodCombo, CodeTable.GetInt(275896));
             // The connection is closed explicitly after the fill and disposed again in the finally
             // block, so it is released even if opening, filling or binding throws.
-            MySqlConnection connection = new MySqlConnection(AppSettings.ftq);
+            MySqlConnection connection = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
-                ConnectionOpener.acpt(connection);
+                ConnectionOpener.Open(connection);
                 // The array length and every index come from the code table; each slot must get a
                 // distinct index or a later assignment overwrites an earlier one before the parts
                 // are joined.
-                string[] queryParts = ArrayFactory.aigm(CodeTable.gho(275900));
-                queryParts[CodeTable.gho(275904)] = PropertyNameResolver.gil(933645);
-                queryParts[CodeTable.gho(275908)] = ResourceTexts.ResourceText02;
-                queryParts[CodeTable.gho(275912)] = PropertyNameResolver.gil(617246);
-                // Values from AppSettings.fuo and AppSettings.fts are joined straight into the SQL
+                string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(275900));
+                queryParts[CodeTable.GetInt(275904)] = ResourceLookup.GetString(933645);
+                queryParts[CodeTable.GetInt(275908)] = ResourceTexts.ResourceText02;
+                queryParts[CodeTable.GetInt(275912)] = ResourceLookup.GetString(617246);
+                // Values from AppSettings.DocumentTypeKey and AppSettings.UserCode are joined straight into the SQL
                 // text rather than passed as parameters, so any change to them changes the
                 // statement itself.
-                queryParts[CodeTable.gho(275916)] = AppSettings.fuo;
-                queryParts[CodeTable.gho(275920)] = PropertyNameResolver.gil(617261);
-                queryParts[CodeTable.gho(275924)] = AppSettings.fts;
-                queryParts[CodeTable.gho(275928)] = PropertyNameResolver.gil(2225);
+                queryParts[CodeTable.GetInt(275916)] = AppSettings.DocumentTypeKey;
+                queryParts[CodeTable.GetInt(275920)] = ResourceLookup.GetString(617261);
+                queryParts[CodeTable.GetInt(275924)] = AppSettings.UserCode;
+                queryParts[CodeTable.GetInt(275928)] = ResourceLookup.GetString(2225);
                 // The command text is the concatenation of all seven parts in index order.
-                MySqlDataAdapter adapter = new MySqlDataAdapter(ArrayJoiner.abuc(queryParts), connection);
+                MySqlDataAdapter adapter = new MySqlDataAdapter(StringJoiner.Concat(queryParts), connection);
                 DataTable table = new DataTable();
-                int rowCount = Singleton052.agml(adapter, table);
-                GridBinder.aevs(InstanceHolder256.adkr(this.ownerLookUp), table);
-                ConnectionCloser.aexb(connection);
+                int rowCount = TableFiller.Fill(adapter, table);
+                SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.ownerLookUp), table);
+                ConnectionCloser.Close(connection);
             }
             finally
             {
                 if (connection != null)
                 {
-                    Singleton018.afsv(connection);
+                    Disposer.Dispose(connection);
                 }
             }
             // The lookup is configured only after the query table has been bound to it inside the
             // block above; if the query throws, these lines are never reached.
-            Singleton243.aiwo(InstanceHolder256.adkr(this.ownerLookUp), PropertyNameResolver.gil(826919));
-            GridSorter.aeij(InstanceHolder256.adkr(this.ownerLookUp), PropertyNameResolver.gil(618100));
-            Singleton196.aihv(InstanceHolder256.adkr(this.ownerLookUp));
-            Singleton002.afmc(IndexBuilder.addi(ControlView.abox(Singleton055.agns(InstanceHolder256.adkr(this.ownerLookUp))), CodeTable.gho(275932)), PropertyNameResolver.gil(933726));
-            Singleton002.afmc(IndexBuilder.addi(ControlView.abox(Singleton055.agns(InstanceHolder256.adkr(this.ownerLookUp))), CodeTable.gho(275936)), PropertyNameResolver.gil(933745));
+            SearchLookupHelper.SetDisplayMember(SearchLookupHelper.GetProperties(this.ownerLookUp), ResourceLookup.GetString(826919));
+            SearchLookupHelper.SetValueMember(SearchLookupHelper.GetProperties(this.ownerLookUp), ResourceLookup.GetString(618100));
+            SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(this.ownerLookUp));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.ownerLookUp))), CodeTable.GetInt(275932)), ResourceLookup.GetString(933726));
+            GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.ownerLookUp))), CodeTable.GetInt(275936)), ResourceLookup.GetString(933745));
             // The view is refreshed before the permission check, so the disable loop reaches the
             // controls in their loaded state.
             this.RefreshView();
-            if (AccessChecker.aaun(AppSettings.gem, PropertyNameResolver.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(PropertyNameResolver.gil(623912));
-                StartupHelper.fon(this, PropertyNameResolver.gil(624013), PropertyNameResolver.gil(624026));
-                IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.aaeg(enumerator))
+                    while (EnumeratorAdapter.MoveNext(enumerator))
                     {
-                        Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
-                        ControlEnabler.adph(control, CodeTable.gho(275940) != 0);
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(275940) != 0);
                     }
                 }
                 finally
                 {
-                    IDisposable disposable = DisposableCast.abno(enumerator);
+                    IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null)
                     {
-                        Singleton018.afsv(disposable);
+                        Disposer.Dispose(disposable);
                     }
                 }
             }
@@ -801,50 +801,50 @@ namespace App.Forms
             this.FilterValue = "";
             this.FilterLabel = "";
             this.dataFolder = "";
-            this.components = StaticHolder212.Container;
+            this.components = SharedComponents.Container;
             this.InitializeComponent();
             // The path check returns a bool, which is turned into 0 or 1 and compared with an
             // integer from the code table.
-            if ((BooleanConverter.aepb(PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1146645))) ? 1 : 0) == CodeTable.gho(279304))
+            if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1146645))) ? 1 : 0) == CodeTable.GetInt(279304))
             {
                 // On this path only the message is shown: dataFolder stays empty and the grid is
                 // never bound.
-                DialogResult dialogResult = MessageBoxHelper.acjb(PropertyNameResolver.gil(615250));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
                 // The composite path is built from six parts, with the array length and each slot
                 // index taken from the code table.
-                string[] pathParts = ArrayFactory.aigm(CodeTable.gho(279308));
-                pathParts[CodeTable.gho(279312)] = AppSettings.fsf;
-                pathParts[CodeTable.gho(279316)] = PropertyNameResolver.gil(1143713);
-                pathParts[CodeTable.gho(279320)] = AppSettings.fts;
-                pathParts[CodeTable.gho(279324)] = PropertyNameResolver.gil(614850);
-                pathParts[CodeTable.gho(279328)] = AppSettings.ftv;
-                pathParts[CodeTable.gho(279332)] = PropertyNameResolver.gil(614853);
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(279308));
+                pathParts[CodeTable.GetInt(279312)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(279316)] = ResourceLookup.GetString(1143713);
+                pathParts[CodeTable.GetInt(279320)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(279324)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(279328)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(279332)] = ResourceLookup.GetString(614853);
                 // When the check on the composite path matches the code-table value, the base
-                // folder under AppSettings.fsf is used; otherwise the composite path is rebuilt
+                // folder under AppSettings.BaseFolder is used; otherwise the composite path is rebuilt
                 // and used.
-                if ((BooleanConverter.aepb(ArrayJoiner.abuc(pathParts)) ? 1 : 0) == CodeTable.gho(279336))
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(279336))
                 {
-                    this.dataFolder = PathBuilder.acwo(AppSettings.fsf, PropertyNameResolver.gil(1146645));
+                    this.dataFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1146645));
                 }
                 else
                 {
                     // Built from the same six values as pathParts, but with its own length and
                     // indices from the code table, so the two strings match only if those indices
                     // agree.
-                    string[] folderParts = ArrayFactory.aigm(CodeTable.gho(279340));
-                    folderParts[CodeTable.gho(279344)] = AppSettings.fsf;
-                    folderParts[CodeTable.gho(279348)] = PropertyNameResolver.gil(1143713);
-                    folderParts[CodeTable.gho(279352)] = AppSettings.fts;
-                    folderParts[CodeTable.gho(279356)] = PropertyNameResolver.gil(614850);
-                    folderParts[CodeTable.gho(279360)] = AppSettings.ftv;
-                    folderParts[CodeTable.gho(279364)] = PropertyNameResolver.gil(614853);
-                    this.dataFolder = ArrayJoiner.abuc(folderParts);
+                    string[] folderParts = ArrayFactory.CreateStrings(CodeTable.GetInt(279340));
+                    folderParts[CodeTable.GetInt(279344)] = AppSettings.BaseFolder;
+                    folderParts[CodeTable.GetInt(279348)] = ResourceLookup.GetString(1143713);
+                    folderParts[CodeTable.GetInt(279352)] = AppSettings.UserCode;
+                    folderParts[CodeTable.GetInt(279356)] = ResourceLookup.GetString(614850);
+                    folderParts[CodeTable.GetInt(279360)] = AppSettings.TerminalCode;
+                    folderParts[CodeTable.GetInt(279364)] = ResourceLookup.GetString(614853);
+                    this.dataFolder = StringJoiner.Concat(folderParts);
                 }
                 // The grid is bound only in this branch, with whichever folder was chosen above.
-                GridBinder2.aezx(this.gridView, this.dataFolder, CommandFactory.aaik());
+                LayoutRestorer.Restore(this.gridView, this.dataFolder, LayoutOptionsFactory.Create());
             }
         }
 
@@ -974,7 +974,7 @@ namespace App.Forms
         /// The field initialiser runs before the constructor body, so components is already set
         /// when InitializeComponent runs.
         /// </summary>
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
     }
 
     public sealed partial class ItemPickerForm : Form
@@ -983,37 +983,37 @@ namespace App.Forms
         {
             this.InitializeComponent();
             // Any exception while reading the list or adding the items is swallowed, so the form
-            // still opens, possibly with no items or only some of them; the ComboLoader.afko call
+            // still opens, possibly with no items or only some of them; the EditorFocuser.Focus call
             // after the try still runs in both cases.
             try
             {
-                Singleton154.ahuk(ColumnLookup.zow(ComboAccessor.abjx(this.pickerCombo)));
+                ComboItems.Clear(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo)));
                 string[] array;
-                // The list file is read from under AppSettings.frz when this check holds,
-                // otherwise from under the folder returned by Singleton034.afzm(); the file name
+                // The list file is read from under AppSettings.CustomReportFolder when this check holds,
+                // otherwise from under the folder returned by ApplicationPaths.GetStartupPath(); the file name
                 // and the second argument are the same in both branches.
-                if (TextHelper.abvs(AppSettings.fry, PropertyNameResolver.gil(65)))
+                if (TextHelper.AreEqual(AppSettings.UseCustomReportFolder, ResourceLookup.GetString(65)))
                 {
-                    array = Singleton271.ajez(PathBuilder.acwo(AppSettings.frz, PropertyNameResolver.gil(1137219)), PropertyNameResolver.gil(955290));
+                    array = FileHelper.GetFiles(PathBuilder.Combine(AppSettings.CustomReportFolder, ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
                 }
                 else
                 {
-                    array = Singleton271.ajez(PathBuilder.acwo(Singleton034.afzm(), PropertyNameResolver.gil(1137219)), PropertyNameResolver.gil(955290));
+                    array = FileHelper.GetFiles(PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
                 }
-                // Each raw entry is passed through Holder066.ahvo before it reaches the combo, so
+                // Each raw entry is passed through FileHelper.GetFileName before it reaches the combo, so
                 // the items shown are the mapped values, not the raw lines.
-                string[] array2 = Enumerable.ToArray<string>(Enumerable.Select<string, string>(array, (string item) => Holder066.ahvo(item)));
-                DevExpress.XtraEditors.Controls.ComboBoxItemCollection comboBoxItemCollection = ColumnLookup.zow(ComboAccessor.abjx(this.pickerCombo));
+                string[] array2 = Enumerable.ToArray<string>(Enumerable.Select<string, string>(array, (string item) => FileHelper.GetFileName(item)));
+                DevExpress.XtraEditors.Controls.ComboBoxItemCollection comboBoxItemCollection = ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo));
                 object[] array3 = array2;
                 // string[] is passed on as object[] through array covariance; storing anything
                 // other than a string into array3 would throw ArrayTypeMismatchException at run
                 // time.
-                asa.abey(comboBoxItemCollection, array3);
+                ComboItems.AddRange(comboBoxItemCollection, array3);
             }
             catch
             {
             }
-            ComboLoader.afko(this.pickerCombo);
+            EditorFocuser.Focus(this.pickerCombo);
         }
 
         public DevExpress.XtraEditors.PanelControl pickerPanel;
@@ -1028,6 +1028,6 @@ namespace App.Forms
         /// The field initialiser runs before the constructor body, so components is set before
         /// InitializeComponent and before the list is loaded.
         /// </summary>
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
     }
 }

@@ -16,7 +16,7 @@ namespace App.Forms
 		private string valueFive = "";
 		private string valueSix = "";
 		public string SelectedKey = "";
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		private XtraScrollableControl xtraScrollableControl1;
 		private PanelControl panelControl1;
 		private GroupControl groupControl1;
@@ -62,11 +62,11 @@ namespace App.Forms
 			InitializeReport();
 			// When LockCodeOne matches, the user gets a message, then the locked screen, and only
 			// after that is every child's enabled state changed.
-			if (AccessChecker.Matches(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.ShowLockedScreen(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-				foreach (Control c in ChildFinder.AllChildren(this))
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				foreach (Control c in ChildFinder.GetControls(this))
 				{
 					// Each child gets the same flag from CodeTable; any nonzero value leaves it
 					// enabled.

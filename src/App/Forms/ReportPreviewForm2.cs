@@ -44,22 +44,22 @@ namespace App.Forms
 		/// </summary>
 		public ReportPreviewForm2()
 		{
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// Only the lock check follows InitializeComponent. Nothing is loaded first, so
 			// disabled controls show their designer defaults. The enumerator is disposed in
 			// finally whatever happens in the loop.
-			if (AccessChecker.AreEqual(AppSettings.LockFlag, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.Get(163932) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(163932) != 0);
 					}
 				}
 				finally
@@ -67,7 +67,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

@@ -9,7 +9,7 @@ namespace App.Forms
         public string ReportTitle;
         public string ReportPath;
         public string ReportName;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -29,25 +29,25 @@ namespace App.Forms
         public ReportSettingsForm()
         {
             InitializeComponent();
-            if (AccessChecker.Check(AppSettings.LockFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it2 = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it2))
                     {
-                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it2));
+                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it2));
                         // Code 102104 sets one enabled value for every enumerated control. Zero
                         // disables them all.
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(102104) != 0);
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(102104) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable = DisposableCast.AsDisposable(it2);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
         }

@@ -60,30 +60,30 @@ namespace App.Forms
 			this.f1 = "";
 			this.f2 = "";
 			this.f3 = "";
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.suh();
-			if (AccessChecker.aaun(AppSettings.gen, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.gen, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Disposed in finally, as foreach would do, so the enumerator is released even if
 				// a control call throws.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// Nonzero table value means enabled, zero means disabled.
-						ControlEnabler.adph(control, CodeTable.gho(575424) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(575424) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

@@ -70,7 +70,7 @@ namespace App.Forms
         /// <summary>Applies the saved grid layout from the form's layout path.</summary>
         private void LoadGrid()
         {
-            GridBinder2.RestoreLayout(this.gridView, this.layoutPath, CommandFactory.CreateLayoutOptions());
+            LayoutRestorer.Restore(this.gridView, this.layoutPath, LayoutOptionsFactory.Create());
         }
 
         /// <summary>Fills the list from the form's select text and shows it in the grid.</summary>

@@ -115,34 +115,34 @@ namespace App.Forms
 			this.queryText = "";
 			// Uses the same resource id as ListForm, so both forms resolve to the same layout path
 			// under the startup directory.
-			this.layoutPath = PathBuilder.Combine(AppSettings.StartupPath, ResourceLookup.GetString(623870));
+			this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.selectText = ResourceLookup.GetString(1033125);
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// The grid is set up before the column combo is touched and before RefreshList runs.
 			this.LoadGrid();
-			int index1 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936263));
-			int index2 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936282));
-			int index3 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936299));
-			int index4 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936316));
-			int index5 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936333));
-			int index6 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936352));
-			int index7 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936371));
-			int index8 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615331));
-			int index9 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615342));
-			int index10 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615359));
-			int index11 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615370));
-			int index12 = ColumnIndexResolver.IndexOf(ColumnLookup.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615383));
+			int index1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936263));
+			int index2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936282));
+			int index3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936299));
+			int index4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936316));
+			int index5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936333));
+			int index6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936352));
+			int index7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936371));
+			int index8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615331));
+			int index9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615342));
+			int index10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615359));
+			int index11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615370));
+			int index12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615383));
 			// The index is set before RefreshList, so anything the refresh reads from the column
 			// combo sees this selection and not the designer default.
-			ComboResetter.SetSelectedIndex(this.columnComboBox, CodeTable.Get(161348));
+			ComboSelector.SetSelectedIndex(this.columnComboBox, CodeTable.GetInt(161348));
 			this.RefreshList();
 			// Unlike in the lookup form, the lock check here comes after the first refresh. The
 			// list is already loaded by the time controls are disabled.
-			if (AccessChecker.AreEqual(AppSettings.LockFlag, ResourceLookup.GetString(65)))
+			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
 				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
-				StartupHelper.Configure(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Same pattern as foreach. Each control's enabled state comes from the code entry,
 				// with nonzero meaning enabled. The enumerator is disposed in finally even if a
 				// call throws.
@@ -151,8 +151,8 @@ namespace App.Forms
 				{
 					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.ToControl(EnumeratorCurrent.Current(enumerator));
-						ControlEnabler.SetEnabled(control, CodeTable.Get(161352) != 0);
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(161352) != 0);
 					}
 				}
 				finally
@@ -160,7 +160,7 @@ namespace App.Forms
 					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

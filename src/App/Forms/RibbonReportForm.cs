@@ -19,9 +19,9 @@ namespace App.Forms
         /// Field initializers read AppSettings.BaseFolder when the form is created, so it must
         /// already be set by then.
         /// </summary>
-        string stTip37 = PathBuilder.Build(AppSettings.BaseFolder, ResourceLookup.Get(623870));
-        string stRaporTipi = ResourceLookup.Get(955147);
-        string stDonem = ResourceLookup.Get(955194);
+        string stTip37 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string stRaporTipi = ResourceLookup.GetString(955147);
+        string stDonem = ResourceLookup.GetString(955194);
         MySqlDataAdapter adapter;
         DataTable dt;
         MySqlDataAdapter adapterDetay;
@@ -31,7 +31,7 @@ namespace App.Forms
         string stMarka;
         string stModel;
         string stCinsi;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
         private DevExpress.XtraBars.BarManager barManager1;
@@ -87,34 +87,34 @@ namespace App.Forms
 
             // Twelve entries in a fixed order. The default index from code 100780 counts positions
             // in this list.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936263));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936282));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936299));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936316));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936333));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936352));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(936371));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(615331));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(615342));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(615359));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(615370));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(cbKDVDurumu)), ResourceLookup.Get(615383));
-            ComboResetter.Select(cbKDVDurumu, CodeTable.Get(100780));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(cbKDVDurumu)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(cbKDVDurumu, CodeTable.GetInt(100780));
 
             // Three entries. The default from code 100784 indexes this list.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit3)), ResourceLookup.Get(936390));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit3)), ResourceLookup.Get(936423));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit3)), ResourceLookup.Get(615383));
-            ComboResetter.Select(comboBoxEdit3, CodeTable.Get(100784));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(936390));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(936423));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(100784));
 
             // Six entries. The default from code 100788 indexes this list.
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(936458));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(936477));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(936492));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(936525));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(936546));
-            ColumnIndexResolver.Add(ColumnLookup.Items(ComboAccessor.Properties(comboBoxEdit2)), ResourceLookup.Get(615383));
-            ComboResetter.Select(comboBoxEdit2, CodeTable.Get(100788));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(936458));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(936477));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(936492));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(936525));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(936546));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(615383));
+            ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(100788));
 
             // This runs only after all three combos have a default selection, and data is loaded
             // before the grid is configured.
@@ -123,56 +123,56 @@ namespace App.Forms
             ConfigureGrid();
 
             // The lock comes after LoadData, so data is still loaded when the user may not edit.
-            if (AccessChecker.Check(AppSettings.LockFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it))
                     {
-                        Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it));
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(100792) != 0);
+                        Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it));
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(100792) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable = DisposableCast.AsDisposable(it);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
             // Each permission is tested twice against the same resource, once with
-            // TextHelper.Check and once with AccessChecker.Check. Each branch writes the same
+            // TextHelper.AreEqual and once with AccessChecker.AreDifferent. Each branch writes the same
             // option with its own code value. When both pass, the AccessChecker value, written
             // second, is the one that stays.
-            if (TextHelper.Check(AppSettings.ColumnPermission1, ResourceLookup.Get(65)))
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                OptionSetter.Set(Singleton012.Get(gridView1), CodeTable.Get(100796) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(100796) != 0);
             }
-            if (AccessChecker.Check(AppSettings.ColumnPermission1, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
-                OptionSetter.Set(Singleton012.Get(gridView1), CodeTable.Get(100800) != 0);
+                GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(100800) != 0);
             }
             // Same pattern as above, for the second permission and a different view option.
-            if (TextHelper.Check(AppSettings.ColumnPermission2, ResourceLookup.Get(65)))
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.Set(Singleton012.Get(gridView1), CodeTable.Get(100804) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(100804) != 0);
             }
-            if (AccessChecker.Check(AppSettings.ColumnPermission2, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
             {
-                Singleton270.Set(Singleton012.Get(gridView1), CodeTable.Get(100808) != 0);
+                GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(100808) != 0);
             }
-            if (TextHelper.Check(AppSettings.ColumnPermission3, ResourceLookup.Get(65)))
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.Set(Singleton274.Get(gridView1), CodeTable.Get(100812) != 0);
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(100812) != 0);
             }
             // Only the AccessChecker branch also sets the filter panel mode. Code 100820 is cast
             // straight to ShowFilterPanelMode, so it must be a defined member of that enum.
-            if (AccessChecker.Check(AppSettings.ColumnPermission3, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                Singleton264.Set(Singleton274.Get(gridView1), CodeTable.Get(100816) != 0);
-                Singleton276.Set(ViewOptionsAccessor.Get(gridView1), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.Get(100820));
+                GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView1), CodeTable.GetInt(100816) != 0);
+                GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView1), (DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode)CodeTable.GetInt(100820));
             }
         }
     }

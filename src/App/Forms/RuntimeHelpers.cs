@@ -34,115 +34,86 @@ namespace App.Forms
         }
     }
 
-    internal sealed class AssemblyResolverRegistry
+    internal sealed class AppDomainEvents
     {
-        internal static void aeph(AppDomain domain, ResolveEventHandler handler) => domain.ResourceResolve += handler;
-    }
-
-    internal sealed class StaticHolder003
-    {
-        internal static void zdo(AppDomain domain, ResolveEventHandler handler) => domain.AssemblyResolve += handler;
-    }
-
-    internal sealed class StaticHolder330
-    {
-        internal static AppDomain aalc() => AppDomain.CurrentDomain;
+        internal static AppDomain GetCurrentDomain() => AppDomain.CurrentDomain;
+        internal static void AddResourceResolve(AppDomain domain, ResolveEventHandler handler) => domain.ResourceResolve += handler;
+        internal static void AddAssemblyResolve(AppDomain domain, ResolveEventHandler handler) => domain.AssemblyResolve += handler;
     }
 
     internal sealed class EntryAssemblyProvider
     {
-        internal static Assembly absz() => Assembly.GetEntryAssembly();
+        internal static Assembly GetEntryAssembly() => Assembly.GetEntryAssembly();
     }
 
     internal sealed class AssemblyLoader
     {
-        internal static Assembly abzs(string name) => Assembly.Load(name);
+        internal static Assembly Load(string name) => Assembly.Load(name);
     }
 
-    internal sealed class ProtocolConfigurator
+    internal sealed class ServicePointSettings
     {
-        internal static void zzf(bool value) => ServicePointManager.Expect100Continue = value;
+        internal static void SetExpect100Continue(bool value) => ServicePointManager.Expect100Continue = value;
+        internal static void SetSecurityProtocol(SecurityProtocolType value) => ServicePointManager.SecurityProtocol = value;
     }
 
-    internal sealed class SecurityProtocolSetter
+    internal sealed class ControlSettings
     {
-        internal static void zsm(SecurityProtocolType value) => ServicePointManager.SecurityProtocol = value;
+        internal static void SetCheckForIllegalCrossThreadCalls(bool value) => Control.CheckForIllegalCrossThreadCalls = value;
     }
 
-    internal sealed class StaticHolder231
+    internal sealed class WorkerSettings
     {
-        internal static void aabd(bool value) => Control.CheckForIllegalCrossThreadCalls = value;
-        internal static void Apply(bool value) => aabd(value);
+        internal static void SetWorkerReportsProgress(BackgroundWorker worker, bool value) => worker.WorkerReportsProgress = value;
     }
 
-    internal sealed class Holder174
+    internal sealed class HashtableFactory
     {
-        internal static void aiim(BackgroundWorker worker, bool value) => worker.WorkerReportsProgress = value;
-    }
-
-    internal sealed class Holder011
-    {
-        internal static Hashtable ahpw() => new Hashtable();
+        internal static Hashtable Create() => new Hashtable();
     }
 
     internal sealed class ExchangeRateInitializer
     {
-        internal static void adol(ExchangeRateClient client, DateTime date) => client.CurrencyDate = date;
+        internal static void SetCurrencyDate(ExchangeRateClient client, DateTime date) => client.CurrencyDate = date;
     }
 
     /// <summary>Reports an exception that a property or callback rethrows, with the object it met.</summary>
     internal sealed class ErrorLogger
     {
-        internal static void gjs(Exception ex, object owner) => gka(ex, owner, null);
-        internal static void gka(Exception ex, object owner, object value) => Trace.TraceError("{0} in {1} ({2})", ex, owner, value);
-        internal static void Report(Exception ex, object owner, object value) => gka(ex, owner, value);
+        internal static void Report(Exception ex, object owner) => Report(ex, owner, null);
+        internal static void Report(Exception ex, object owner, object value) => Trace.TraceError("{0} in {1} ({2})", ex, owner, value);
     }
 
-    internal sealed class ExceptionReporter
+    internal sealed class LookAndFeelSettings
     {
-        internal static void Report(Exception ex, object owner, object value) => ErrorLogger.gka(ex, owner, value);
+        internal static UserLookAndFeel GetDefault() => UserLookAndFeel.Default;
+        internal static void SetSkinName(UserLookAndFeel lookAndFeel, string skinName) => lookAndFeel.SkinName = skinName;
     }
 
-    internal sealed class PathProvider
+    internal sealed class ApplicationPaths
     {
-        internal static UserLookAndFeel aeen() => UserLookAndFeel.Default;
-    }
-
-    internal sealed class SettingsWriter
-    {
-        internal static void affi(UserLookAndFeel lookAndFeel, string skinName) => lookAndFeel.SkinName = skinName;
-    }
-
-    internal sealed class Singleton034
-    {
-        internal static string afzm() => Application.StartupPath;
+        internal static string GetStartupPath() => Application.StartupPath;
     }
 
     /// <summary>Records the exit code for a failed read of the settings file; the process goes on.</summary>
-    internal sealed class Singleton083
+    internal sealed class ExitCodeSetter
     {
-        internal static void agxa(int code) => Environment.ExitCode = code;
+        internal static void SetExitCode(int code) => Environment.ExitCode = code;
     }
 
     internal sealed class NumericHelper
     {
-        internal static int abbi(string value) => Convert.ToInt32(value);
+        internal static int ToInt32(string value) => Convert.ToInt32(value);
     }
 
     internal sealed class MessageBoxHelper
     {
-        internal static DialogResult acjb(string text) => MessageBox.Show(text);
-        internal static DialogResult Show(string text) => acjb(text);
+        internal static DialogResult Show(string text) => MessageBox.Show(text);
     }
 
     internal sealed class BrowserNavigator
     {
-        internal static void acbb(WebBrowser browser, string address) => browser.Navigate(address);
-    }
-
-    internal sealed class awb
-    {
-        internal static void abmr(WebBrowser browser, string address) => BrowserNavigator.acbb(browser, address);
+        internal static void Navigate(WebBrowser browser, string address) => browser.Navigate(address);
     }
 
     internal sealed class TimerRunner
@@ -152,7 +123,7 @@ namespace App.Forms
 
     internal sealed class TimerSettings
     {
-        internal static void Apply(Timer timer, int interval) => timer.Interval = interval;
+        internal static void SetInterval(Timer timer, int interval) => timer.Interval = interval;
     }
 
     internal sealed class DataLoadedEventArgs : EventArgs

@@ -150,72 +150,72 @@ namespace App.Forms
 			this.name = "";
 			this.patientCode = "";
 			this.patientName = "";
-			this.connectionString = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-			this.fileTitle = ResourceLookup.gil(1424194);
-			this.dosya = ResourceLookup.gil(7045);
+			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.fileTitle = ResourceLookup.GetString(1424194);
+			this.dosya = ResourceLookup.GetString(7045);
 			// Set here so the container is already in place when sqi() runs.
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.sqi();
-			Holder388.ajgb(this.gridControl1);
+			GridInitializer.ForceInitialize(this.gridControl1);
 			this.spy();
 			TimeEdit endTime = this.timeEdit3;
-			DateTime now = DateProvider.aarp();
+			DateTime now = DateProvider.Now();
 			// timeEdit3 gets the current time shifted by a table value. It is computed once, at
 			// construction.
-			DataSourceBinder.adtl(endTime, Singleton262.ajcx(ref now, CodeTable.ajid(571344)));
-			ComboLoader.afko(this.codeButtonEdit);
-			now = DateProvider.aarp();
-			ts.zll(bfs.acex(ref now));
+			EditorValue.SetEditValue(endTime, DateShifter.AddHours(ref now, CodeTable.GetDouble(571344)));
+			EditorFocuser.Focus(this.codeButtonEdit);
+			now = DateProvider.Now();
+			ConsoleWriter.WriteLine(DateText.ToText(ref now));
 			// Added before the loop, so this entry comes ahead of every year value.
-			ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit2)), ResourceLookup.gil(615383));
-			int year = CodeTable.gho(571352);
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(615383));
+			int year = CodeTable.GetInt(571352);
 			// Adds year values from the start value up to, but not including, the bound, moving by
 			// the table step. The step must be positive or the loop never exits. With start 10,
 			// step 1 and bound 13 it adds 10, 11 and 12. A start at or past the bound adds
 			// nothing.
 			while (true)
 			{
-				string yearFormat = ResourceLookup.gil(804565);
-				now = Singleton025.afwc(DateProvider.aarp());
+				string yearFormat = ResourceLookup.GetString(804565);
+				now = DateConverter.ToDateTime(DateProvider.Now());
 				// The bound is rebuilt from the clock on every pass, not once before the loop.
-				if (year >= yd.ztt(Singleton239.aiuz(yearFormat, Singleton021.afud(ref now, CodeTable.gho(571360)))))
+				if (year >= NumericHelper.ToInt32(DateFormatter.Format(yearFormat, DateShifter.AddYears(ref now, CodeTable.GetInt(571360)))))
 				{
 					break;
 				}
-				ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit2)), year);
-				year += CodeTable.gho(571356);
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), year);
+				year += CodeTable.GetInt(571356);
 			}
-			ComboResetter.adhd(this.comboBoxEdit2, CodeTable.gho(571364));
-			DateTime selected = Singleton025.afwc(DateProvider.aarp());
+			ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(571364));
+			DateTime selected = DateConverter.ToDateTime(DateProvider.Now());
 			// Runs after the combo is filled, so the entry matching the current date, in the same
 			// format string, can be selected.
-			Singleton235.aitq(this.comboBoxEdit2, Singleton239.aiuz(ResourceLookup.gil(804565), selected));
+			ControlText.SetText(this.comboBoxEdit2, DateFormatter.Format(ResourceLookup.GetString(804565), selected));
 			this.sqb();
 			this.sqc();
 			this.sqg();
-			if (AccessChecker.aaun(AppSettings.gen, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.gen, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Disposed in finally, as foreach would do, so the enumerator is released even if
 				// setting a control throws.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// The table value becomes the enabled flag: nonzero is true, zero is
 						// false.
-						ControlEnabler.adph(control, CodeTable.gho(571368) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(571368) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

@@ -12,7 +12,7 @@ namespace App.Forms
         public String Description;
         MySqlDataAdapter daCariler;
         DataTable dtCariler;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraGrid.GridControl dataGridView1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
@@ -31,26 +31,26 @@ namespace App.Forms
         {
             InitializeComponent();
 
-            if (AccessChecker.Check(AppSettings.ViewOnlyFlag, ResourceLookup.Get(65)))
+            if (AccessChecker.AreDifferent(AppSettings.ViewOnlyFlag, ResourceLookup.GetString(65)))
             {
-                MessageBoxHelper.Show(ResourceLookup.Get(623912));
-                StartupHelper.Apply(this, ResourceLookup.Get(624013), ResourceLookup.Get(624026));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator it2 = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
                     while (EnumeratorAdapter.MoveNext(it2))
                     {
-                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.Get(it2));
+                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it2));
                         // Code 106272 sets one enabled value for every enumerated control, and
                         // zero disables them all. The finally block below releases the enumerator
                         // even if a call throws.
-                        ControlEnabler.SetEnabled(control, CodeTable.Get(106272) != 0);
+                        ControlEnabler.SetEnabled(control, CodeTable.GetInt(106272) != 0);
                     }
                 }
                 finally
                 {
                     IDisposable disposable = DisposableCast.AsDisposable(it2);
-                    if (disposable != null) Singleton018.Dispose(disposable);
+                    if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
         }

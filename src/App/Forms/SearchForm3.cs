@@ -78,70 +78,70 @@ namespace App.Forms
 		{
 			this.FilterNote = "";
 			this.n = "";
-			this.connectionString = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-			this.root = ResourceLookup.gil(1416476);
+			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.root = ResourceLookup.GetString(1416476);
 			this.kod = "";
 			this.kdu = "";
 			this.tat = "";
 			this.bat = "";
 			this.dosya = "";
 			// Set here so the container is already in place when sng() runs.
-			this.components = StaticHolder212.Container;
+			this.components = SharedComponents.Container;
 			this.sng();
-			ComboLoader.afko(this.ownerLookup);
-			DateTime now = DateProvider.aarp();
-			ts.zll(bfs.acex(ref now));
+			EditorFocuser.Focus(this.ownerLookup);
+			DateTime now = DateProvider.Now();
+			ConsoleWriter.WriteLine(DateText.ToText(ref now));
 			// Added before the loop, so this entry comes ahead of every year value.
-			ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), ResourceLookup.gil(615383));
-			int year = CodeTable.gho(565660);
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit1)), ResourceLookup.GetString(615383));
+			int year = CodeTable.GetInt(565660);
 			// Adds year values from the start value up to, but not including, the bound, moving by
 			// the table step. The step must be positive or the loop never exits. With start 10,
 			// step 1 and bound 13 it adds 10, 11 and 12. If the start already reaches the bound,
 			// nothing is added.
 			while (true)
 			{
-				string yearFormat = ResourceLookup.gil(804565);
-				now = Singleton025.afwc(DateProvider.aarp());
+				string yearFormat = ResourceLookup.GetString(804565);
+				now = DateConverter.ToDateTime(DateProvider.Now());
 				// The bound is rebuilt from the clock on every pass, not once before the loop.
-				if (year >= yd.ztt(Singleton239.aiuz(yearFormat, Singleton021.afud(ref now, CodeTable.gho(565668)))))
+				if (year >= NumericHelper.ToInt32(DateFormatter.Format(yearFormat, DateShifter.AddYears(ref now, CodeTable.GetInt(565668)))))
 				{
 					break;
 				}
-				ColumnIndexResolver.ackw(ColumnLookup.zow(ComboAccessor.abjx(this.comboBoxEdit1)), year);
-				year += CodeTable.gho(565664);
+				ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit1)), year);
+				year += CodeTable.GetInt(565664);
 			}
-			ComboResetter.adhd(this.comboBoxEdit1, CodeTable.gho(565672));
-			DateTime selected = Singleton025.afwc(DateProvider.aarp());
+			ComboSelector.SetSelectedIndex(this.comboBoxEdit1, CodeTable.GetInt(565672));
+			DateTime selected = DateConverter.ToDateTime(DateProvider.Now());
 			// Runs after the combo is filled. It selects the entry whose text matches the current
 			// date in the same format string the bound uses.
-			Singleton235.aitq(this.comboBoxEdit1, Singleton239.aiuz(ResourceLookup.gil(804565), selected));
+			ControlText.SetText(this.comboBoxEdit1, DateFormatter.Format(ResourceLookup.GetString(804565), selected));
 			this.snd();
 			this.sne();
 			this.snf();
 			this.snb();
-			if (AccessChecker.aaun(AppSettings.gen, ResourceLookup.gil(65)))
+			if (AccessChecker.AreDifferent(AppSettings.gen, ResourceLookup.GetString(65)))
 			{
-				MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-				StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Disposed in finally, as foreach would do, so the enumerator is released even if
 				// setting a control throws.
-				IEnumerator enumerator = ControlEnumerator.zhp(ChildFinder.adlp(this));
+				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
 				{
-					while (EnumeratorAdapter.aaeg(enumerator))
+					while (EnumeratorAdapter.MoveNext(enumerator))
 					{
-						Control control = ControlResolver.zwm(EnumeratorCurrent.abst(enumerator));
+						Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
 						// The table value becomes the enabled flag: nonzero is true, zero is
 						// false.
-						ControlEnabler.adph(control, CodeTable.gho(565676) != 0);
+						ControlEnabler.SetEnabled(control, CodeTable.GetInt(565676) != 0);
 					}
 				}
 				finally
 				{
-					IDisposable disposable = DisposableCast.abno(enumerator);
+					IDisposable disposable = DisposableCast.AsDisposable(enumerator);
 					if (disposable != null)
 					{
-						Singleton018.afsv(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}

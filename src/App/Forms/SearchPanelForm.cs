@@ -24,7 +24,7 @@ namespace App.Forms
 
         string hicbiriucedilmedi = "";
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         /// <summary>
         /// This constructor itself makes no view-only check on AppSettings.ged.

@@ -81,26 +81,26 @@ namespace App.Forms
             this.hsu();
 
             ExeConfigurationFileMap fileMap23 = new ExeConfigurationFileMap();
-            fileMap23.ExeConfigFilename = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(65779));
+            fileMap23.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
             // There is no try/catch here. A missing key leaves Settings[...] null, .Value throws,
             // and the form is not constructed.
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap23, (ConfigurationUserLevel)CodeTable.gho(76372));
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap23, (ConfigurationUserLevel)CodeTable.GetInt(76372));
 
-            ServerEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
-            DatabaseEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
-            PortEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
+            ServerEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
+            DatabaseEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
+            PortEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74283)].Value, AppSettings.CipherKey);
             // The summary edits repeat the main values in reverse name order: Four gets the server
             // key, Three the database key, Two the port key and One the 74263 key. They start out
             // identical to ServerEdit, DatabaseEdit and PortEdit.
-            SummaryEditFour.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
-            SummaryEditThree.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
-            SummaryEditTwo.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
-            // Unlike the values above, this one skips yjq and appears exactly as stored in the
+            SummaryEditFour.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
+            SummaryEditThree.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
+            SummaryEditTwo.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74283)].Value, AppSettings.CipherKey);
+            // Unlike the values above, this one skips Decrypt and appears exactly as stored in the
             // file.
-            SummaryEditOne.Text = configuration.AppSettings.Settings[ResourceLookup.gil(74263)].Value;
-            ComboLoader.afko(InfoTextEdit);
-            dateEdit2.EditValue = DateProvider.aarp();
-            CaptionEdit.EditValue = string.Format(ResourceLookup.gil(804565), DateProvider.aarp());
+            SummaryEditOne.Text = configuration.AppSettings.Settings[ResourceLookup.GetString(74263)].Value;
+            EditorFocuser.Focus(InfoTextEdit);
+            dateEdit2.EditValue = DateProvider.Now();
+            CaptionEdit.EditValue = string.Format(ResourceLookup.GetString(804565), DateProvider.Now());
             // An empty menu takes the place of InfoTextEdit's default right-click menu.
             ContextMenu contextMenu = new ContextMenu();
             InfoTextEdit.ContextMenu = contextMenu;

@@ -141,45 +141,45 @@ namespace App.Forms
         {
             // defaultText is set first and never changed in this constructor, so hqg and
             // everything after it see the resource text.
-            defaultText = ResourceLookup.gil(7045);
+            defaultText = ResourceLookup.GetString(7045);
             // components has no initializer, so this line is the only place it gets a container.
             // Keep it before hqg so the container exists when hqg runs.
             components = new System.ComponentModel.Container();
-            StaticHolder231.aabd(CodeTable.gho(72504) != 0);
+            ControlSettings.SetCheckForIllegalCrossThreadCalls(CodeTable.GetInt(72504) != 0);
 
             // The edit fields are read straight after this call and are not assigned anywhere else
             // in the constructor, so hqg must leave them non-null.
             this.hqg();
-            Holder174.aiim(backgroundWorker1, CodeTable.gho(72508) != 0);
+            WorkerSettings.SetWorkerReportsProgress(backgroundWorker1, CodeTable.GetInt(72508) != 0);
 
-            // Settings come from a file named by resource 65779 under the Singleton034.afzm()
+            // Settings come from a file named by resource 65779 under the ApplicationPaths.GetStartupPath()
             // base, not from this executable's own config. Each form opens its own copy.
             ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
-            fileMap.ExeConfigFilename = PathBuilder.acwo(Singleton034.afzm(), ResourceLookup.gil(65779));
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.gho(72512));
+            fileMap.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.GetInt(72512));
 
             // Settings[key] is null when the key is absent, so .Value throws. This constructor has
             // no try/catch, so one missing key stops the form from being created. Server, database
-            // and port are passed through AppSettings.kx.yjq with AppSettings.fsx before display.
-            ServerEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
-            DatabaseEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
-            PortEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
+            // and port are passed through AppSettings.Cipher.Decrypt with AppSettings.CipherKey before display.
+            ServerEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
+            DatabaseEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
+            PortEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74283)].Value, AppSettings.CipherKey);
             // The backup fields read the same three keys as the main fields, so they always open
             // showing the main server, database and port. Editing one set later does not change
             // the other.
-            BackupServerEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74268)].Value, AppSettings.fsx);
-            BackupDatabaseEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74278)].Value, AppSettings.fsx);
-            BackupPortEdit.Text = AppSettings.kx.yjq(configuration.AppSettings.Settings[ResourceLookup.gil(74283)].Value, AppSettings.fsx);
-            // This value is shown as stored, without the yjq step the fields above get. The other
+            BackupServerEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
+            BackupDatabaseEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
+            BackupPortEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74283)].Value, AppSettings.CipherKey);
+            // This value is shown as stored, without the Decrypt step the fields above get. The other
             // forms use the same key, 74263, for ServerName and for the last value in the
             // connection text.
-            TimeoutEdit.Text = configuration.AppSettings.Settings[ResourceLookup.gil(74263)].Value;
-            ComboLoader.afko(FilterTwelveEdit);
-            // dateEdit2 and the title each call DateProvider.aarp() on their own. The title's
+            TimeoutEdit.Text = configuration.AppSettings.Settings[ResourceLookup.GetString(74263)].Value;
+            EditorFocuser.Focus(FilterTwelveEdit);
+            // dateEdit2 and the title each call DateProvider.Now() on their own. The title's
             // format resource may refer only to index 0, because string.Format throws
             // FormatException for {1} or higher.
-            dateEdit2.EditValue = DateProvider.aarp();
-            ReportTitleEdit.EditValue = string.Format(ResourceLookup.gil(804565), DateProvider.aarp());
+            dateEdit2.EditValue = DateProvider.Now();
+            ReportTitleEdit.EditValue = string.Format(ResourceLookup.GetString(804565), DateProvider.Now());
             // An empty ContextMenu takes the place of the editor's built-in right-click menu, so
             // right-clicking FilterTwelveEdit shows no entries.
             ContextMenu contextMenu = new ContextMenu();

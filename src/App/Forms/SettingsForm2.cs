@@ -26,6 +26,6 @@ namespace App.Forms
         public DevExpress.XtraEditors.ComboBoxEdit RegionCombo;
         public DevExpress.XtraEditors.LabelControl IntervalLabel;
         public DevExpress.XtraEditors.SpinEdit IntervalEdit;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
     }
 }

@@ -16,7 +16,7 @@ namespace App.Forms
         /// </summary>
         BindingSource dataGridBindingSource = new BindingSource();
 
-        private IContainer components = StaticHolder212.Container;
+        private IContainer components = SharedComponents.Container;
 
         private PanelControl panelControl1;
         private LabelControl labelControl1;
@@ -172,10 +172,10 @@ namespace App.Forms
         {
             InitializeComponent();
 
-            // jqy() runs on a fresh instance before any static QueryNN value is read. Reading them
+            // Load() runs on a fresh instance before any static QueryNN value is read. Reading them
             // earlier would pick up whatever they held before the call.
             QueryStrings baglan = new QueryStrings();
-            baglan.jqy();
+            baglan.Load();
             // Query01 to Query10 go one-to-one into the ten date fields. DetailSettingsForm uses
             // the same index-to-control mapping, so change both together.
             comboTARIHGUNBIRIM.EditValue = QueryStrings.Query01;
@@ -195,9 +195,9 @@ namespace App.Forms
             acildurumbirim.EditValue = QueryStrings.Query13 == "True";
             tarihsaatbirim.EditValue = QueryStrings.Query14 == "True";
             aydogumtarihi.EditValue = QueryStrings.Query15 == "True";
-            // This runs before the lockout, so afko acts on DatabaseNameEdit even when the form
+            // This runs before the lockout, so EditorFocuser.Focus acts on DatabaseNameEdit even when the form
             // ends up view-only.
-            ComboLoader.afko(DatabaseNameEdit);
+            EditorFocuser.Focus(DatabaseNameEdit);
 
 
             // This is an exact, case-sensitive match on "KAPALI". Any other value leaves the form
@@ -207,14 +207,14 @@ namespace App.Forms
             {
                 // The warning is raised from the constructor, so it appears before the form itself
                 // is shown.
-                DialogResult dialog = MessageBoxHelper.acjb("Görüntüleme Modunda Açılacak!");
-                StartupHelper.fon(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
+                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
                 // The loop runs once, at construction. Controls added to the form later are not
                 // disabled by it.
-                foreach (Control ntrl in ChildFinder.adlp(this))
+                foreach (Control ntrl in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.adph(ntrl, false);
+                    ControlEnabler.SetEnabled(ntrl, false);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace App.Forms
 		/// <summary>
 		/// Initialized at declaration, which C# runs before suz() in the constructor.
 		/// </summary>
-		private IContainer components = StaticHolder212.Container;
+		private IContainer components = SharedComponents.Container;
 		public SimplePanelForm()
 		{
 			this.suz();

@@ -8,7 +8,7 @@ namespace App.Forms
         public DevExpress.XtraEditors.TextEdit MessageEdit;
         public DevExpress.XtraEditors.LabelControl MessageLabel;
         private System.Windows.Forms.Timer timer1;
-        private System.ComponentModel.IContainer components = StaticHolder212.Container;
+        private System.ComponentModel.IContainer components = SharedComponents.Container;
 
         /// <summary>
         /// Settings are applied before Start, so the timer runs with them from its first tick.
@@ -17,7 +17,7 @@ namespace App.Forms
         {
             InitializeComponent();
 
-            TimerSettings.Apply(timer1, CodeTable.Get(102252));
+            TimerSettings.SetInterval(timer1, CodeTable.GetInt(102252));
             TimerRunner.Start(timer1);
         }
     }

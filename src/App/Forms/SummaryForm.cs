@@ -133,31 +133,31 @@ namespace App.Forms
             this.Caption = "";
             this.Footer = "";
             this.selectedKey = "";
-            this.storagePath = PathBuilder.acwo(AppSettings.fsf, ResourceLookup.gil(623870));
-            this.tableName = ResourceLookup.gil(1542448);
+            this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.tableName = ResourceLookup.GetString(1542448);
             // Starts from a code table value, not from zero.
-            this.counter = CodeTable.gho(675420);
+            this.counter = CodeTable.GetInt(675420);
             this.components = null;
             this.vur();
             this.vun();
             // Each combo is reset with its own code table value after vun and before vup, so vup
             // runs against the reset selections.
-            ComboResetter.adhd(this.comboBoxEdit1, CodeTable.gho(675424));
-            ComboResetter.adhd(this.comboBoxEdit2, CodeTable.gho(675428));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit1, CodeTable.GetInt(675424));
+            ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(675428));
             this.vup();
             // For a restricted user a warning is shown and the form is passed to
-            // StartupHelper.fon. Each top-level control's Enabled is then set from the code table
+            // ViewOnlyNotice.Show. Each top-level control's Enabled is then set from the code table
             // value, and nonzero enables it.
-            if (AccessChecker.aaun(AppSettings.geh, ResourceLookup.gil(65)))
+            if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.acjb(ResourceLookup.gil(623912));
-                StartupHelper.fon(this, ResourceLookup.gil(624013), ResourceLookup.gil(624026));
+                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
                 foreach (object control in this.Controls)
                 {
                     Control child = (Control)control;
-                    child.Enabled = CodeTable.gho(675432) != 0;
+                    child.Enabled = CodeTable.GetInt(675432) != 0;
                 }
             }
         }

@@ -32,11 +32,11 @@ namespace App.Forms
         // GLOBAL variables
         public
             string PrimaryText = "",
-                   SecondaryText = PropertyNameResolver.GetString(7045),
-                   TertiaryText = PropertyNameResolver.GetString(7045);
+                   SecondaryText = ResourceLookup.GetString(7045),
+                   TertiaryText = ResourceLookup.GetString(7045);
 
         private IContainer
-            components = StaticHolder212.Container;
+            components = SharedComponents.Container;
         // Required designer variable.
 
         #endregion

@@ -75,7 +75,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508385));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508385));
             }
         }
         
@@ -87,7 +87,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.vkTckNoField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525158));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525158));
             }
         }
         
@@ -99,7 +99,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.registerNumberField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525173));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525173));
             }
         }
         
@@ -111,7 +111,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.mersisNoField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525202));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525202));
             }
         }
         
@@ -123,7 +123,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.typeEnumField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1443515));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1443515));
             }
         }
         
@@ -135,7 +135,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.taxOfficeField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525219));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525219));
             }
         }
         
@@ -147,7 +147,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.ownerTypeEnumField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525238));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525238));
             }
         }
         
@@ -159,7 +159,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.webSiteField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525265));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525265));
             }
         }
         
@@ -171,7 +171,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressCountryField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525280));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525280));
             }
         }
         
@@ -183,7 +183,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressCityField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525309));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525309));
             }
         }
         
@@ -195,7 +195,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressSubDivisionNameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525332));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525332));
             }
         }
         
@@ -207,7 +207,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressStreetNameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525377));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525377));
             }
         }
         
@@ -219,7 +219,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressStreetName2Field = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525412));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525412));
             }
         }
         
@@ -231,7 +231,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressBuildingNameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525449));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525449));
             }
         }
         
@@ -243,7 +243,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressBuildingNumberField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525488));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525488));
             }
         }
         
@@ -255,7 +255,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressRoomField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525531));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525531));
             }
         }
         
@@ -267,7 +267,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressPostalZoneField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525554));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525554));
             }
         }
         
@@ -279,7 +279,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.addressRegionField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525589));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525589));
             }
         }
         
@@ -291,7 +291,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.surnameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525074));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525074));
             }
         }
         
@@ -303,7 +303,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.middleNameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1511412));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1511412));
             }
         }
         
@@ -315,7 +315,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.nameSuffixField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1511433));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1511433));
             }
         }
         
@@ -327,7 +327,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.titleField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1511401));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1511401));
             }
         }
         
@@ -339,7 +339,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.contactNameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525616));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525616));
             }
         }
         
@@ -351,7 +351,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.contactPhoneField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525639));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525639));
             }
         }
         
@@ -363,7 +363,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.contactEmailField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525664));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525664));
             }
         }
         
@@ -375,7 +375,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.parentCustomerField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525689));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525689));
             }
         }
         
@@ -387,7 +387,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.sourceTypeField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525718));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525718));
             }
         }
         
@@ -399,7 +399,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.sourceTypeEnumField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1525739));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1525739));
             }
         }
     }

@@ -28,7 +28,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.productTypeEnumField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508345));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508345));
             }
         }
         
@@ -40,7 +40,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.dateField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508376));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508376));
             }
         }
         
@@ -52,7 +52,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.nameField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508385));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508385));
             }
         }
         
@@ -64,7 +64,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.phoneNumberField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508394));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508394));
             }
         }
         
@@ -76,7 +76,7 @@ namespace DALRONOR.UyumSoftEfatura {
             }
             set {
                 this.emailAddressField = value;
-                this.RaisePropertyChanged(PropertyNameResolver.GetString(1508417));
+                this.RaisePropertyChanged(ResourceLookup.GetString(1508417));
             }
         }
     }
