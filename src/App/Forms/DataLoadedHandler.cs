@@ -1,5 +1,3 @@
-using global::System;
-
 namespace App.Forms
 {
     /// <summary>

@@ -62,12 +62,12 @@ namespace App.Forms
                 // The layout is applied only in this branch, after layoutPath has been chosen.
                 LayoutRestorer.Restore(DataView, this.layoutPath, LayoutOptionsFactory.Create());
             }
-            // Each lookup reads the combo's column list as InitializeComponent left it. They must
-            // run before the reset below, which changes that combo.
-            int t1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952644));
-            int t2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952678));
-            int t3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1605806));
-            int t4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1021656));
+            // Each call adds an entry to the combo. They must run before the selection below,
+            // which picks one of them.
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952644));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(952678));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1605806));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBox)), ResourceLookup.GetString(1021656));
             ComboSelector.SetSelectedIndex(comboBox, CodeTable.GetInt(778480));
         }
     }

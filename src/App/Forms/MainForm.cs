@@ -36,9 +36,9 @@ namespace App.Forms
         /// </summary>
         public StatusEventArgs lastStatus;
 
-        private RecordChangedHandler recordChangedHandler1;
+        private OperationResultHandler operationResultHandler1;
 
-        private RecordChangedHandler recordChangedHandler2;
+        private OperationResultHandler operationResultHandler2;
 
         private IContainer components;
 
@@ -321,10 +321,10 @@ namespace App.Forms
         public MainForm()
         {
             this.InitializeComponent();
-            // The two branches write to the same target from LookAndFeelSettings.GetDefault and differ only in
-            // the value: a fixed resource string when the test holds, otherwise AppSettings.SkinName
-            // itself. Which comparison runs depends on TextHelper.AreEqual(AppSettings.SkinName, ""); when
-            // that is false, NumericHelper.ToInt32(AppSettings.SkinName) is compared with a table value.
+            // Both branches set the skin of the default look and feel and differ only in the value:
+            // a fixed resource string when the test holds, otherwise AppSettings.SkinName itself.
+            // Which comparison runs depends on whether AppSettings.SkinName is empty; when it is
+            // not, its number is compared with a table value.
             if (TextHelper.AreEqual(AppSettings.SkinName, "") ? CodeTable.GetInt(10660) != 0 : NumericHelper.ToInt32(AppSettings.SkinName) < CodeTable.GetInt(10656))
             {
                 LookAndFeelSettings.SetSkinName(LookAndFeelSettings.GetDefault(), ResourceLookup.GetString(60123));
@@ -555,9 +555,7 @@ namespace App.Forms
         {
             AppDomainEvents.AddResourceResolve(AppDomainEvents.GetCurrentDomain(), new ResolveEventHandler(AssemblyResolver.OnResourceResolve));
             AppDomainEvents.AddAssemblyResolve(AppDomainEvents.GetCurrentDomain(), new ResolveEventHandler(AssemblyResolver.OnAssemblyResolve));
-            Assembly entryAssembly = EntryAssemblyProvider.GetEntryAssembly();
-            string name = AssemblyResolver.GetAssemblyName(entryAssembly);
-            AssemblyResolver.loadedAssembly = AssemblyLoader.Load(name);
+            AssemblyResolver.loadedAssembly = AssemblyLoader.Load(AssemblyResolver.GetAssemblyName(EntryAssemblyProvider.GetEntryAssembly()));
         }
 
         /// <summary>

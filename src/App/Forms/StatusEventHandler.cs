@@ -3,5 +3,5 @@ namespace App.Forms
     /// <summary>
     /// Handlers receive a StatusEventArgs; only this assembly can use this type.
     /// </summary>
-    internal delegate void ValueChangedHandler(object sender, StatusEventArgs e);
+    internal delegate void StatusEventHandler(object sender, StatusEventArgs e);
 }

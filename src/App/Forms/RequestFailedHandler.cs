@@ -1,9 +1,7 @@
-using global::System;
-
 namespace App.Forms
 {
     /// <summary>
     /// Handlers receive a RequestFailedEventArgs; only this assembly can use this type.
     /// </summary>
-    internal delegate void StatusChangedHandler(object sender, RequestFailedEventArgs e);
+    internal delegate void RequestFailedHandler(object sender, RequestFailedEventArgs e);
 }

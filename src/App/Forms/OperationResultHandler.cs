@@ -1,9 +1,7 @@
-using global::System;
-
 namespace App.Forms
 {
     /// <summary>
     /// Handlers receive an OperationResultEventArgs; only this assembly can use this type.
     /// </summary>
-    internal delegate void RecordChangedHandler(object sender, OperationResultEventArgs e);
+    internal delegate void OperationResultHandler(object sender, OperationResultEventArgs e);
 }
