@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class ChartReportForm
     {
-        private void xtq()
+        private void InitializeComponent()
         {
             this.fieldCombo = new ComboBoxEdit();
             this.SuspendLayout();

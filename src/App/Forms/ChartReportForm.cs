@@ -66,7 +66,7 @@ namespace App.Forms
 
         /// <summary>
         /// Unlike DockedGridForm, selectedField starts empty here and values starts as an empty
-        /// list. Both are set before xtq() runs.
+        /// list. Both are set before InitializeComponent() runs.
         /// </summary>
         public ChartReportForm()
         {
@@ -81,7 +81,7 @@ namespace App.Forms
             selectedField = "";
             values = new List<Double>();
             components = SharedComponents.Container;
-            xtq();
+            InitializeComponent();
 
             xtm();
 
@@ -110,10 +110,9 @@ namespace App.Forms
 
             // Reads AppSettings.gee, not the AppSettings.gep used by RecordEditForm4 and
             // DockedGridForm.
-            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)))
             {
-                DialogResult answer;
-                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // One flag from the code table goes to every enumerated control. The finally
