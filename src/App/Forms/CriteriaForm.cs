@@ -99,7 +99,7 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // Read-only order: warning, then form configuration, then one table flag applied
                 // to every child control.
@@ -108,7 +108,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // No control is skipped. button1 and both spin editors get the same flag.

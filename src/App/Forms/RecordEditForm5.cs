@@ -122,7 +122,7 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.EditReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.EditReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // This form checks EditReadOnlyMode, not ReadOnlyMode, so it can be read-only
                 // while the lists are not, or the other way round.
@@ -131,7 +131,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // The same table flag is applied to every child control returned by

@@ -120,27 +120,27 @@ namespace App.Forms
             // GET DATA
 
             // PERMISSION
-            if (TextHelper.AreEqual(AppSettings.SimpleGridPermission, ResourceLookup.GetString(1)) == true)
+            if (TextHelper.AreEqual(AppSettings.SimpleGridPermission, ResourceLookup.GetString(1)))
             {
                 // This value only shows a message. Data loads only for the value tested next, and
                 // any other value leaves the grid empty and silent.
                 MessageBoxHelper.Show(ResourceLookup.GetString(12));
             }
 
-            if (TextHelper.AreEqual(AppSettings.SimpleGridPermission, ResourceLookup.GetString(65)) == true)
+            if (TextHelper.AreEqual(AppSettings.SimpleGridPermission, ResourceLookup.GetString(65)))
             {
                 LoadData();
             }
 
             // Runs after LoadData, so existing rows stay visible while every input is disabled.
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // Every control returned by ChildFinder gets the same table flag.
@@ -156,19 +156,19 @@ namespace App.Forms
             }
             // PERMISSION
 
-            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772212) != 0); }
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772212) != 0); }
             // Equal and different tests on the same setting each apply their own table flag. If
             // both pass, the later one wins.
-            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772216) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772216) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772220) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772220) != 0); }
             // The footer menu follows the same pairing as the column menu above.
-            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772224) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772224) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(772228) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65))) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(772228) != 0); }
             // Only the not-granted branch also sets the filter panel mode, from a table integer
             // cast to ShowFilterPanelMode.
-            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(772232) != 0); GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(772236)); }
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65))) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(772232) != 0); GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(772236)); }
         } // SimpleGridForm()
     } // CLASS
 } // NAMESPACE
