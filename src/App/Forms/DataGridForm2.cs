@@ -46,7 +46,7 @@ namespace App.Forms
 			// message is shown and no layout is restored, so layoutPath stays null.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(983235))) ? 1 : 0) == CodeTable.GetInt(130716))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{

@@ -204,7 +204,7 @@ namespace App.Forms
             // shown: storagePath stays empty and the grid is not bound.
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368))) ? 1 : 0) == CodeTable.GetInt(650516))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
@@ -252,7 +252,7 @@ namespace App.Forms
             // value, and nonzero enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult2 = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables what it holds.

@@ -40,7 +40,7 @@ namespace App.Forms
             // 459540, where non-zero means enabled.
             if (AccessChecker.AreDifferent(AppSettings.geq, ResourceLookup.GetString(65)))
             {
-                DialogResult notice = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control control in ChildFinder.GetControls(this))
                 {

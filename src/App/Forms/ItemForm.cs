@@ -210,7 +210,7 @@ namespace App.Forms
             {
                 // The dialog result is ignored. Construction continues only after the notice is
                 // closed, so the controls change after the user has seen it.
-                DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // The enumerator is walked by hand. The finally block disposes it when it
                 // implements IDisposable, which is the cleanup a foreach would do, so an exception
@@ -429,7 +429,7 @@ namespace App.Forms
             // code table.
             if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
-                DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
@@ -515,7 +515,7 @@ namespace App.Forms
             // selection.
             if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
-                DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
@@ -685,7 +685,7 @@ namespace App.Forms
             // access is decided separately from the other screens.
             if (AccessChecker.AreDifferent(AppSettings.InvoicePermissionLevel, ResourceLookup.GetString(65)))
             {
-                DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try

@@ -127,7 +127,7 @@ namespace App.Forms
             // gridView1 when the form is view-only.
             if (AppSettings.ged == "KAPALI")
             {
-                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
                 ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
                 foreach (Control ntrl in ChildFinder.GetControls(this))

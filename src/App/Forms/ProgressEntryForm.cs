@@ -43,7 +43,7 @@ namespace App.Forms
 			// every child's enabled state set from one CodeTable value.
 			if (AccessChecker.AreDifferent(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				foreach (Control c in ChildFinder.GetControls(this))
 				{
