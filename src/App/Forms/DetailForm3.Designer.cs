@@ -8,7 +8,7 @@ namespace App.Forms
 {
     public sealed partial class DetailForm3
     {
-        private void vkn()
+        private void InitializeComponent()
         {
             this.textEdit1 = new TextEdit();
             this.dateEdit1 = new DateEdit();

@@ -56,7 +56,7 @@ namespace App.Forms
         /// </summary>
         private int counter;
 
-        private string storagePath;
+        private string layoutPath;
 
         private MySqlDataAdapter dataAdapter;
 
@@ -193,15 +193,15 @@ namespace App.Forms
             this.Reference = "";
             this.Tag = "";
             this.counter = CodeTable.GetInt(650512);
-            this.storagePath = "";
-            // The binding source is created before vkn runs, so it is already non-null during
+            this.layoutPath = "";
+            // The binding source is created before InitializeComponent runs, so it is already non-null during
             // setup.
             this.bindingSource = new BindingSource();
             this.components = null;
-            this.vkn();
+            this.InitializeComponent();
             // The bool is turned into 0 or 1 so it can be compared with a code table number, which
             // means only a table value of 0 or 1 can ever match. On a match only the message is
-            // shown: storagePath stays empty and the grid is not bound.
+            // shown: layoutPath stays empty and the grid is not bound.
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368))) ? 1 : 0) == CodeTable.GetInt(650516))
             {
                 MessageBoxHelper.Show(ResourceLookup.GetString(615250));
@@ -222,15 +222,15 @@ namespace App.Forms
                 // path built from the settings root is used instead of the joined one.
                 if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(650548))
                 {
-                    this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368));
+                    this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1531368));
                 }
                 else
                 {
-                    this.storagePath = StringJoiner.Concat(pathParts);
+                    this.layoutPath = StringJoiner.Concat(pathParts);
                 }
-                // Binding runs only after storagePath has its final value, so the grid gets
+                // Binding runs only after layoutPath has its final value, so the grid gets
                 // whichever of the two paths was chosen.
-                LayoutRestorer.Restore(this.gridView1, this.storagePath, LayoutOptionsFactory.Create());
+                LayoutRestorer.Restore(this.gridView1, this.layoutPath, LayoutOptionsFactory.Create());
             }
             EditorFocuser.Focus(this.textEdit1);
             this.vkb();
@@ -242,7 +242,7 @@ namespace App.Forms
                 EditorValue.SetEditValue(this.dateEdit1, DateText.ToText(ref workDate));
                 EditorValue.SetEditValue(this.checkEdit1, AppSettings.DefaultActive);
             }
-            // recordId is set to empty above, so vkd runs only if vkn and vkb left it empty.
+            // recordId is set to empty above, so vkd runs only if InitializeComponent and vkb left it empty.
             if (TextHelper.AreEqual(this.recordId, ""))
             {
                 this.vkd();
