@@ -8,7 +8,7 @@ namespace App.Forms
 {
     public sealed partial class ReportForm5
     {
-        private void tlj()
+        private void InitializeComponent()
         {
             this.MainTabs = new XtraTabControl();
             this.MainTab = new XtraTabPage();

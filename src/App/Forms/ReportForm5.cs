@@ -76,9 +76,9 @@ namespace App.Forms
             fourthLayoutPath = "";
             queryText = "";
             components = SharedComponents.Container;
-            // tlj runs after the field defaults are set and before any view or control below is
+            // InitializeComponent runs after the field defaults are set and before any view or control below is
             // touched.
-            tlj();
+            InitializeComponent();
             // The four grid blocks follow one pattern, each with its own name strings. When this
             // test matches, only the message is shown. That grid's view then gets no layout, and
             // its path field stays as set above.
@@ -90,16 +90,16 @@ namespace App.Forms
             {
                 // The array size and every slot index come from CodeTable.GetInt, so each assignment
                 // fills the slot that the table gives.
-                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604220));
-                defaultParts[CodeTable.GetInt(604224)] = AppSettings.BaseFolder;
-                defaultParts[CodeTable.GetInt(604228)] = ResourceLookup.GetString(1456708);
-                defaultParts[CodeTable.GetInt(604232)] = AppSettings.UserCode;
-                defaultParts[CodeTable.GetInt(604236)] = ResourceLookup.GetString(614850);
-                defaultParts[CodeTable.GetInt(604240)] = AppSettings.TerminalCode;
-                defaultParts[CodeTable.GetInt(604244)] = ResourceLookup.GetString(614853);
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604220));
+                pathParts[CodeTable.GetInt(604224)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(604228)] = ResourceLookup.GetString(1456708);
+                pathParts[CodeTable.GetInt(604232)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(604236)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(604240)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(604244)] = ResourceLookup.GetString(614853);
                 // The view gets either the same path that was tested at the top of this block or
                 // the six-part join, depending on this test.
-                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604248))
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(604248))
                 {
                     mainLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458815));
                 }
@@ -124,14 +124,14 @@ namespace App.Forms
             }
             else
             {
-                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604284));
-                defaultParts[CodeTable.GetInt(604288)] = AppSettings.BaseFolder;
-                defaultParts[CodeTable.GetInt(604292)] = ResourceLookup.GetString(1456856);
-                defaultParts[CodeTable.GetInt(604296)] = AppSettings.UserCode;
-                defaultParts[CodeTable.GetInt(604300)] = ResourceLookup.GetString(614850);
-                defaultParts[CodeTable.GetInt(604304)] = AppSettings.TerminalCode;
-                defaultParts[CodeTable.GetInt(604308)] = ResourceLookup.GetString(614853);
-                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604312))
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604284));
+                pathParts[CodeTable.GetInt(604288)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(604292)] = ResourceLookup.GetString(1456856);
+                pathParts[CodeTable.GetInt(604296)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(604300)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(604304)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(604308)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(604312))
                 {
                     secondLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458896));
                 }
@@ -155,14 +155,14 @@ namespace App.Forms
             }
             else
             {
-                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604348));
-                defaultParts[CodeTable.GetInt(604352)] = AppSettings.BaseFolder;
-                defaultParts[CodeTable.GetInt(604356)] = ResourceLookup.GetString(1456783);
-                defaultParts[CodeTable.GetInt(604360)] = AppSettings.UserCode;
-                defaultParts[CodeTable.GetInt(604364)] = ResourceLookup.GetString(614850);
-                defaultParts[CodeTable.GetInt(604368)] = AppSettings.TerminalCode;
-                defaultParts[CodeTable.GetInt(604372)] = ResourceLookup.GetString(614853);
-                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604376))
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604348));
+                pathParts[CodeTable.GetInt(604352)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(604356)] = ResourceLookup.GetString(1456783);
+                pathParts[CodeTable.GetInt(604360)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(604364)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(604368)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(604372)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(604376))
                 {
                     thirdLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1458975));
                 }
@@ -186,14 +186,14 @@ namespace App.Forms
             }
             else
             {
-                string[] defaultParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604412));
-                defaultParts[CodeTable.GetInt(604416)] = AppSettings.BaseFolder;
-                defaultParts[CodeTable.GetInt(604420)] = ResourceLookup.GetString(1456929);
-                defaultParts[CodeTable.GetInt(604424)] = AppSettings.UserCode;
-                defaultParts[CodeTable.GetInt(604428)] = ResourceLookup.GetString(614850);
-                defaultParts[CodeTable.GetInt(604432)] = AppSettings.TerminalCode;
-                defaultParts[CodeTable.GetInt(604436)] = ResourceLookup.GetString(614853);
-                if ((FileHelper.Exists(StringJoiner.Concat(defaultParts)) ? 1 : 0) == CodeTable.GetInt(604440))
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(604412));
+                pathParts[CodeTable.GetInt(604416)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(604420)] = ResourceLookup.GetString(1456929);
+                pathParts[CodeTable.GetInt(604424)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(604428)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(604432)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(604436)] = ResourceLookup.GetString(614853);
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(604440))
                 {
                     fourthLayoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1459054));
                 }
