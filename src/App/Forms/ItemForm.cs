@@ -205,7 +205,7 @@ namespace App.Forms
             VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404720))), CodeTable.GetInt(404724) != 0);
             // The lock is applied after all setup, so the controls it changes already exist. When
             // PermissionLevel equals this resource string, every control returned by
-            // GetAllControls receives the same enabled state, taken from the code table.
+            // ChildFinder.GetControls receives the same enabled state, taken from the code table.
             if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
                 // The dialog result is ignored. Construction continues only after the notice is
@@ -305,65 +305,65 @@ namespace App.Forms
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
-            // The returned indices are unused. The entries must exist before the selected index is
+            // The entries must exist before the selected index is
             // set below, otherwise the index would point past the list.
-            int yearIndex1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615331));
-            int yearIndex2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615342));
-            int yearIndex3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615359));
-            int yearIndex4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615370));
-            int yearIndex5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615383));
             // The starting index comes from the code table and selects an entry only while it is
             // below five, the number of year entries added above.
             ComboSelector.SetSelectedIndex(this.yearCombo, CodeTable.GetInt(406856));
-            int monthIndex1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1275870));
-            int monthIndex2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1272587));
-            int monthIndex3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1262901));
-            int monthIndex4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268344));
-            int monthIndex5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268383));
-            int monthIndex6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268410));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1275870));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1272587));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1262901));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268344));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(1268410));
             // This last month entry uses the same resource string as the last year entry.
-            int monthIndex7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.monthCombo)), ResourceLookup.GetString(615383));
             // Seven month entries precede this, so the index from the code table selects an entry
             // only while it is below seven.
             ComboSelector.SetSelectedIndex(this.monthCombo, CodeTable.GetInt(406860));
             // Each lookup gets its own connection, which is released before the next one is
             // created, so at most one is held at a time.
-            MySqlConnection connection2 = new MySqlConnection(AppSettings.ConnectionString);
+            MySqlConnection customerConnection = new MySqlConnection(AppSettings.ConnectionString);
             MySqlDataAdapter customerAdapter;
             DataTable customerTable;
             try
             {
-                ConnectionOpener.Open(connection2);
+                ConnectionOpener.Open(customerConnection);
                 // The array size and every slot index come from the code table, and the command is
                 // the slots joined in index order. The fixed pieces and the settings values only
                 // form one query when each slot sits where its neighbours expect it.
-                string[] cmdString = ArrayFactory.CreateStrings(CodeTable.GetInt(406864));
-                cmdString[CodeTable.GetInt(406868)] = ResourceLookup.GetString(933645);
-                cmdString[CodeTable.GetInt(406872)] = ResourceTexts.ResourceText02;
-                cmdString[CodeTable.GetInt(406876)] = ResourceLookup.GetString(617246);
-                // The period key and company id are read from the current settings while the form
+                string[] customerQueryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(406864));
+                customerQueryParts[CodeTable.GetInt(406868)] = ResourceLookup.GetString(933645);
+                customerQueryParts[CodeTable.GetInt(406872)] = ResourceTexts.ResourceText02;
+                customerQueryParts[CodeTable.GetInt(406876)] = ResourceLookup.GetString(617246);
+                // The document type key and user code are read from the current settings while the form
                 // is being constructed. The lookup reflects the values at that moment and is not
                 // reloaded here if they change later.
-                cmdString[CodeTable.GetInt(406880)] = AppSettings.DocumentTypeKey;
-                cmdString[CodeTable.GetInt(406884)] = ResourceLookup.GetString(617261);
-                cmdString[CodeTable.GetInt(406888)] = AppSettings.UserCode;
-                cmdString[CodeTable.GetInt(406892)] = ResourceLookup.GetString(2225);
-                customerAdapter = new MySqlDataAdapter(StringJoiner.Concat(cmdString), connection2);
+                customerQueryParts[CodeTable.GetInt(406880)] = AppSettings.DocumentTypeKey;
+                customerQueryParts[CodeTable.GetInt(406884)] = ResourceLookup.GetString(617261);
+                customerQueryParts[CodeTable.GetInt(406888)] = AppSettings.UserCode;
+                customerQueryParts[CodeTable.GetInt(406892)] = ResourceLookup.GetString(2225);
+                customerAdapter = new MySqlDataAdapter(StringJoiner.Concat(customerQueryParts), customerConnection);
                 customerTable = new DataTable();
-                // The returned row count is unused. An empty result still binds an empty table, so
+                // An empty result still binds an empty table, so
                 // the lookup opens with nothing to pick.
-                int customerRows = TableFiller.Fill(customerAdapter, customerTable);
+                TableFiller.Fill(customerAdapter, customerTable);
                 SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.customerLookup), customerTable);
                 // Close is reached only if every earlier step succeeded. On an exception the
                 // finally block hands the connection to Dispose, and the exception leaves the
                 // constructor, so the form is never shown.
-                ConnectionCloser.Close(connection2);
+                ConnectionCloser.Close(customerConnection);
             }
             finally
             {
-                if (connection2 != null)
+                if (customerConnection != null)
                 {
-                    Disposer.Dispose(connection2);
+                    Disposer.Dispose(customerConnection);
                 }
             }
             // Display and value members name the same field, so the editor's value is the shown
@@ -373,7 +373,7 @@ namespace App.Forms
             // Columns are generated from the bound table. This must run after the data source is
             // set, and before the caption lines below look columns up by index.
             SearchLookupHelper.PopulateViewColumns(SearchLookupHelper.GetProperties(this.customerLookup));
-            // Captions are assigned by column position. PopulateColumns builds these columns from
+            // Captions are assigned by column position. PopulateViewColumns builds these columns from
             // the customer table, so the positions follow the column order of the customer query.
             // Reordering the selected fields moves each caption onto a different column.
             GridColumns.SetCaption(GridColumns.GetColumn(GridColumns.GetColumns(SearchLookupHelper.GetView(SearchLookupHelper.GetProperties(this.customerLookup))), CodeTable.GetInt(406896)), ResourceLookup.GetString(933726));
@@ -383,27 +383,27 @@ namespace App.Forms
             SearchLookupHelper.SetBestFitMode(SearchLookupHelper.GetProperties(this.customerLookup), (BestFitMode)CodeTable.GetInt(406904));
             // Same open, fill, close and dispose pattern as the customer lookup. A failure here
             // also leaves the constructor after the customer lookup has already been bound.
-            MySqlConnection connection = new MySqlConnection(AppSettings.ConnectionString);
+            MySqlConnection productConnection = new MySqlConnection(AppSettings.ConnectionString);
             try
             {
-                ConnectionOpener.Open(connection);
-                string[] textArray2 = ArrayFactory.CreateStrings(CodeTable.GetInt(406908));
-                textArray2[CodeTable.GetInt(406912)] = ResourceLookup.GetString(1277495);
-                textArray2[CodeTable.GetInt(406916)] = ResourceTexts.ResourceText19;
-                textArray2[CodeTable.GetInt(406920)] = ResourceLookup.GetString(1262015);
-                textArray2[CodeTable.GetInt(406924)] = AppSettings.UserCode;
-                textArray2[CodeTable.GetInt(406928)] = ResourceLookup.GetString(2225);
-                MySqlDataAdapter productAdapter = new MySqlDataAdapter(StringJoiner.Concat(textArray2), connection);
+                ConnectionOpener.Open(productConnection);
+                string[] productQueryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(406908));
+                productQueryParts[CodeTable.GetInt(406912)] = ResourceLookup.GetString(1277495);
+                productQueryParts[CodeTable.GetInt(406916)] = ResourceTexts.ResourceText19;
+                productQueryParts[CodeTable.GetInt(406920)] = ResourceLookup.GetString(1262015);
+                productQueryParts[CodeTable.GetInt(406924)] = AppSettings.UserCode;
+                productQueryParts[CodeTable.GetInt(406928)] = ResourceLookup.GetString(2225);
+                MySqlDataAdapter productAdapter = new MySqlDataAdapter(StringJoiner.Concat(productQueryParts), productConnection);
                 DataTable productTable = new DataTable();
-                int productRows = TableFiller.Fill(productAdapter, productTable);
+                TableFiller.Fill(productAdapter, productTable);
                 SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.productLookup), productTable);
-                ConnectionCloser.Close(connection);
+                ConnectionCloser.Close(productConnection);
             }
             finally
             {
-                if (connection != null)
+                if (productConnection != null)
                 {
-                    Disposer.Dispose(connection);
+                    Disposer.Dispose(productConnection);
                 }
             }
 
@@ -504,10 +504,10 @@ namespace App.Forms
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
-            // The returned indices are unused. Both entries have to be added before the selected
+            // Both entries have to be added before the selected
             // index is set.
-            int firstIndex = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266223));
-            int secondIndex = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266472));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266223));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266472));
             // Two entries exist at this point, so the index from the code table selects one only
             // when it is 0 or 1.
             ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(412456));
