@@ -130,9 +130,9 @@ namespace App.Forms
                 MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
                 ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
-                foreach (Control ntrl in ChildFinder.GetControls(this))
+                foreach (Control control in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.SetEnabled(ntrl, false);
+                    ControlEnabler.SetEnabled(control, false);
                 }
             }
             // Each of the three grid permissions has two tests. If both hold, the == test runs second and

@@ -50,7 +50,7 @@ namespace App.Forms
 					ControlEnabler.SetEnabled(c, CodeTable.GetInt(151704) != 0);
 				}
 			}
-			// Runs whether or not the lock branch ran, so the product picker is loaded even when
+			// Runs whether or not the lock branch ran, so EditorFocuser.Focus reaches the product picker even when
 			// its controls are disabled.
 			EditorFocuser.Focus(ProductPicker);
 		}
