@@ -204,7 +204,7 @@ namespace App.Forms
             VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404712))), CodeTable.GetInt(404716) != 0);
             VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.gridView1), CodeTable.GetInt(404720))), CodeTable.GetInt(404724) != 0);
             // The lock is applied after all setup, so the controls it changes already exist. When
-            // PermissionLevel equals this resource string, every control returned by
+            // PermissionLevel differs from this resource string, every control returned by
             // ChildFinder.GetControls receives the same enabled state, taken from the code table.
             if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))
             {
@@ -424,7 +424,7 @@ namespace App.Forms
             // permission check, so the report loads even when every control is disabled straight
             // after.
             this.RefreshReport();
-            // Same rule as the other forms: when PermissionLevel equals this resource string, the
+            // Same rule as the other forms: when PermissionLevel differs from this resource string, the
             // notice is shown and every control found gets a single enabled state taken from the
             // code table.
             if (AccessChecker.AreDifferent(AppSettings.PermissionLevel, ResourceLookup.GetString(65)))

@@ -60,7 +60,7 @@ namespace App.Forms
 		{
 			InitializeComponent();
 			InitializeReport();
-			// When LockCodeOne matches, the user gets a message, then the locked screen, and only
+			// When LockCodeOne differs, the user gets a message, then the locked screen, and only
 			// after that is every child's enabled state changed.
 			if (AccessChecker.AreDifferent(AppSettings.LockCodeOne, ResourceLookup.GetString(65)))
 			{
