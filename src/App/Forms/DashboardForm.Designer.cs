@@ -8,7 +8,7 @@ namespace App.Forms
 {
     public sealed partial class DashboardForm
     {
-        private void sxq()
+        private void InitializeComponent()
         {
             this.xtraTabControl1 = new XtraTabControl();
             this.xtraTabPage1 = new XtraTabPage();

@@ -158,9 +158,9 @@ namespace App.Forms
 			ListQorgu = "";
 			DetailQorgu = "";
 			DosyaAdi = "";
-			// Set here so the container is already in place when sxq() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			components = SharedComponents.Container;
-			sxq();
+			InitializeComponent();
 			// The bool is turned into 1 or 0 to compare with the table value. A table value other
 			// than 0 or 1 never matches, so the else branch runs. On the matching branch only a
 			// message is shown; nothing here assigns MSQorgu or binds gridView1.

@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class DetailEditForm2
     {
-        private void xvi()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

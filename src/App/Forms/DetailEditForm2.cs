@@ -42,7 +42,7 @@ namespace App.Forms
         public DetailEditForm2()
         {
             components = SharedComponents.Container;
-            xvi();
+            InitializeComponent();
 
             // Reads AppSettings.gee, like ChartReportForm. The message and the ViewOnlyNotice.Show
             // call come before the flag loop.

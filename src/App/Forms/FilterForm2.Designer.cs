@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class FilterForm2
     {
-        private void vng()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

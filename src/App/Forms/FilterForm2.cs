@@ -55,7 +55,7 @@ namespace App.Forms
         public FilterForm2()
         {
             this.components = null;
-            this.vng();
+            this.InitializeComponent();
             // For a restricted user a warning is shown and the form is passed to
             // ViewOnlyNotice.Show. Every top-level control's Enabled then comes from the code table
             // value, and nonzero enables it.

@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class PreviewReportForm
     {
-        private void xmw()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

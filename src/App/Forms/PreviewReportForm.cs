@@ -25,7 +25,7 @@ namespace App.Forms
 
         /// <summary>
         /// Field initializers run before the constructor body, so reportName and components are
-        /// already set when xmw() is called.
+        /// already set when InitializeComponent() is called.
         /// </summary>
         string reportName = ResourceLookup.GetString(7045);
         System.ComponentModel.IContainer components = SharedComponents.Container;
@@ -35,7 +35,7 @@ namespace App.Forms
         /// </summary>
         public PreviewReportForm()
         {
-            xmw();
+            InitializeComponent();
         }
     }
 }

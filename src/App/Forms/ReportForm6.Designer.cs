@@ -7,7 +7,7 @@ namespace App.Forms
 {
     public sealed partial class ReportForm6
     {
-        private void vmn()
+        private void InitializeComponent()
         {
             this.dockPanel1 = new DockPanel();
             this.dockPanel1_Container = new ControlContainer();

@@ -115,7 +115,7 @@ namespace App.Forms
         private RepositoryItemComboBox repositoryItemComboBox1;
 
         /// <summary>
-        /// The storage path and table name are set before vmn and vmk, so both are in place when
+        /// The storage path and table name are set before InitializeComponent and vmk, so both are in place when
         /// those calls run. Title and Owner get no default here and start null.
         /// </summary>
         public ReportForm6()
@@ -126,7 +126,7 @@ namespace App.Forms
             this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.tableName = ResourceLookup.GetString(1531981);
             this.components = null;
-            this.vmn();
+            this.InitializeComponent();
             this.vmk();
             // The combo is reset with a code table value after vmk and before vmm. This means vmm
             // runs against the reset selection.

@@ -8,7 +8,7 @@ namespace App.Forms
 {
     public sealed partial class ReportGridPanel
     {
-        private void xgu()
+        private void InitializeComponent()
         {
             this.tabControl = new XtraTabControl();
             this.mainPage = new XtraTabPage();

@@ -33,7 +33,7 @@ namespace App.Forms
             detailFile = "";
             mainFile = "";
             components = SharedComponents.Container;
-            xgu();
+            InitializeComponent();
 
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578729))) ? 1 : 0) == CodeTable.GetInt(736356))
             {

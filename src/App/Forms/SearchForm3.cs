@@ -71,7 +71,7 @@ namespace App.Forms
 		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox11;
 
 		/// <summary>
-		/// Sets every string field before sng() runs, fills and selects the year combo, runs the
+		/// Sets every string field before InitializeComponent() runs, fills and selects the year combo, runs the
 		/// setup calls, then applies the access rule to every child control.
 		/// </summary>
 		public SearchForm3()
@@ -85,9 +85,9 @@ namespace App.Forms
 			this.tat = "";
 			this.bat = "";
 			this.dosya = "";
-			// Set here so the container is already in place when sng() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			this.components = SharedComponents.Container;
-			this.sng();
+			this.InitializeComponent();
 			EditorFocuser.Focus(this.ownerLookup);
 			DateTime now = DateProvider.Now();
 			ConsoleWriter.WriteLine(DateText.ToText(ref now));

@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class ServerInfoForm
     {
-        private void hsu()
+        private void InitializeComponent()
         {
             this.panelControl1 = new PanelControl();
             this.InfoTextEdit = new TextEdit();

@@ -67,7 +67,7 @@ namespace App.Forms
         public DevExpress.XtraEditors.TextEdit SummaryEditFour;
         private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
         /// <summary>
-        /// Field initializers run before the constructor body, so this container exists before hsu
+        /// Field initializers run before the constructor body, so this container exists before InitializeComponent
         /// is called.
         /// </summary>
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
@@ -76,9 +76,9 @@ namespace App.Forms
 
         public ServerInfoForm()
         {
-            // The edit fields are used right after this call and not assigned here, so hsu must
+            // The edit fields are used right after this call and not assigned here, so InitializeComponent must
             // have created them.
-            this.hsu();
+            this.InitializeComponent();
 
             ExeConfigurationFileMap fileMap23 = new ExeConfigurationFileMap();
             fileMap23.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));

@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class SimplePanelForm
     {
-        private void suz()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

@@ -9,12 +9,12 @@ namespace App.Forms
 		public TextEdit contentEdit;
 		private LabelControl labelControl2;
 		/// <summary>
-		/// Initialized at declaration, which C# runs before suz() in the constructor.
+		/// Initialized at declaration, which C# runs before InitializeComponent() in the constructor.
 		/// </summary>
 		private IContainer components = SharedComponents.Container;
 		public SimplePanelForm()
 		{
-			this.suz();
+			this.InitializeComponent();
 		}
 	}
 }
