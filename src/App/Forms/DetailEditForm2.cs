@@ -46,10 +46,9 @@ namespace App.Forms
 
             // Reads AppSettings.gee, like ChartReportForm. The message and the ViewOnlyNotice.Show
             // call come before the flag loop.
-            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gee, ResourceLookup.GetString(65)))
             {
-                DialogResult answer;
-                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // The same flag goes to every enumerated control. The finally disposes the

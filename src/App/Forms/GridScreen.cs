@@ -126,19 +126,19 @@ namespace App.Forms
             // GET DATA
 
             // PERMISSION
-            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(1)) == true)
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(1)))
             {
                 // One permission value only shows a message. Data loads only for a second value,
                 // so any other value leaves the grid empty and shows nothing.
                 MessageBoxHelper.Show(ResourceLookup.GetString(12));
             }
 
-            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(65)) == true)
+            if (TextHelper.AreEqual(AppSettings.GridScreenPermission, ResourceLookup.GetString(65)))
             {
                 LoadData();
             }
 
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // This runs after LoadData, so rows are already filled when every input is
                 // disabled. Every control returned by ChildFinder gets the same table flag.
@@ -147,7 +147,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         ControlEnabler.SetEnabled(_control, CodeTable.GetInt(762916) != 0);
@@ -163,20 +163,20 @@ namespace App.Forms
             }
             // PERMISSION
 
-            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762920) != 0); }
+            if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762920) != 0); }
             // Each setting is compared with the same string twice, once for equal and once for
             // different, and each test applies its own table flag. If both tests pass, the later
             // one wins.
-            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762924) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762924) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762928) != 0); }
-            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762932) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762928) != 0); }
+            if (AccessChecker.AreDifferent(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762932) != 0); }
 
-            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762936) != 0); }
+            if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65))) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762936) != 0); }
             // Only the not-granted branch also sets the filter panel mode, cast from a table
             // integer to ShowFilterPanelMode. The granted branch leaves the mode as the restored
             // layout set it.
-            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)) == true) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762940) != 0); GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(762944)); }
+            if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65))) { GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(gridView), CodeTable.GetInt(762940) != 0); GridOptions.SetShowFilterPanelMode(GridOptions.GetOptionsView(gridView), (ShowFilterPanelMode)CodeTable.GetInt(762944)); }
         } // GridScreen()
     } // CLASS
 } // NAMESPACE

@@ -42,7 +42,7 @@ namespace App.Forms
 			// So this form can be locked independently of them.
 			if (AccessChecker.AreDifferent(AppSettings.LockCodeTwo, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				foreach (Control c in ChildFinder.GetControls(this))
 				{

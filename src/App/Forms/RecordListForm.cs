@@ -215,7 +215,7 @@ namespace App.Forms
             {
                 // The dialog result is not read. After the message the grid binding is skipped,
                 // but the combo and rights steps still run.
-                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
@@ -256,11 +256,9 @@ namespace App.Forms
                 LayoutRestorer.Restore(gridView2, sourceQuery, LayoutOptionsFactory.Create());
             }
 
-            int ins_themeRow, ins_themeSelectionColor;
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(952644));
 
-            ins_themeRow = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(952644));
-
-            ins_themeSelectionColor = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(939832));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(939832));
 
             // Runs after both lookups have read comboBoxEdit1.
             ComboSelector.SetSelectedIndex(comboBoxEdit1, CodeTable.GetInt(454288));
@@ -269,7 +267,7 @@ namespace App.Forms
             // child control then gets the same enabled state.
             if (AccessChecker.AreDifferent(AppSettings.geq, ResourceLookup.GetString(65)))
             {
-                DialogResult notice = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control control in ChildFinder.GetControls(this))
                 {

@@ -47,7 +47,7 @@ namespace App.Forms
             // Checks the setting gek, while RecordListForm and ExportOptionsForm check geq.
             if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))
             {
-                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control c in ChildFinder.GetControls(this))
                 {

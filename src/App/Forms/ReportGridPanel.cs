@@ -37,7 +37,7 @@ namespace App.Forms
 
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578729))) ? 1 : 0) == CodeTable.GetInt(736356))
             {
-                DialogResult answer = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
@@ -73,7 +73,7 @@ namespace App.Forms
 
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1578806))) ? 1 : 0) == CodeTable.GetInt(736420))
             {
-                DialogResult answer = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {

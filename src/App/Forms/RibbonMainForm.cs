@@ -121,18 +121,18 @@ namespace App.Forms
 			this.InitializeComponent();
 			// The grid is set up before the column combo is touched and before RefreshList runs.
 			this.LoadGrid();
-			int index1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936263));
-			int index2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936282));
-			int index3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936299));
-			int index4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936316));
-			int index5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936333));
-			int index6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936352));
-			int index7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936371));
-			int index8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615331));
-			int index9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615342));
-			int index10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615359));
-			int index11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615370));
-			int index12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615383));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936263));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936282));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936299));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936316));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936333));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936352));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936371));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615331));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615342));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615359));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615370));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(615383));
 			// The index is set before RefreshList, so anything the refresh reads from the column
 			// combo sees this selection and not the designer default.
 			ComboSelector.SetSelectedIndex(this.columnComboBox, CodeTable.GetInt(161348));
@@ -141,7 +141,7 @@ namespace App.Forms
 			// list is already loaded by the time controls are disabled.
 			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Same pattern as foreach. Each control's enabled state comes from the code entry,
 				// with nonzero meaning enabled. The enumerator is disposed in finally even if a

@@ -102,8 +102,7 @@ namespace App.Forms
             dateEdit2.EditValue = DateProvider.Now();
             CaptionEdit.EditValue = string.Format(ResourceLookup.GetString(804565), DateProvider.Now());
             // An empty menu takes the place of InfoTextEdit's default right-click menu.
-            ContextMenu contextMenu = new ContextMenu();
-            InfoTextEdit.ContextMenu = contextMenu;
+            InfoTextEdit.ContextMenu = new ContextMenu();
 
             // hsp runs last, after every edit above already holds its loaded value.
             this.hsp();
