@@ -40,7 +40,7 @@ namespace App.Tests
             {
                 DashboardForm form = (DashboardForm)Screens.Open(main, "DashboardForm", messages);
                 Assert.Equal(Enumerable.Repeat(ResourceLookup.GetString(615250), 4), messages);
-                Assert.Equal(new[] { "", "", "", "" }, new[] { "MSQorgu", "SqlQorgu", "ListQorgu", "DetailQorgu" }.Select(name => Field<string>(form, name)));
+                Assert.Equal(new[] { "", "", "", "" }, new[] { "layoutPath1", "layoutPath3", "layoutPath2", "layoutPath4" }.Select(name => Field<string>(form, name)));
             }
         }
 
@@ -100,7 +100,7 @@ namespace App.Tests
                 Assert.Equal(Texts(952644, 939832), Items(form, "comboBoxEdit1"));
                 Assert.Equal(CodeTable.GetInt(454288), Field<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex);
                 Assert.Equal(new[] { ResourceLookup.GetString(615250) }, messages);
-                Assert.Equal("", Field<string>(form, "sourceQuery"));
+                Assert.Equal("", Field<string>(form, "layoutPath"));
             }
         }
 

@@ -15,7 +15,7 @@ namespace App.Forms
         public string Region = "";
         public string Customer = "";
         string stCariKodu = "";
-        string stTip37 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
         string stRaporTipi = ResourceLookup.GetString(961294);
         MySqlDataAdapter daRapor;
         DataTable dtRapor;

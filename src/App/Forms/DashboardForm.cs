@@ -32,13 +32,13 @@ namespace App.Forms
 
 		public string chartNote;
 
-		private string MSQorgu;
+		private string layoutPath1;
 
-		private string SqlQorgu;
+		private string layoutPath3;
 
-		private string ListQorgu;
+		private string layoutPath2;
 
-		private string DetailQorgu;
+		private string layoutPath4;
 
 		private MySqlDataAdapter da;
 
@@ -145,7 +145,7 @@ namespace App.Forms
 		private LabelControl labelControl8;
 
 		/// <summary>
-		/// Binds four grids to query paths, applies the access rule, sets gridView1 display options
+		/// Binds four grids to layout paths, applies the access rule, sets gridView1 display options
 		/// from three settings, then runs the chart and remaining setup.
 		/// </summary>
 		public DashboardForm()
@@ -153,17 +153,17 @@ namespace App.Forms
 			chartTitle = "";
 			chartSubtitle = "";
 			chartNote = "";
-			MSQorgu = "";
-			SqlQorgu = "";
-			ListQorgu = "";
-			DetailQorgu = "";
+			layoutPath1 = "";
+			layoutPath3 = "";
+			layoutPath2 = "";
+			layoutPath4 = "";
 			DosyaAdi = "";
 			// Set here so the container is already in place when InitializeComponent() runs.
 			components = SharedComponents.Container;
 			InitializeComponent();
 			// The bool is turned into 1 or 0 to compare with the table value. A table value other
 			// than 0 or 1 never matches, so the else branch runs. On the matching branch only a
-			// message is shown; nothing here assigns MSQorgu or binds gridView1.
+			// message is shown; nothing here assigns layoutPath1 or binds gridView1.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433752))) ? 1 : 0) == CodeTable.GetInt(582680))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
@@ -184,23 +184,23 @@ namespace App.Forms
 				// six-part array is built again and its join is used.
 				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582712))
 				{
-					MSQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433752));
+					layoutPath1 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433752));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582716));
-					queryParts[CodeTable.GetInt(582720)] = AppSettings.BaseFolder;
-					queryParts[CodeTable.GetInt(582724)] = ResourceLookup.GetString(1430818);
-					queryParts[CodeTable.GetInt(582728)] = AppSettings.UserCode;
-					queryParts[CodeTable.GetInt(582732)] = ResourceLookup.GetString(614850);
-					queryParts[CodeTable.GetInt(582736)] = AppSettings.TerminalCode;
-					queryParts[CodeTable.GetInt(582740)] = ResourceLookup.GetString(614853);
-					MSQorgu = StringJoiner.Concat(queryParts);
+					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582716));
+					userParts[CodeTable.GetInt(582720)] = AppSettings.BaseFolder;
+					userParts[CodeTable.GetInt(582724)] = ResourceLookup.GetString(1430818);
+					userParts[CodeTable.GetInt(582728)] = AppSettings.UserCode;
+					userParts[CodeTable.GetInt(582732)] = ResourceLookup.GetString(614850);
+					userParts[CodeTable.GetInt(582736)] = AppSettings.TerminalCode;
+					userParts[CodeTable.GetInt(582740)] = ResourceLookup.GetString(614853);
+					layoutPath1 = StringJoiner.Concat(userParts);
 				}
 				// LayoutOptionsFactory.Create() is called anew for each grid binding.
-				LayoutRestorer.Restore(gridView1, MSQorgu, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(gridView1, layoutPath1, LayoutOptionsFactory.Create());
 			}
-			// Same pattern for SqlQorgu with a different resource as the second part; its query
+			// Same pattern for layoutPath3 with a different resource as the second part; its layout
 			// goes to gridView3.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433837))) ? 1 : 0) == CodeTable.GetInt(582744))
 			{
@@ -217,22 +217,22 @@ namespace App.Forms
 				pathParts[CodeTable.GetInt(582772)] = ResourceLookup.GetString(614853);
 				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582776))
 				{
-					SqlQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433837));
+					layoutPath3 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433837));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582780));
-					queryParts[CodeTable.GetInt(582784)] = AppSettings.BaseFolder;
-					queryParts[CodeTable.GetInt(582788)] = ResourceLookup.GetString(1430974);
-					queryParts[CodeTable.GetInt(582792)] = AppSettings.UserCode;
-					queryParts[CodeTable.GetInt(582796)] = ResourceLookup.GetString(614850);
-					queryParts[CodeTable.GetInt(582800)] = AppSettings.TerminalCode;
-					queryParts[CodeTable.GetInt(582804)] = ResourceLookup.GetString(614853);
-					SqlQorgu = StringJoiner.Concat(queryParts);
+					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582780));
+					userParts[CodeTable.GetInt(582784)] = AppSettings.BaseFolder;
+					userParts[CodeTable.GetInt(582788)] = ResourceLookup.GetString(1430974);
+					userParts[CodeTable.GetInt(582792)] = AppSettings.UserCode;
+					userParts[CodeTable.GetInt(582796)] = ResourceLookup.GetString(614850);
+					userParts[CodeTable.GetInt(582800)] = AppSettings.TerminalCode;
+					userParts[CodeTable.GetInt(582804)] = ResourceLookup.GetString(614853);
+					layoutPath3 = StringJoiner.Concat(userParts);
 				}
-				LayoutRestorer.Restore(gridView3, SqlQorgu, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(gridView3, layoutPath3, LayoutOptionsFactory.Create());
 			}
-			// ListQorgu binds to gridView2, so grid numbers do not follow the order of these
+			// layoutPath2 binds to gridView2, so grid numbers do not follow the order of these
 			// blocks.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433920))) ? 1 : 0) == CodeTable.GetInt(582808))
 			{
@@ -249,22 +249,22 @@ namespace App.Forms
 				pathParts[CodeTable.GetInt(582836)] = ResourceLookup.GetString(614853);
 				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582840))
 				{
-					ListQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433920));
+					layoutPath2 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1433920));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582844));
-					queryParts[CodeTable.GetInt(582848)] = AppSettings.BaseFolder;
-					queryParts[CodeTable.GetInt(582852)] = ResourceLookup.GetString(1430897);
-					queryParts[CodeTable.GetInt(582856)] = AppSettings.UserCode;
-					queryParts[CodeTable.GetInt(582860)] = ResourceLookup.GetString(614850);
-					queryParts[CodeTable.GetInt(582864)] = AppSettings.TerminalCode;
-					queryParts[CodeTable.GetInt(582868)] = ResourceLookup.GetString(614853);
-					ListQorgu = StringJoiner.Concat(queryParts);
+					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582844));
+					userParts[CodeTable.GetInt(582848)] = AppSettings.BaseFolder;
+					userParts[CodeTable.GetInt(582852)] = ResourceLookup.GetString(1430897);
+					userParts[CodeTable.GetInt(582856)] = AppSettings.UserCode;
+					userParts[CodeTable.GetInt(582860)] = ResourceLookup.GetString(614850);
+					userParts[CodeTable.GetInt(582864)] = AppSettings.TerminalCode;
+					userParts[CodeTable.GetInt(582868)] = ResourceLookup.GetString(614853);
+					layoutPath2 = StringJoiner.Concat(userParts);
 				}
-				LayoutRestorer.Restore(gridView2, ListQorgu, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(gridView2, layoutPath2, LayoutOptionsFactory.Create());
 			}
-			// Same pattern for DetailQorgu, bound to gridView4.
+			// Same pattern for layoutPath4, bound to gridView4.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1434003))) ? 1 : 0) == CodeTable.GetInt(582872))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
@@ -280,20 +280,20 @@ namespace App.Forms
 				pathParts[CodeTable.GetInt(582900)] = ResourceLookup.GetString(614853);
 				if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(582904))
 				{
-					DetailQorgu = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1434003));
+					layoutPath4 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1434003));
 				}
 				else
 				{
-					string[] queryParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582908));
-					queryParts[CodeTable.GetInt(582912)] = AppSettings.BaseFolder;
-					queryParts[CodeTable.GetInt(582916)] = ResourceLookup.GetString(1431051);
-					queryParts[CodeTable.GetInt(582920)] = AppSettings.UserCode;
-					queryParts[CodeTable.GetInt(582924)] = ResourceLookup.GetString(614850);
-					queryParts[CodeTable.GetInt(582928)] = AppSettings.TerminalCode;
-					queryParts[CodeTable.GetInt(582932)] = ResourceLookup.GetString(614853);
-					DetailQorgu = StringJoiner.Concat(queryParts);
+					string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(582908));
+					userParts[CodeTable.GetInt(582912)] = AppSettings.BaseFolder;
+					userParts[CodeTable.GetInt(582916)] = ResourceLookup.GetString(1431051);
+					userParts[CodeTable.GetInt(582920)] = AppSettings.UserCode;
+					userParts[CodeTable.GetInt(582924)] = ResourceLookup.GetString(614850);
+					userParts[CodeTable.GetInt(582928)] = AppSettings.TerminalCode;
+					userParts[CodeTable.GetInt(582932)] = ResourceLookup.GetString(614853);
+					layoutPath4 = StringJoiner.Concat(userParts);
 				}
-				LayoutRestorer.Restore(gridView4, DetailQorgu, LayoutOptionsFactory.Create());
+				LayoutRestorer.Restore(gridView4, layoutPath4, LayoutOptionsFactory.Create());
 			}
 			// Tests AppSettings.gek, while the other screens test gen.
 			if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))

@@ -33,7 +33,7 @@ namespace App.Forms
         /// Stays empty when the first check in the constructor matches, because the grid is then
         /// never bound.
         /// </summary>
-        string sourceQuery = "";
+        string layoutPath = "";
 
         private int secondNumber = CodeTable.GetInt(454220);
         private MySqlDataAdapter dataAdapter;
@@ -222,20 +222,20 @@ namespace App.Forms
                 // Six parts alternate between the settings BaseFolder, UserCode and TerminalCode and fixed resources.
                 // Both the array length and the slot indices come from CodeTable, and an index
                 // past the array end throws IndexOutOfRangeException.
-                string[] antecipateAll = ArrayFactory.CreateStrings(CodeTable.GetInt(454228));
-                antecipateAll[CodeTable.GetInt(454232)] = AppSettings.BaseFolder;
-                antecipateAll[CodeTable.GetInt(454236)] = ResourceLookup.GetString(1313824);
-                antecipateAll[CodeTable.GetInt(454240)] = AppSettings.UserCode;
-                antecipateAll[CodeTable.GetInt(454244)] = ResourceLookup.GetString(614850);
-                antecipateAll[CodeTable.GetInt(454248)] = AppSettings.TerminalCode;
-                antecipateAll[CodeTable.GetInt(454252)] = ResourceLookup.GetString(614853);
+                string[] pathParts = ArrayFactory.CreateStrings(CodeTable.GetInt(454228));
+                pathParts[CodeTable.GetInt(454232)] = AppSettings.BaseFolder;
+                pathParts[CodeTable.GetInt(454236)] = ResourceLookup.GetString(1313824);
+                pathParts[CodeTable.GetInt(454240)] = AppSettings.UserCode;
+                pathParts[CodeTable.GetInt(454244)] = ResourceLookup.GetString(614850);
+                pathParts[CodeTable.GetInt(454248)] = AppSettings.TerminalCode;
+                pathParts[CodeTable.GetInt(454252)] = ResourceLookup.GetString(614853);
 
                 // Tests the joined string the same way as the first check. On a match the source
                 // is the BaseFolder-based path tested first; otherwise it is rebuilt from the six parts
                 // below.
-                if ((FileHelper.Exists(StringJoiner.Concat(antecipateAll)) ? 1 : 0) == CodeTable.GetInt(454256))
+                if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(454256))
                 {
-                    sourceQuery = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1318769));
+                    layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1318769));
                 }
                 else
                 {
@@ -248,12 +248,12 @@ namespace App.Forms
                     fallbackParts[CodeTable.GetInt(454276)] = ResourceLookup.GetString(614850);
                     fallbackParts[CodeTable.GetInt(454280)] = AppSettings.TerminalCode;
                     fallbackParts[CodeTable.GetInt(454284)] = ResourceLookup.GetString(614853);
-                    sourceQuery = StringJoiner.Concat(fallbackParts);
+                    layoutPath = StringJoiner.Concat(fallbackParts);
                 }
 
                 // Reached only in the else branch; the layout options come from a fresh LayoutOptionsFactory
                 // call.
-                LayoutRestorer.Restore(gridView2, sourceQuery, LayoutOptionsFactory.Create());
+                LayoutRestorer.Restore(gridView2, layoutPath, LayoutOptionsFactory.Create());
             }
 
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(952644));

@@ -96,7 +96,7 @@ namespace App.Forms
         /// These initializers run before the constructor body, so LoadDefaults and PanelFillData
         /// can read them.
         /// </summary>
-        string Mysqlgosterb = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
         string sorgub = ResourceLookup.GetString(1319865);
         string sorguc = ResourceLookup.GetString(1319916);
         MySqlDataAdapter protece_Mysqlad;

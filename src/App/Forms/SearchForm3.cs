@@ -23,7 +23,7 @@ namespace App.Forms
 		public string FilterNote;
 
 		private string n;
-		private string connectionString;
+		private string layoutPath;
 
 		private string root;
 
@@ -78,7 +78,7 @@ namespace App.Forms
 		{
 			this.FilterNote = "";
 			this.n = "";
-			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.root = ResourceLookup.GetString(1416476);
 			this.kod = "";
 			this.kdu = "";
