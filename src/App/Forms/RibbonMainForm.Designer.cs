@@ -68,7 +68,7 @@ namespace App.Forms
         }
 
         /// <summary>Applies the saved grid layout from the form's layout path.</summary>
-        private void LoadGrid()
+        private void LoadLayout()
         {
             LayoutRestorer.Restore(this.gridView, this.layoutPath, LayoutOptionsFactory.Create());
         }

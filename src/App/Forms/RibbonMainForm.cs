@@ -120,7 +120,7 @@ namespace App.Forms
 			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// The grid is set up before the column combo is touched and before RefreshList runs.
-			this.LoadGrid();
+			this.LoadLayout();
 			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936263));
 			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936282));
 			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.columnComboBox)), ResourceLookup.GetString(936299));

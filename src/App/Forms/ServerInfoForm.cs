@@ -80,11 +80,11 @@ namespace App.Forms
             // have created them.
             this.InitializeComponent();
 
-            ExeConfigurationFileMap fileMap23 = new ExeConfigurationFileMap();
-            fileMap23.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
+            ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
+            fileMap.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
             // There is no try/catch here. A missing key leaves Settings[...] null, .Value throws,
             // and the form is not constructed.
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap23, (ConfigurationUserLevel)CodeTable.GetInt(76372));
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.GetInt(76372));
 
             ServerEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
             DatabaseEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
