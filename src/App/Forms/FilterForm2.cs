@@ -55,13 +55,13 @@ namespace App.Forms
         public FilterForm2()
         {
             this.components = null;
-            this.vng();
+            this.InitializeComponent();
             // For a restricted user a warning is shown and the form is passed to
             // ViewOnlyNotice.Show. Every top-level control's Enabled then comes from the code table
             // value, and nonzero enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. A disabled container also disables what it
                 // contains.

@@ -47,7 +47,7 @@ namespace App.Forms
             // Checks the setting gek, while RecordListForm and ExportOptionsForm check geq.
             if (AccessChecker.AreDifferent(AppSettings.gek, ResourceLookup.GetString(65)))
             {
-                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 foreach (Control c in ChildFinder.GetControls(this))
                 {
@@ -96,7 +96,7 @@ namespace App.Forms
         /// These initializers run before the constructor body, so LoadDefaults and PanelFillData
         /// can read them.
         /// </summary>
-        string Mysqlgosterb = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
         string sorgub = ResourceLookup.GetString(1319865);
         string sorguc = ResourceLookup.GetString(1319916);
         MySqlDataAdapter protece_Mysqlad;

@@ -23,7 +23,7 @@ namespace App.Forms
 		public string FilterNote;
 
 		private string n;
-		private string connectionString;
+		private string layoutPath;
 
 		private string root;
 
@@ -71,23 +71,23 @@ namespace App.Forms
 		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox11;
 
 		/// <summary>
-		/// Sets every string field before sng() runs, fills and selects the year combo, runs the
+		/// Sets every string field before InitializeComponent() runs, fills and selects the year combo, runs the
 		/// setup calls, then applies the access rule to every child control.
 		/// </summary>
 		public SearchForm3()
 		{
 			this.FilterNote = "";
 			this.n = "";
-			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.root = ResourceLookup.GetString(1416476);
 			this.kod = "";
 			this.kdu = "";
 			this.tat = "";
 			this.bat = "";
 			this.dosya = "";
-			// Set here so the container is already in place when sng() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			this.components = SharedComponents.Container;
-			this.sng();
+			this.InitializeComponent();
 			EditorFocuser.Focus(this.ownerLookup);
 			DateTime now = DateProvider.Now();
 			ConsoleWriter.WriteLine(DateText.ToText(ref now));

@@ -67,7 +67,7 @@ namespace App.Forms
         public DevExpress.XtraEditors.TextEdit SummaryEditFour;
         private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
         /// <summary>
-        /// Field initializers run before the constructor body, so this container exists before hsu
+        /// Field initializers run before the constructor body, so this container exists before InitializeComponent
         /// is called.
         /// </summary>
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
@@ -76,15 +76,15 @@ namespace App.Forms
 
         public ServerInfoForm()
         {
-            // The edit fields are used right after this call and not assigned here, so hsu must
+            // The edit fields are used right after this call and not assigned here, so InitializeComponent must
             // have created them.
-            this.hsu();
+            this.InitializeComponent();
 
-            ExeConfigurationFileMap fileMap23 = new ExeConfigurationFileMap();
-            fileMap23.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
+            ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
+            fileMap.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
             // There is no try/catch here. A missing key leaves Settings[...] null, .Value throws,
             // and the form is not constructed.
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap23, (ConfigurationUserLevel)CodeTable.GetInt(76372));
+            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, (ConfigurationUserLevel)CodeTable.GetInt(76372));
 
             ServerEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74268)].Value, AppSettings.CipherKey);
             DatabaseEdit.Text = AppSettings.Cipher.Decrypt(configuration.AppSettings.Settings[ResourceLookup.GetString(74278)].Value, AppSettings.CipherKey);
@@ -102,8 +102,7 @@ namespace App.Forms
             dateEdit2.EditValue = DateProvider.Now();
             CaptionEdit.EditValue = string.Format(ResourceLookup.GetString(804565), DateProvider.Now());
             // An empty menu takes the place of InfoTextEdit's default right-click menu.
-            ContextMenu contextMenu = new ContextMenu();
-            InfoTextEdit.ContextMenu = contextMenu;
+            InfoTextEdit.ContextMenu = new ContextMenu();
 
             // hsp runs last, after every edit above already holds its loaded value.
             this.hsp();
