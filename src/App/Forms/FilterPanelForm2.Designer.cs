@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class FilterPanelForm2
     {
-        private void suu()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

@@ -17,13 +17,13 @@ namespace App.Forms
 		public LabelControl filterCaption;
 
 		/// <summary>
-		/// Field initializers run before the constructor body, so this is set before suu().
+		/// Field initializers run before the constructor body, so this is set before InitializeComponent().
 		/// </summary>
 		private IContainer components = SharedComponents.Container;
 
 		public FilterPanelForm2()
 		{
-			this.suu();
+			this.InitializeComponent();
 		}
 	}
 }

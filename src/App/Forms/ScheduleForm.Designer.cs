@@ -8,7 +8,7 @@ namespace App.Forms
 {
     public sealed partial class ScheduleForm
     {
-        private void sqi()
+        private void InitializeComponent()
         {
             this.xtraScrollableControl1 = new XtraScrollableControl();
             this.codeButtonEdit = new ButtonEdit();

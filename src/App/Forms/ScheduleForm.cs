@@ -141,7 +141,7 @@ namespace App.Forms
 		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
 
 		/// <summary>
-		/// Sets fields before sqi(), then prepares gridControl1, runs spy(), seeds timeEdit3, fills
+		/// Sets fields before InitializeComponent(), then prepares gridControl1, runs spy(), seeds timeEdit3, fills
 		/// and selects the year combo, runs the setup calls and applies the access rule to every
 		/// child control.
 		/// </summary>
@@ -153,9 +153,9 @@ namespace App.Forms
 			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.fileTitle = ResourceLookup.GetString(1424194);
 			this.dosya = ResourceLookup.GetString(7045);
-			// Set here so the container is already in place when sqi() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			this.components = SharedComponents.Container;
-			this.sqi();
+			this.InitializeComponent();
 			GridInitializer.ForceInitialize(this.gridControl1);
 			this.spy();
 			TimeEdit endTime = this.timeEdit3;

@@ -7,7 +7,7 @@ namespace App.Forms
 {
     public sealed partial class SummaryForm
     {
-        private void vur()
+        private void InitializeComponent()
         {
             this.dockPanel1 = new DockPanel();
             this.dockPanel1_Container = new ControlContainer();

@@ -125,7 +125,7 @@ namespace App.Forms
         private SimpleButton simpleButton1;
 
         /// <summary>
-        /// storagePath, tableName and counter are set before vur and vun, so those calls see their
+        /// storagePath, tableName and counter are set before InitializeComponent and vun, so those calls see their
         /// values. Title and Subtitle get no default here and start null.
         /// </summary>
         public SummaryForm()
@@ -138,7 +138,7 @@ namespace App.Forms
             // Starts from a code table value, not from zero.
             this.counter = CodeTable.GetInt(675420);
             this.components = null;
-            this.vur();
+            this.InitializeComponent();
             this.vun();
             // Each combo is reset with its own code table value after vun and before vup, so vup
             // runs against the reset selections.
