@@ -96,7 +96,7 @@ namespace App.Forms
             InitializeComponent();
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // In read-only mode the order is: show the warning, configure the form, then give
                 // every child control the same enabled flag from the table.
@@ -105,7 +105,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         ControlEnabler.SetEnabled(_control, CodeTable.GetInt(764476) != 0);

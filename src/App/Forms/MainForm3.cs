@@ -112,10 +112,9 @@ namespace App.Forms
 			// The file check becomes 0 or 1 and is compared with a value from CodeTable. On a
 			// match only a message is shown and no layout is restored. The option, data and column
 			// steps below still run either way.
-			bool flag = (FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173))) ? 1 : 0) == CodeTable.GetInt(284660);
-			if (flag)
+			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173))) ? 1 : 0) == CodeTable.GetInt(284660))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
@@ -132,8 +131,7 @@ namespace App.Forms
 				array[CodeTable.GetInt(284688)] = ResourceLookup.GetString(614853);
 				// This uses the same 0-or-1 comparison as above. On a match the shared file under
 				// the startup folder is used; otherwise the joined path is used.
-				bool flag2 = (FileHelper.Exists(StringJoiner.Concat(array)) ? 1 : 0) == CodeTable.GetInt(284692);
-				if (flag2)
+				if ((FileHelper.Exists(StringJoiner.Concat(array)) ? 1 : 0) == CodeTable.GetInt(284692))
 				{
 					this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173));
 				}
@@ -189,9 +187,8 @@ namespace App.Forms
 			VisibilityHelper.SetVisible(ColumnOptions.Get(GridColumns.GetColumn(GridColumns.GetColumns(this.itemsGridView), CodeTable.GetInt(284896))), CodeTable.GetInt(284900) != 0);
 			// Puts today's date into the date field as text. The value is copied to a local first
 			// because Format takes it by ref.
-			DateEdit editor = this.dateEdit;
 			DateTime now = DateProvider.Now();
-			ControlText.SetText(editor, DateTextFormatter.Format(ref now));
+			ControlText.SetText(this.dateEdit, DateTextFormatter.Format(ref now));
 		}
 
 		/// <summary>

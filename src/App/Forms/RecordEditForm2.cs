@@ -190,7 +190,7 @@ namespace App.Forms
 			// only a notice is shown, and no layout is loaded into the grid.
 			if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1032441))) ? 1 : 0) == CodeTable.GetInt(159488))
 			{
-				DialogResult missingResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+				MessageBoxHelper.Show(ResourceLookup.GetString(615250));
 			}
 			else
 			{
@@ -233,9 +233,8 @@ namespace App.Forms
 			// loaded are therefore never overwritten by the default date or active flag.
 			if (TextHelper.AreEqual(ObjectText.ToText(EditorValue.GetEditValue(this.entryEdit)), ""))
 			{
-				DateEdit defaultDateEdit = this.dateEdit;
 				DateTime defaultDate = DateConverter.ToDateTime(AppSettings.DefaultDate);
-				EditorValue.SetEditValue(defaultDateEdit, DateText.ToText(ref defaultDate));
+				EditorValue.SetEditValue(this.dateEdit, DateText.ToText(ref defaultDate));
 				EditorValue.SetEditValue(this.activeCheck, AppSettings.DefaultActive);
 			}
 			// recordKey starts empty, so LoadRecord runs unless LoadData or the steps above gave
@@ -248,7 +247,7 @@ namespace App.Forms
 			// show the loaded record.
 			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try

@@ -48,25 +48,25 @@ namespace App.Forms
             this.query13 = QueryStrings.Query13;
             this.query14 = QueryStrings.Query14;
             this.query15 = QueryStrings.Query15;
-            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936263));
-            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936282));
-            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936299));
-            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936316));
-            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936333));
-            int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936352));
-            int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936371));
-            int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615331));
-            int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615342));
-            int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615359));
-            int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615370));
-            int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936263));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936282));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936299));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936316));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936333));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936352));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(936371));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.filterCombo)), ResourceLookup.GetString(615383));
             ComboSelector.SetSelectedIndex(this.filterCombo, CodeTable.GetInt(266144));
             // Runs after the combo has been reset, so the first filter pass sees the reset combo
             // state.
             this.ApplyFilter();
             if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // The loop covers only the child controls that exist at this point, so controls
                 // created later (for example by a later data load) are not touched by it.
@@ -281,23 +281,23 @@ namespace App.Forms
             this.bindingSource = new BindingSource();
             this.components = SharedComponents.Container;
             this.InitializeComponent();
-            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1021656));
-            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10384));
-            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10084));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1021656));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10384));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(10084));
             ComboSelector.SetSelectedIndex(this.comboBoxEdit2, CodeTable.GetInt(271604));
-            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1021656));
-            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141544));
-            int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141553));
-            int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141564));
-            int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141573));
-            int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141584));
-            int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141595));
-            int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141610));
-            int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141623));
-            int num13 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141638));
-            int num14 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141649));
-            int num15 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141658));
-            int num16 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141669));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1021656));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141544));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141553));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141564));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141573));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141584));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141595));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141610));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141623));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141638));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141649));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141658));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit3)), ResourceLookup.GetString(1141669));
             ComboSelector.SetSelectedIndex(this.comboBoxEdit3, CodeTable.GetInt(271608));
             // LoadData and LoadLookups run after both combos have been reset, and before the
             // permission check below, so the controls they populate are among those the loop can
@@ -306,7 +306,7 @@ namespace App.Forms
             this.LoadLookups();
             if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
@@ -551,7 +551,7 @@ namespace App.Forms
                 // Same permission handling as in the other forms: the message is shown,
                 // ViewOnlyNotice.Show runs, then every child control gets one flag from the code
                 // table.
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
@@ -636,11 +636,11 @@ namespace App.Forms
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.LoadData();
-            int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615331));
-            int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615342));
-            int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615359));
-            int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615370));
-            int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615383));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615331));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615342));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615359));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615370));
+            ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.periodCombo)), ResourceLookup.GetString(615383));
             ComboSelector.SetSelectedIndex(this.periodCombo, CodeTable.GetInt(275896));
             // The connection is closed explicitly after the fill and disposed again in the finally
             // block, so it is released even if opening, filling or binding throws.
@@ -665,7 +665,7 @@ namespace App.Forms
                 // The command text is the concatenation of all seven parts in index order.
                 MySqlDataAdapter adapter = new MySqlDataAdapter(StringJoiner.Concat(queryParts), connection);
                 DataTable table = new DataTable();
-                int rowCount = TableFiller.Fill(adapter, table);
+                TableFiller.Fill(adapter, table);
                 SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.ownerLookUp), table);
                 ConnectionCloser.Close(connection);
             }
@@ -688,7 +688,7 @@ namespace App.Forms
             this.RefreshView();
             if (AccessChecker.AreDifferent(AppSettings.gem, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
@@ -809,7 +809,7 @@ namespace App.Forms
             {
                 // On this path only the message is shown: dataFolder stays empty and the grid is
                 // never bound.
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
@@ -1003,12 +1003,10 @@ namespace App.Forms
                 // Each raw entry is passed through FileHelper.GetFileName before it reaches the combo, so
                 // the items shown are the mapped values, not the raw lines.
                 string[] array2 = Enumerable.ToArray<string>(Enumerable.Select<string, string>(array, (string item) => FileHelper.GetFileName(item)));
-                DevExpress.XtraEditors.Controls.ComboBoxItemCollection comboBoxItemCollection = ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo));
-                object[] array3 = array2;
                 // string[] is passed on as object[] through array covariance; storing anything
-                // other than a string into array3 would throw ArrayTypeMismatchException at run
+                // other than a string into the array would throw ArrayTypeMismatchException at run
                 // time.
-                ComboItems.AddRange(comboBoxItemCollection, array3);
+                ComboItems.AddRange(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo)), array2);
             }
             catch
             {

@@ -158,11 +158,10 @@ namespace App.Forms
 			this.InitializeComponent();
 			GridInitializer.ForceInitialize(this.gridControl1);
 			this.spy();
-			TimeEdit endTime = this.timeEdit3;
 			DateTime now = DateProvider.Now();
 			// timeEdit3 gets the current time shifted by a table value. It is computed once, at
 			// construction.
-			EditorValue.SetEditValue(endTime, DateShifter.AddHours(ref now, CodeTable.GetDouble(571344)));
+			EditorValue.SetEditValue(this.timeEdit3, DateShifter.AddHours(ref now, CodeTable.GetDouble(571344)));
 			EditorFocuser.Focus(this.codeButtonEdit);
 			now = DateProvider.Now();
 			ConsoleWriter.WriteLine(DateText.ToText(ref now));

@@ -207,7 +207,7 @@ namespace App.Forms
             {
                 // The warning is raised from the constructor, so it appears before the form itself
                 // is shown.
-                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
                 ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
                 // The loop runs once, at construction. Controls added to the form later are not

@@ -150,14 +150,13 @@ namespace App.Forms
             // value, and nonzero enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
-                foreach (object control in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    Control child = (Control)control;
-                    child.Enabled = CodeTable.GetInt(675432) != 0;
+                    control.Enabled = CodeTable.GetInt(675432) != 0;
                 }
             }
         }
