@@ -19,7 +19,7 @@ namespace App.Forms
         public string FilterType;
         public string FilterNote;
         private string lastValue;
-        private string imagePadding;
+        private string storagePath;
         private string captionText;
         private MySqlDataAdapter dataAdapter;
         private System.Data.DataTable dataTable;
@@ -86,7 +86,7 @@ namespace App.Forms
             this.FilterType = "";
             this.FilterNote = "";
             this.lastValue = "";
-            this.imagePadding = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+            this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.captionText = ResourceLookup.GetString(1558563);
             this.values = new List<double>();
             this.components = null;

@@ -19,7 +19,7 @@ namespace App.Forms
         /// Field initializers read AppSettings.BaseFolder when the form is created, so it must
         /// already be set by then.
         /// </summary>
-        string stTip37 = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+        string storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
         string stRaporTipi = ResourceLookup.GetString(955147);
         string stDonem = ResourceLookup.GetString(955194);
         MySqlDataAdapter adapter;

@@ -23,7 +23,7 @@ namespace App.Forms
 
 		public string patientName;
 
-		private string connectionString;
+		private string storagePath;
 
 		private string fileTitle;
 
@@ -150,7 +150,7 @@ namespace App.Forms
 			this.name = "";
 			this.patientCode = "";
 			this.patientName = "";
-			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.fileTitle = ResourceLookup.GetString(1424194);
 			this.dosya = ResourceLookup.GetString(7045);
 			// Set here so the container is already in place when InitializeComponent() runs.
