@@ -122,16 +122,16 @@ namespace App.Forms
 				// AppSettings.TerminalCode and three resource strings, so it changes with user and
 				// period. The array size and every index come from CodeTable. An index at or past
 				// the size throws IndexOutOfRangeException.
-				string[] array = ArrayFactory.CreateStrings(CodeTable.GetInt(284664));
-				array[CodeTable.GetInt(284668)] = AppSettings.BaseFolder;
-				array[CodeTable.GetInt(284672)] = ResourceLookup.GetString(1151992);
-				array[CodeTable.GetInt(284676)] = AppSettings.UserCode;
-				array[CodeTable.GetInt(284680)] = ResourceLookup.GetString(614850);
-				array[CodeTable.GetInt(284684)] = AppSettings.TerminalCode;
-				array[CodeTable.GetInt(284688)] = ResourceLookup.GetString(614853);
+				string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(284664));
+				userParts[CodeTable.GetInt(284668)] = AppSettings.BaseFolder;
+				userParts[CodeTable.GetInt(284672)] = ResourceLookup.GetString(1151992);
+				userParts[CodeTable.GetInt(284676)] = AppSettings.UserCode;
+				userParts[CodeTable.GetInt(284680)] = ResourceLookup.GetString(614850);
+				userParts[CodeTable.GetInt(284684)] = AppSettings.TerminalCode;
+				userParts[CodeTable.GetInt(284688)] = ResourceLookup.GetString(614853);
 				// This uses the same 0-or-1 comparison as above. On a match the shared file under
 				// the startup folder is used; otherwise the joined path is used.
-				if ((FileHelper.Exists(StringJoiner.Concat(array)) ? 1 : 0) == CodeTable.GetInt(284692))
+				if ((FileHelper.Exists(StringJoiner.Concat(userParts)) ? 1 : 0) == CodeTable.GetInt(284692))
 				{
 					this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1154173));
 				}
@@ -140,14 +140,14 @@ namespace App.Forms
 					// This array is rebuilt from the same parts in the same slots as the first
 					// one. The two must stay in step, or the path that was checked differs from
 					// the one that is restored.
-					string[] array2 = ArrayFactory.CreateStrings(CodeTable.GetInt(284696));
-					array2[CodeTable.GetInt(284700)] = AppSettings.BaseFolder;
-					array2[CodeTable.GetInt(284704)] = ResourceLookup.GetString(1151992);
-					array2[CodeTable.GetInt(284708)] = AppSettings.UserCode;
-					array2[CodeTable.GetInt(284712)] = ResourceLookup.GetString(614850);
-					array2[CodeTable.GetInt(284716)] = AppSettings.TerminalCode;
-					array2[CodeTable.GetInt(284720)] = ResourceLookup.GetString(614853);
-					this.layoutPath = StringJoiner.Concat(array2);
+					string[] layoutParts = ArrayFactory.CreateStrings(CodeTable.GetInt(284696));
+					layoutParts[CodeTable.GetInt(284700)] = AppSettings.BaseFolder;
+					layoutParts[CodeTable.GetInt(284704)] = ResourceLookup.GetString(1151992);
+					layoutParts[CodeTable.GetInt(284708)] = AppSettings.UserCode;
+					layoutParts[CodeTable.GetInt(284712)] = ResourceLookup.GetString(614850);
+					layoutParts[CodeTable.GetInt(284716)] = AppSettings.TerminalCode;
+					layoutParts[CodeTable.GetInt(284720)] = ResourceLookup.GetString(614853);
+					this.layoutPath = StringJoiner.Concat(layoutParts);
 				}
 				// The layout is restored before the data is bound and before the column settings
 				// below. Those settings therefore win over the saved layout for the columns they
@@ -279,7 +279,7 @@ namespace App.Forms
 			/// <summary>
 			/// Parameterized constructor for StockItem
 			/// </summary>
-			public StockItem(string tipi, string iSIN, string urunAdi, double miktar, DateTime girisTarih, DateTime cikisTarih,
+			public StockItem(string tipi, string isin, string urunAdi, double miktar, DateTime girisTarih, DateTime cikisTarih,
 					  int depoGun, double kiraFiyat, double kiraKdvOran, double kiraKdvTutar, double kiraTutar,
 					  double yuklemeFiyat, double yuklemeKdvOran, double yuklemeKdvTutar, double yuklemeTutar,
 					  double urunFiyat, double urunTutar, double urunKdvTutar, double fireFiyat, double fireUcret,
@@ -288,7 +288,7 @@ namespace App.Forms
 				// Arguments are stored in the declared order. Most are doubles, so two swapped
 				// amounts still compile, and callers must follow this order exactly.
 				this.tipi = tipi;
-				this.isin = iSIN;
+				this.isin = isin;
 				this.urunAdi = urunAdi;
 				this.miktar = miktar;
 				this.girisTarih = girisTarih;

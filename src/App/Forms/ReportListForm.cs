@@ -795,19 +795,19 @@ namespace App.Forms
     {
         public DetailForm()
         {
-            // These start empty so dataFolder is a non-null empty string when the first branch
+            // These start empty so layoutPath is a non-null empty string when the first branch
             // skips loading.
             this.FilterKey = "";
             this.FilterValue = "";
             this.FilterLabel = "";
-            this.dataFolder = "";
+            this.layoutPath = "";
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             // The path check returns a bool, which is turned into 0 or 1 and compared with an
             // integer from the code table.
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1146645))) ? 1 : 0) == CodeTable.GetInt(279304))
             {
-                // On this path only the message is shown: dataFolder stays empty and the grid is
+                // On this path only the message is shown: layoutPath stays empty and the grid is
                 // never bound.
                 MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
@@ -827,24 +827,24 @@ namespace App.Forms
                 // and used.
                 if ((FileHelper.Exists(StringJoiner.Concat(pathParts)) ? 1 : 0) == CodeTable.GetInt(279336))
                 {
-                    this.dataFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1146645));
+                    this.layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1146645));
                 }
                 else
                 {
                     // Built from the same six values as pathParts, but with its own length and
                     // indices from the code table, so the two strings match only if those indices
                     // agree.
-                    string[] folderParts = ArrayFactory.CreateStrings(CodeTable.GetInt(279340));
-                    folderParts[CodeTable.GetInt(279344)] = AppSettings.BaseFolder;
-                    folderParts[CodeTable.GetInt(279348)] = ResourceLookup.GetString(1143713);
-                    folderParts[CodeTable.GetInt(279352)] = AppSettings.UserCode;
-                    folderParts[CodeTable.GetInt(279356)] = ResourceLookup.GetString(614850);
-                    folderParts[CodeTable.GetInt(279360)] = AppSettings.TerminalCode;
-                    folderParts[CodeTable.GetInt(279364)] = ResourceLookup.GetString(614853);
-                    this.dataFolder = StringJoiner.Concat(folderParts);
+                    string[] layoutParts = ArrayFactory.CreateStrings(CodeTable.GetInt(279340));
+                    layoutParts[CodeTable.GetInt(279344)] = AppSettings.BaseFolder;
+                    layoutParts[CodeTable.GetInt(279348)] = ResourceLookup.GetString(1143713);
+                    layoutParts[CodeTable.GetInt(279352)] = AppSettings.UserCode;
+                    layoutParts[CodeTable.GetInt(279356)] = ResourceLookup.GetString(614850);
+                    layoutParts[CodeTable.GetInt(279360)] = AppSettings.TerminalCode;
+                    layoutParts[CodeTable.GetInt(279364)] = ResourceLookup.GetString(614853);
+                    this.layoutPath = StringJoiner.Concat(layoutParts);
                 }
-                // The grid is bound only in this branch, with whichever folder was chosen above.
-                LayoutRestorer.Restore(this.gridView, this.dataFolder, LayoutOptionsFactory.Create());
+                // The grid is bound only in this branch, with whichever path was chosen above.
+                LayoutRestorer.Restore(this.gridView, this.layoutPath, LayoutOptionsFactory.Create());
             }
         }
 
@@ -873,7 +873,7 @@ namespace App.Forms
 
         public string FilterLabel;
 
-        private string dataFolder;
+        private string layoutPath;
 
         private MySqlDataAdapter dataAdapter;
 
@@ -988,25 +988,25 @@ namespace App.Forms
             try
             {
                 ComboItems.Clear(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo)));
-                string[] array;
+                string[] files;
                 // The list file is read from under AppSettings.CustomReportFolder when this check holds,
                 // otherwise from under the folder returned by ApplicationPaths.GetStartupPath(); the file name
                 // and the second argument are the same in both branches.
                 if (TextHelper.AreEqual(AppSettings.UseCustomReportFolder, ResourceLookup.GetString(65)))
                 {
-                    array = FileHelper.GetFiles(PathBuilder.Combine(AppSettings.CustomReportFolder, ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
+                    files = FileHelper.GetFiles(PathBuilder.Combine(AppSettings.CustomReportFolder, ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
                 }
                 else
                 {
-                    array = FileHelper.GetFiles(PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
+                    files = FileHelper.GetFiles(PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(1137219)), ResourceLookup.GetString(955290));
                 }
                 // Each raw entry is passed through FileHelper.GetFileName before it reaches the combo, so
                 // the items shown are the mapped values, not the raw lines.
-                string[] array2 = Enumerable.ToArray<string>(Enumerable.Select<string, string>(array, (string item) => FileHelper.GetFileName(item)));
+                string[] fileNames = Enumerable.ToArray<string>(Enumerable.Select<string, string>(files, (string item) => FileHelper.GetFileName(item)));
                 // string[] is passed on as object[] through array covariance; storing anything
                 // other than a string into the array would throw ArrayTypeMismatchException at run
                 // time.
-                ComboItems.AddRange(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo)), array2);
+                ComboItems.AddRange(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.pickerCombo)), fileNames);
             }
             catch
             {
