@@ -212,9 +212,9 @@ namespace App.Forms
 
                 // The loop runs once, at construction. Controls added to the form later are not
                 // disabled by it.
-                foreach (Control ntrl in ChildFinder.GetControls(this))
+                foreach (Control control in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.SetEnabled(ntrl, false);
+                    ControlEnabler.SetEnabled(control, false);
                 }
             }
         }
