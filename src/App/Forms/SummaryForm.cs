@@ -1,22 +1,13 @@
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using FastReport;
 using MySql.Data.MySqlClient;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Management;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using MySqlConnectionStringBuilder = MySql.Data.MySqlClient.MySqlConnectionStringBuilder;
-using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
-using MySqlCommand = MySql.Data.MySqlClient.MySqlCommand;
-using MySqlDataReader = MySql.Data.MySqlClient.MySqlDataReader;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 
