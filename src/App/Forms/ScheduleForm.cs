@@ -23,7 +23,7 @@ namespace App.Forms
 
 		public string patientName;
 
-		private string connectionString;
+		private string storagePath;
 
 		private string fileTitle;
 
@@ -141,7 +141,7 @@ namespace App.Forms
 		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
 
 		/// <summary>
-		/// Sets fields before sqi(), then prepares gridControl1, runs spy(), seeds timeEdit3, fills
+		/// Sets fields before InitializeComponent(), then prepares gridControl1, runs spy(), seeds timeEdit3, fills
 		/// and selects the year combo, runs the setup calls and applies the access rule to every
 		/// child control.
 		/// </summary>
@@ -150,19 +150,18 @@ namespace App.Forms
 			this.name = "";
 			this.patientCode = "";
 			this.patientName = "";
-			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.fileTitle = ResourceLookup.GetString(1424194);
 			this.dosya = ResourceLookup.GetString(7045);
-			// Set here so the container is already in place when sqi() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			this.components = SharedComponents.Container;
-			this.sqi();
+			this.InitializeComponent();
 			GridInitializer.ForceInitialize(this.gridControl1);
 			this.spy();
-			TimeEdit endTime = this.timeEdit3;
 			DateTime now = DateProvider.Now();
 			// timeEdit3 gets the current time shifted by a table value. It is computed once, at
 			// construction.
-			EditorValue.SetEditValue(endTime, DateShifter.AddHours(ref now, CodeTable.GetDouble(571344)));
+			EditorValue.SetEditValue(this.timeEdit3, DateShifter.AddHours(ref now, CodeTable.GetDouble(571344)));
 			EditorFocuser.Focus(this.codeButtonEdit);
 			now = DateProvider.Now();
 			ConsoleWriter.WriteLine(DateText.ToText(ref now));

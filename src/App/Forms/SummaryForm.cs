@@ -1,22 +1,13 @@
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using FastReport;
 using MySql.Data.MySqlClient;
 using System;
 using System.ComponentModel;
 using System.Data;
-using System.Management;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using MySqlConnectionStringBuilder = MySql.Data.MySqlClient.MySqlConnectionStringBuilder;
-using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
-using MySqlCommand = MySql.Data.MySqlClient.MySqlCommand;
-using MySqlDataReader = MySql.Data.MySqlClient.MySqlDataReader;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 
@@ -125,7 +116,7 @@ namespace App.Forms
         private SimpleButton simpleButton1;
 
         /// <summary>
-        /// storagePath, tableName and counter are set before vur and vun, so those calls see their
+        /// storagePath, tableName and counter are set before InitializeComponent and vun, so those calls see their
         /// values. Title and Subtitle get no default here and start null.
         /// </summary>
         public SummaryForm()
@@ -138,7 +129,7 @@ namespace App.Forms
             // Starts from a code table value, not from zero.
             this.counter = CodeTable.GetInt(675420);
             this.components = null;
-            this.vur();
+            this.InitializeComponent();
             this.vun();
             // Each combo is reset with its own code table value after vun and before vup, so vup
             // runs against the reset selections.
@@ -150,14 +141,13 @@ namespace App.Forms
             // value, and nonzero enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
-                foreach (object control in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    Control child = (Control)control;
-                    child.Enabled = CodeTable.GetInt(675432) != 0;
+                    control.Enabled = CodeTable.GetInt(675432) != 0;
                 }
             }
         }
