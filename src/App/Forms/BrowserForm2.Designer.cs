@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class BrowserForm2
     {
-        private void svc()
+        private void InitializeComponent()
         {
             this.webBrowser1 = new WebBrowser();
             this.SuspendLayout();

@@ -9,8 +9,8 @@ namespace App.Forms
 
 		public BrowserForm2(string url)
 		{
-			this.svc();
-			// The url is passed to webBrowser1 only after svc() has run.
+			this.InitializeComponent();
+			// The url is passed to webBrowser1 only after InitializeComponent() has run.
 			BrowserNavigator.Navigate(this.webBrowser1, url);
 		}
 	}
