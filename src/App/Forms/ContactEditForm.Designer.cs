@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class ContactEditForm
     {
-        private void vso()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

@@ -285,17 +285,17 @@ namespace App.Forms
             this.Reference = "";
             this.recordKey = "";
             this.storagePath = "";
-            // The binding source is created before vso runs, so it is already non-null during
+            // The binding source is created before InitializeComponent runs, so it is already non-null during
             // setup.
             this.bindingSource = new BindingSource();
             this.components = null;
-            this.vso();
+            this.InitializeComponent();
             // For a restricted user a warning is shown first and the form is then passed to
             // ViewOnlyNotice.Show. Each top-level control's Enabled is then set from the code table
             // value, where any nonzero value enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
