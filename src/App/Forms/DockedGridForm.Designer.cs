@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class DockedGridForm
     {
-        private void xma()
+        private void InitializeComponent()
         {
             this.firstFieldCombo = new ComboBoxEdit();
             this.secondFieldCombo = new ComboBoxEdit();

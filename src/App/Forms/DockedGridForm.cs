@@ -69,8 +69,8 @@ namespace App.Forms
             counter = CodeTable.GetInt(743188);
             components = SharedComponents.Container;
 
-            // xma() runs before xlw(), and both run before any field combo is filled.
-            xma();
+            // InitializeComponent() runs before xlw(), and both run before any field combo is filled.
+            InitializeComponent();
 
             xlw();
 
@@ -128,10 +128,9 @@ namespace App.Forms
 
             // Same check as RecordEditForm4, reading AppSettings.gep. The message and the
             // ViewOnlyNotice.Show call come before any control is touched.
-            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)))
             {
-                DialogResult answer;
-                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // Every enumerated control gets the same flag. The finally disposes the enumerator
