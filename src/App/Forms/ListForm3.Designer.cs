@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class ListForm3
     {
-        private void ste()
+        private void InitializeComponent()
         {
             this.branchLookup = new SearchLookUpEdit();
             this.comboBoxEdit1 = new ComboBoxEdit();

@@ -29,7 +29,7 @@ namespace App.Forms
 
 		private string script;
 
-		private string connectionString;
+		private string reportFolder;
 
 		private string n;
 
@@ -92,7 +92,7 @@ namespace App.Forms
 		private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox6;
 
 		/// <summary>
-		/// Sets fields before ste(), fills and selects the year combo, runs five setup calls, then
+		/// Sets fields before InitializeComponent(), fills and selects the year combo, runs five setup calls, then
 		/// applies the access rule to every child control.
 		/// </summary>
 		public ListForm3()
@@ -102,7 +102,7 @@ namespace App.Forms
 			this.customerName = "";
 			this.name = "";
 			this.script = "";
-			this.connectionString = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+			this.reportFolder = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
 			this.n = ResourceLookup.GetString(1425494);
 			this.db = ResourceLookup.GetString(1425541);
 			this.kdu = "";
@@ -110,9 +110,9 @@ namespace App.Forms
 			this.tat = "";
 			this.bat = "";
 			this.dosya = "";
-			// Set here so the container is already in place when ste() runs.
+			// Set here so the container is already in place when InitializeComponent() runs.
 			this.components = SharedComponents.Container;
-			this.ste();
+			this.InitializeComponent();
 			EditorFocuser.Focus(this.branchLookup);
 			DateTime now = DateProvider.Now();
 			ConsoleWriter.WriteLine(DateText.ToText(ref now));
