@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class MainReportForm
     {
-        private void ibh()
+        private void InitializeComponent()
         {
             this.comboBoxEdit1 = new ComboBoxEdit();
             this.comboBoxEdit2 = new ComboBoxEdit();

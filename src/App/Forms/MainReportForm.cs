@@ -68,7 +68,7 @@ namespace App.Forms
 
         public MainReportForm()
         {
-            this.ibh();
+            this.InitializeComponent();
             this.ibc();
 
             // Items are added before SelectedIndex is set. With an empty list there would be
