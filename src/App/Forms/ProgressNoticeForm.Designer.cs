@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class ProgressNoticeForm
     {
-        private void hyj()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

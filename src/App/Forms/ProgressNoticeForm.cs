@@ -35,7 +35,7 @@ namespace App.Forms
         private System.Windows.Forms.Timer timer2;
 
         /// <summary>
-        /// counter takes its starting value from CodeTable once per instance, before hyj runs.
+        /// counter takes its starting value from CodeTable once per instance, before InitializeComponent runs.
         /// </summary>
         private int counter = CodeTable.GetInt(84388);
 
@@ -45,7 +45,7 @@ namespace App.Forms
 
         public ProgressNoticeForm()
         {
-            this.hyj();
+            this.InitializeComponent();
 
             ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
             fileMap.ExeConfigFilename = PathBuilder.Combine(ApplicationPaths.GetStartupPath(), ResourceLookup.GetString(65779));
