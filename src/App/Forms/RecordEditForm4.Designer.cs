@@ -6,7 +6,7 @@ namespace App.Forms
 {
     public sealed partial class RecordEditForm4
     {
-        private void xjw()
+        private void InitializeComponent()
         {
             this.StatusCombo = new ComboBoxEdit();
             this.TypeCombo = new ComboBoxEdit();

@@ -71,8 +71,8 @@ namespace App.Forms
         public DevExpress.XtraEditors.ComboBoxEdit UnitCombo;
 
         /// <summary>
-        /// The string fields and components are assigned before xjw() runs, so they already hold
-        /// their values for anything xjw() reads.
+        /// The string fields and components are assigned before InitializeComponent() runs, so they already hold
+        /// their values for anything InitializeComponent() reads.
         /// </summary>
         public RecordEditForm4()
         {
@@ -84,7 +84,7 @@ namespace App.Forms
             Owner = "";
             Location = "";
             components = SharedComponents.Container;
-            xjw();
+            InitializeComponent();
 
             // StatusCombo gets these four entries in this order. The same four open
             // secondFieldCombo's list in DockedGridForm, which adds one more after them.
@@ -111,10 +111,9 @@ namespace App.Forms
 
             // This check reads AppSettings.gep, as DockedGridForm does. ChartReportForm and
             // DetailEditForm2 read AppSettings.gee instead.
-            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.gep, ResourceLookup.GetString(65)))
             {
-                DialogResult answer;
-                answer = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 
                 // Applies one flag from the code table to every control the enumerator yields. The
