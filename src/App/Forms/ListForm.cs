@@ -76,7 +76,7 @@ namespace App.Forms
 			// disabled. The enabled state comes from a code entry, with nonzero meaning enabled.
 			if (AccessChecker.AreDifferent(AppSettings.LockFlag, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
