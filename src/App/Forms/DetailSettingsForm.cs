@@ -215,11 +215,11 @@ namespace App.Forms
             if (AppSettings.ged == "KAPALI")
             {
                 // The warning is raised from the constructor, before the form is shown.
-                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
                 ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
                 // The loop runs once. Controls added after construction are not disabled by it.
-                foreach (Control ntrl in ChildFinder.GetControls(this)) { ControlEnabler.SetEnabled(ntrl, false); }
+                foreach (Control control in ChildFinder.GetControls(this)) { ControlEnabler.SetEnabled(control, false); }
             }
             // These blocks run after the lockout loop, so what they pass replaces the disabled
             // state for spinEdit1 and comboBoxEdit2, even in view-only mode.
