@@ -13,23 +13,23 @@ namespace App.Forms
             // stays unbound. There is no rights check in this form.
             if ((FileHelper.Exists(PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1322220))) ? 1 : 0) == CodeTable.GetInt(459712))
             {
-                DialogResult wrong = MessageBoxHelper.Show(ResourceLookup.GetString(615250));
+                MessageBoxHelper.Show(ResourceLookup.GetString(615250));
             }
             else
             {
-                string[] mysqlColumnNams = ArrayFactory.CreateStrings(CodeTable.GetInt(459716));
-                mysqlColumnNams[CodeTable.GetInt(459720)] = AppSettings.BaseFolder;
-                mysqlColumnNams[CodeTable.GetInt(459724)] = ResourceLookup.GetString(1322295);
-                mysqlColumnNams[CodeTable.GetInt(459728)] = AppSettings.UserCode;
-                mysqlColumnNams[CodeTable.GetInt(459732)] = ResourceLookup.GetString(614850);
-                mysqlColumnNams[CodeTable.GetInt(459736)] = AppSettings.TerminalCode;
-                mysqlColumnNams[CodeTable.GetInt(459740)] = ResourceLookup.GetString(614853);
+                string[] userParts = ArrayFactory.CreateStrings(CodeTable.GetInt(459716));
+                userParts[CodeTable.GetInt(459720)] = AppSettings.BaseFolder;
+                userParts[CodeTable.GetInt(459724)] = ResourceLookup.GetString(1322295);
+                userParts[CodeTable.GetInt(459728)] = AppSettings.UserCode;
+                userParts[CodeTable.GetInt(459732)] = ResourceLookup.GetString(614850);
+                userParts[CodeTable.GetInt(459736)] = AppSettings.TerminalCode;
+                userParts[CodeTable.GetInt(459740)] = ResourceLookup.GetString(614853);
 
-                string loginCn = StringJoiner.Concat(mysqlColumnNams);
+                string userPath = StringJoiner.Concat(userParts);
 
-                if ((FileHelper.Exists(loginCn) ? 1 : 0) == CodeTable.GetInt(459744))
+                if ((FileHelper.Exists(userPath) ? 1 : 0) == CodeTable.GetInt(459744))
                 {
-                    Mysqlhesap = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1322220));
+                    layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(1322220));
                 }
                 else
                 {
@@ -42,16 +42,16 @@ namespace App.Forms
                     fallbackNames[CodeTable.GetInt(459764)] = ResourceLookup.GetString(614850);
                     fallbackNames[CodeTable.GetInt(459768)] = AppSettings.TerminalCode;
                     fallbackNames[CodeTable.GetInt(459772)] = ResourceLookup.GetString(614853);
-                    Mysqlhesap = StringJoiner.Concat(fallbackNames);
+                    layoutPath = StringJoiner.Concat(fallbackNames);
                 }
 
-                // Mysqlhesap is declared after the constructor, but its initializer still runs
+                // layoutPath is declared after the constructor, but its initializer still runs
                 // before the constructor body.
-                LayoutRestorer.Restore(DocumentGridView, Mysqlhesap, LayoutOptionsFactory.Create());
+                LayoutRestorer.Restore(DocumentGridView, layoutPath, LayoutOptionsFactory.Create());
             }
         }
 
-        private string Mysqlhesap = "";
+        private string layoutPath = "";
         private MySqlDataAdapter Mysqlda_sipisleme;
         private System.Data.DataTable Mysqldt_sipisleme;
         public string DocumentTitle;
