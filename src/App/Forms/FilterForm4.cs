@@ -164,7 +164,7 @@ namespace App.Forms
             // GET DATA
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // LoadData runs here with no permission check. Read-only mode only disables inputs
                 // after loading.
@@ -173,7 +173,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         ControlEnabler.SetEnabled(_control, CodeTable.GetInt(769712) != 0);
