@@ -38,18 +38,18 @@ namespace App.Forms
             {
                 MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
-                IEnumerator it2 = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
+                IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(it2))
+                    while (EnumeratorAdapter.MoveNext(enumerator))
                     {
-                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(it2));
+                        System.Windows.Forms.Control control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(enumerator));
                         ControlEnabler.SetEnabled(control, CodeTable.GetInt(102920) != 0);
                     }
                 }
                 finally
                 {
-                    IDisposable disposable = DisposableCast.AsDisposable(it2);
+                    IDisposable disposable = DisposableCast.AsDisposable(enumerator);
                     if (disposable != null) Disposer.Dispose(disposable);
                 }
             }
