@@ -107,7 +107,7 @@ namespace App.Forms
 			// load even after every control has been disabled.
 			if (AccessChecker.AreDifferent(AppSettings.RestrictFlag, ResourceLookup.GetString(65)))
 			{
-				DialogResult result = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				// Works like foreach: walk the controls, then dispose the enumerator in finally if
 				// it implements IDisposable, even when SetEnabled throws.
@@ -135,9 +135,9 @@ namespace App.Forms
 			// Combos must be filled before the category index is looked up and selected below.
 			// Otherwise the lookups search an empty item list.
 			this.LoadCombos();
-			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
-			int num1 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));
-			int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60744));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60744));
 			ComboSelector.SetSelectedIndex(this.CategoryComboBox, CodeTable.GetInt(154304));
 			EditorFocuser.Focus(this.CodeEdit);
 		}
