@@ -8,25 +8,25 @@ namespace App.Forms
     public sealed partial class ReportForm4 : Form
     {
         /// <summary>
-        /// The summary query and the fifteen detail queries are built once in the constructor and
+        /// The summary layout path and the fifteen detail layout paths are built once in the constructor and
         /// each is bound to its own view. Nothing in this file builds them again.
         /// </summary>
-        private string summaryQuery;
-        private string detailQuery01;
-        private string detailQuery02;
-        private string detailQuery03;
-        private string detailQuery04;
-        private string detailQuery05;
-        private string detailQuery06;
-        private string detailQuery07;
-        private string detailQuery08;
-        private string detailQuery09;
-        private string detailQuery10;
-        private string detailQuery11;
-        private string detailQuery12;
-        private string detailQuery13;
-        private string detailQuery14;
-        private string detailQuery15;
+        private string summaryLayoutPath;
+        private string detailLayoutPath01;
+        private string detailLayoutPath02;
+        private string detailLayoutPath03;
+        private string detailLayoutPath04;
+        private string detailLayoutPath05;
+        private string detailLayoutPath06;
+        private string detailLayoutPath07;
+        private string detailLayoutPath08;
+        private string detailLayoutPath09;
+        private string detailLayoutPath10;
+        private string detailLayoutPath11;
+        private string detailLayoutPath12;
+        private string detailLayoutPath13;
+        private string detailLayoutPath14;
+        private string detailLayoutPath15;
 
         public string SelectedKey;
         public string SelectedLabel;
@@ -132,34 +132,34 @@ namespace App.Forms
         private DevExpress.XtraGrid.GridControl detailGridControl15;
         public DevExpress.XtraGrid.Views.Grid.GridView DetailView15;
         /// <summary>
-        /// Builds and binds all sixteen queries in a fixed order, the summary first and then
+        /// Builds and binds all sixteen layout paths in a fixed order, the summary first and then
         /// DetailView01 to DetailView15, and then fills the two date fields. All of this runs while
         /// the form is being constructed, before it can be shown.
         /// </summary>
         public ReportForm4()
         {
-            // All sixteen queries start empty, so a block that shows the prompt leaves an empty
+            // All sixteen layout paths start empty, so a block that shows the prompt leaves an empty
             // string rather than null in its field.
-            summaryQuery=""; detailQuery01 = ""; detailQuery02 = ""; detailQuery03 = ""; detailQuery04 = ""; detailQuery05 = ""; detailQuery06 = ""; detailQuery07 = ""; detailQuery08 = ""; detailQuery09 = ""; detailQuery10 = ""; detailQuery11 = ""; detailQuery12 = ""; detailQuery13 = ""; detailQuery14 = ""; detailQuery15 = "";
+            summaryLayoutPath=""; detailLayoutPath01 = ""; detailLayoutPath02 = ""; detailLayoutPath03 = ""; detailLayoutPath04 = ""; detailLayoutPath05 = ""; detailLayoutPath06 = ""; detailLayoutPath07 = ""; detailLayoutPath08 = ""; detailLayoutPath09 = ""; detailLayoutPath10 = ""; detailLayoutPath11 = ""; detailLayoutPath12 = ""; detailLayoutPath13 = ""; detailLayoutPath14 = ""; detailLayoutPath15 = "";
 			// InitializeComponent has to stay ahead of this point, because SummaryView, the detail
 			// views and the two date edits are first used after it. Each of the sixteen blocks
 			// below runs its own FileHelper.Exists test and shows the same prompt when the test passes, so one
 			// opening of the form can show that message up to sixteen times. A block that shows
-			// the prompt leaves its query empty and binds nothing to its view.
+			// the prompt leaves its layout path empty and binds nothing to its view.
 			InitializeComponent();             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent1.tdr,r1.name"))             {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
                 // The composed text is built twice, once for the FileHelper.Exists test and once for the
                 // assignment, so both copies must stay identical. When FileHelper.Exists finds no file there,
-                // the query falls back to AppSettings.BaseFolder with only the fixed ordering by
+                // the layout path falls back to AppSettings.BaseFolder with only the fixed ordering by
                 // rent1.tdr, then r1.name.
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) summaryQuery = AppSettings.BaseFolder + " ORDER BY rent1.tdr,r1.name";
-                else summaryQuery = AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                // The query string is handed over at bind time. A later assignment to summaryQuery
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) summaryLayoutPath = AppSettings.BaseFolder + " ORDER BY rent1.tdr,r1.name";
+                else summaryLayoutPath = AppSettings.BaseFolder + ResourceLookup.GetString(1327809) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                // The layout path is handed over at bind time. A later assignment to summaryLayoutPath
                 // does not rebind the view; the bind call has to run again. LayoutOptionsFactory.Create is
                 // called anew for each of the sixteen binds.
-                LayoutRestorer.Restore(SummaryView, summaryQuery, LayoutOptionsFactory.Create());
+                LayoutRestorer.Restore(SummaryView, summaryLayoutPath, LayoutOptionsFactory.Create());
             }
             // From here on, the aliases run one ahead of the view number: DetailView01 orders by
             // rent2 and r2, and so on up to DetailView15 with rent16 and r16. Between blocks only
@@ -170,106 +170,106 @@ namespace App.Forms
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery01 = AppSettings.BaseFolder + " ORDER BY rent2.tdr,r2.name"; else detailQuery01 = AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView01, detailQuery01, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath01 = AppSettings.BaseFolder + " ORDER BY rent2.tdr,r2.name"; else detailLayoutPath01 = AppSettings.BaseFolder + ResourceLookup.GetString(1327882) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView01, detailLayoutPath01, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent3.tdr,r3.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery02 = AppSettings.BaseFolder + " ORDER BY rent3.tdr,r3.name"; else detailQuery02 = AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView02, detailQuery02, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath02 = AppSettings.BaseFolder + " ORDER BY rent3.tdr,r3.name"; else detailLayoutPath02 = AppSettings.BaseFolder + ResourceLookup.GetString(1327957) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView02, detailLayoutPath02, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent4.tdr,r4.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery03 = AppSettings.BaseFolder + " ORDER BY rent4.tdr,r4.name"; else detailQuery03 = AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView03, detailQuery03, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath03 = AppSettings.BaseFolder + " ORDER BY rent4.tdr,r4.name"; else detailLayoutPath03 = AppSettings.BaseFolder + ResourceLookup.GetString(1328038) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView03, detailLayoutPath03, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent5.tdr,r5.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery04 = AppSettings.BaseFolder + " ORDER BY rent5.tdr,r5.name"; else detailQuery04 = AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView04, detailQuery04, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath04 = AppSettings.BaseFolder + " ORDER BY rent5.tdr,r5.name"; else detailLayoutPath04 = AppSettings.BaseFolder + ResourceLookup.GetString(1328137) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView04, detailLayoutPath04, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent6.tdr,r6.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery05 = AppSettings.BaseFolder + " ORDER BY rent6.tdr,r6.name"; else detailQuery05 = AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView05, detailQuery05, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath05 = AppSettings.BaseFolder + " ORDER BY rent6.tdr,r6.name"; else detailLayoutPath05 = AppSettings.BaseFolder + ResourceLookup.GetString(1328210) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView05, detailLayoutPath05, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent7.tdr,r7.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery06 = AppSettings.BaseFolder + " ORDER BY rent7.tdr,r7.name"; else detailQuery06 = AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView06, detailQuery06, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath06 = AppSettings.BaseFolder + " ORDER BY rent7.tdr,r7.name"; else detailLayoutPath06 = AppSettings.BaseFolder + ResourceLookup.GetString(1328281) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView06, detailLayoutPath06, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent8.tdr,r8.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery07 = AppSettings.BaseFolder + " ORDER BY rent8.tdr,r8.name"; else detailQuery07 = AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView07, detailQuery07, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath07 = AppSettings.BaseFolder + " ORDER BY rent8.tdr,r8.name"; else detailLayoutPath07 = AppSettings.BaseFolder + ResourceLookup.GetString(1328356) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView07, detailLayoutPath07, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent9.tdr,r9.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery08 = AppSettings.BaseFolder + " ORDER BY rent9.tdr,r9.name"; else detailQuery08 = AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView08, detailQuery08, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath08 = AppSettings.BaseFolder + " ORDER BY rent9.tdr,r9.name"; else detailLayoutPath08 = AppSettings.BaseFolder + ResourceLookup.GetString(1328433) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView08, detailLayoutPath08, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent10.tdr,r10.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery09 = AppSettings.BaseFolder + " ORDER BY rent10.tdr,r10.name"; else detailQuery09 = AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView09, detailQuery09, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath09 = AppSettings.BaseFolder + " ORDER BY rent10.tdr,r10.name"; else detailLayoutPath09 = AppSettings.BaseFolder + ResourceLookup.GetString(1328510) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView09, detailLayoutPath09, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent11.tdr,r11.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery10 = AppSettings.BaseFolder + " ORDER BY rent11.tdr,r11.name"; else detailQuery10 = AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView10, detailQuery10, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath10 = AppSettings.BaseFolder + " ORDER BY rent11.tdr,r11.name"; else detailLayoutPath10 = AppSettings.BaseFolder + ResourceLookup.GetString(1328593) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView10, detailLayoutPath10, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent12.tdr,r12.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery11 = AppSettings.BaseFolder + " ORDER BY rent12.tdr,r12.name"; else detailQuery11 = AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView11, detailQuery11, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath11 = AppSettings.BaseFolder + " ORDER BY rent12.tdr,r12.name"; else detailLayoutPath11 = AppSettings.BaseFolder + ResourceLookup.GetString(1328670) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView11, detailLayoutPath11, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent13.tdr,r13.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery12 = AppSettings.BaseFolder + " ORDER BY rent13.tdr,r13.name"; else detailQuery12 = AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView12, detailQuery12, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath12 = AppSettings.BaseFolder + " ORDER BY rent13.tdr,r13.name"; else detailLayoutPath12 = AppSettings.BaseFolder + ResourceLookup.GetString(1328755) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView12, detailLayoutPath12, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent14.tdr,r14.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery13 = AppSettings.BaseFolder + " ORDER BY rent14.tdr,r14.name"; else detailQuery13 = AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView13, detailQuery13, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath13 = AppSettings.BaseFolder + " ORDER BY rent14.tdr,r14.name"; else detailLayoutPath13 = AppSettings.BaseFolder + ResourceLookup.GetString(1328840) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView13, detailLayoutPath13, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent15.tdr,r15.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery14 = AppSettings.BaseFolder + " ORDER BY rent15.tdr,r15.name"; else detailQuery14 = AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView14, detailQuery14, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath14 = AppSettings.BaseFolder + " ORDER BY rent15.tdr,r15.name"; else detailLayoutPath14 = AppSettings.BaseFolder + ResourceLookup.GetString(1328913) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView14, detailLayoutPath14, LayoutOptionsFactory.Create());
             }
             if (FileHelper.Exists(AppSettings.BaseFolder + " ORDER BY rent16.tdr,r16.name"))            {
                 MessageBoxHelper.Show("Тухайн ирц гаргах ангийг сонгоно уу!");
             }
             else            {
-                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailQuery15 = AppSettings.BaseFolder + " ORDER BY rent16.tdr,r16.name"; else detailQuery15 = AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
-                LayoutRestorer.Restore(DetailView15, detailQuery15, LayoutOptionsFactory.Create());
+                if (!FileHelper.Exists(AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853))) detailLayoutPath15 = AppSettings.BaseFolder + " ORDER BY rent16.tdr,r16.name"; else detailLayoutPath15 = AppSettings.BaseFolder + ResourceLookup.GetString(1328994) + AppSettings.UserCode + ResourceLookup.GetString(614850) + AppSettings.TerminalCode + ResourceLookup.GetString(614853);
+                LayoutRestorer.Restore(DetailView15, detailLayoutPath15, LayoutOptionsFactory.Create());
             }
             // The current date goes in exactly as DateProvider.Now returns it. The month end below is built
             // from year, month and day, so its time of day is always midnight.
