@@ -7,7 +7,7 @@ namespace App.Forms
 {
     public sealed partial class GridListForm2
     {
-        private void vhc()
+        private void InitializeComponent()
         {
             this.gridControl1 = new GridControl();
             this.gridView1 = new GridView();
@@ -35,7 +35,7 @@ namespace App.Forms
             this.ResumeLayout(false);
         }
 
-        private void vgz()
+        private void LoadLayout()
         {
             // The grid takes the layout saved under the storage folder, when that file exists.
             string layoutFile = PathBuilder.Combine(this.storagePath, this.tableName);

@@ -59,7 +59,7 @@ namespace App.Forms
         private RepositoryItemComboBox repositoryItemComboBox1;
 
         /// <summary>
-        /// Builds the list form. The storage path and table name are assigned before vhc and vgz,
+        /// Builds the list form. The storage path and table name are assigned before InitializeComponent and LoadLayout,
         /// so both already hold their values when those two setup calls run. SearchText, SortField
         /// and FilterText get no default here and start null.
         /// </summary>
@@ -69,8 +69,8 @@ namespace App.Forms
             this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
             this.tableName = ResourceLookup.GetString(1527355);
             this.components = null;
-            this.vhc();
-            this.vgz();
+            this.InitializeComponent();
+            this.LoadLayout();
             // For a restricted user a warning is shown first and the form is then passed to
             // ViewOnlyNotice.Show. After that, each top-level control's Enabled is set from a code
             // table value, and any nonzero value enables it.

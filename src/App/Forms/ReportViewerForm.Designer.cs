@@ -5,7 +5,7 @@ namespace App.Forms
 {
     public sealed partial class ReportViewerForm
     {
-        private void suh()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 

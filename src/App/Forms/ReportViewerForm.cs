@@ -49,7 +49,7 @@ namespace App.Forms
 		private EnvironmentSettings environmentSettings1;
 
 		/// <summary>
-		/// Only runs suh() and the access rule. Unlike the list screens it fills no year combo, and
+		/// Only runs InitializeComponent() and the access rule. Unlike the list screens it fills no year combo, and
 		/// its connection string starts empty.
 		/// </summary>
 		public ReportViewerForm()
@@ -61,7 +61,7 @@ namespace App.Forms
 			this.f2 = "";
 			this.f3 = "";
 			this.components = SharedComponents.Container;
-			this.suh();
+			this.InitializeComponent();
 			if (AccessChecker.AreDifferent(AppSettings.gen, ResourceLookup.GetString(65)))
 			{
 				MessageBoxHelper.Show(ResourceLookup.GetString(623912));

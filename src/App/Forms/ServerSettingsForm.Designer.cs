@@ -7,7 +7,7 @@ namespace App.Forms
 {
     public sealed partial class ServerSettingsForm
     {
-        private void hqg()
+        private void InitializeComponent()
         {
             this.groupControl3 = new GroupControl();
             this.PortEdit = new TextEdit();

@@ -139,17 +139,17 @@ namespace App.Forms
 
         public ServerSettingsForm()
         {
-            // defaultText is set first and never changed in this constructor, so hqg and
+            // defaultText is set first and never changed in this constructor, so InitializeComponent and
             // everything after it see the resource text.
             defaultText = ResourceLookup.GetString(7045);
             // components has no initializer, so this line is the only place it gets a container.
-            // Keep it before hqg so the container exists when hqg runs.
+            // Keep it before InitializeComponent so the container exists when InitializeComponent runs.
             components = new System.ComponentModel.Container();
             ControlSettings.SetCheckForIllegalCrossThreadCalls(CodeTable.GetInt(72504) != 0);
 
             // The edit fields are read straight after this call and are not assigned anywhere else
-            // in the constructor, so hqg must leave them non-null.
-            this.hqg();
+            // in the constructor, so InitializeComponent must leave them non-null.
+            this.InitializeComponent();
             WorkerSettings.SetWorkerReportsProgress(backgroundWorker1, CodeTable.GetInt(72508) != 0);
 
             // Settings come from a file named by resource 65779 under the ApplicationPaths.GetStartupPath()
