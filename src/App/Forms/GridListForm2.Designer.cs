@@ -38,7 +38,7 @@ namespace App.Forms
         private void LoadLayout()
         {
             // The grid takes the layout saved under the storage folder, when that file exists.
-            string layoutFile = PathBuilder.Combine(this.storagePath, this.tableName);
+            string layoutFile = PathBuilder.Combine(this.storagePath, this.layoutName);
             if (FileHelper.Exists(layoutFile))
             {
                 LayoutRestorer.Restore(this.gridView1, layoutFile, LayoutOptionsFactory.Create());

@@ -8,9 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using MySqlConnectionStringBuilder = MySql.Data.MySqlClient.MySqlConnectionStringBuilder;
-using MySqlConnection = MySql.Data.MySqlClient.MySqlConnection;
-using MySqlCommand = MySql.Data.MySqlClient.MySqlCommand;
 
 namespace App.Forms
 {
@@ -26,7 +23,7 @@ namespace App.Forms
 
         private string storagePath;
 
-        private string tableName;
+        private string layoutName;
 
         private MySqlDataAdapter dataAdapter;
 
@@ -59,7 +56,7 @@ namespace App.Forms
         private RepositoryItemComboBox repositoryItemComboBox1;
 
         /// <summary>
-        /// Builds the list form. The storage path and table name are assigned before InitializeComponent and LoadLayout,
+        /// Builds the list form. The storage path and layout name are assigned before InitializeComponent and LoadLayout,
         /// so both already hold their values when those two setup calls run. SearchText, SortField
         /// and FilterText get no default here and start null.
         /// </summary>
@@ -67,7 +64,7 @@ namespace App.Forms
         {
             this.selectedKey = "";
             this.storagePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
-            this.tableName = ResourceLookup.GetString(1527355);
+            this.layoutName = ResourceLookup.GetString(1527355);
             this.components = null;
             this.InitializeComponent();
             this.LoadLayout();
@@ -76,7 +73,7 @@ namespace App.Forms
             // table value, and any nonzero value enables it.
             if (AccessChecker.AreDifferent(AppSettings.geh, ResourceLookup.GetString(65)))
             {
-                DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+                MessageBoxHelper.Show(ResourceLookup.GetString(623912));
                 ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
                 // Only direct children are changed. In Windows Forms a disabled container also
                 // disables everything inside it.
