@@ -145,7 +145,7 @@ namespace App.Forms
 			InitializeComponent();
 			// This fixed entry is added before the database rows, so it comes ahead of every group
 			// read below.
-			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ResourceLookup.GetString(1021656));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ResourceLookup.GetString(1021656));
 			MySqlConnection mySqlConnection = new MySqlConnection(AppSettings.ConnectionString);
 			try
 			{
@@ -158,7 +158,7 @@ namespace App.Forms
 				// only the fixed entry.
 				while (RowReader.Read(mySqlDataReader))
 				{
-					int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ObjectText.ToText(ReaderField.Get(mySqlDataReader, ResourceLookup.GetString(1279463))));
+					ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(groupCombo)), ObjectText.ToText(ReaderField.Get(mySqlDataReader, ResourceLookup.GetString(1279463))));
 				}
 				// An exception from the open or the read skips this Close and propagates out of
 				// the constructor. The finally still releases the connection.
@@ -178,7 +178,7 @@ namespace App.Forms
 			// table value.
 			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try

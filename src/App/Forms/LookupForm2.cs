@@ -121,30 +121,30 @@ namespace App.Forms
 			InitializeGrid();
 			// These are the same twelve text ids, in the same order, as the period combo of
 			// MainForm4, so an index means the same entry on both forms.
-			int num = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936263));
-			int num2 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936282));
-			int num3 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936299));
-			int num4 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936316));
-			int num5 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936333));
-			int num6 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936352));
-			int num7 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936371));
-			int num8 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615331));
-			int num9 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615342));
-			int num10 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615359));
-			int num11 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615370));
-			int num12 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615383));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936263));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936282));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936299));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936316));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936333));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936352));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(936371));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615331));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615342));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615359));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615370));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(periodCombo)), ResourceLookup.GetString(615383));
 			ComboSelector.SetSelectedIndex(periodCombo, CodeTable.GetInt(438648));
 			// comboBoxEdit2 and comboBoxEdit3 get three entries each. Their last entry uses the
 			// same text id as the period combo's last entry.
-			int num13 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961337));
-			int num14 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961352));
-			int num15 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(615383));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961337));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(961352));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(615383));
 			// Each combo gets its index right after its own items are added, so the index always
 			// refers to one of them.
 			ComboSelector.SetSelectedIndex(comboBoxEdit2, CodeTable.GetInt(438652));
-			int num16 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(939832));
-			int num17 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(952644));
-			int num18 = ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(939832));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(952644));
+			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
 			ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(438656));
 			// LoadLookups comes before LoadData, and both come after every combo has a selection.
 			// Whatever LoadData reads from the lookups or the combos is therefore already in

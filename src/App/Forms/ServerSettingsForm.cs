@@ -182,8 +182,7 @@ namespace App.Forms
             ReportTitleEdit.EditValue = string.Format(ResourceLookup.GetString(804565), DateProvider.Now());
             // An empty ContextMenu takes the place of the editor's built-in right-click menu, so
             // right-clicking FilterTwelveEdit shows no entries.
-            ContextMenu contextMenu = new ContextMenu();
-            FilterTwelveEdit.ContextMenu = contextMenu;
+            FilterTwelveEdit.ContextMenu = new ContextMenu();
         }
     }
 }
