@@ -15,7 +15,7 @@ namespace App.Forms
         /// NullReferenceException.
         /// </summary>
         MySqlDataAdapter veriler;
-        DataTable console;
+        DataTable dataTable;
 
         /// <summary>
         /// These are public and uninitialized, so both read null until a caller assigns them.
@@ -40,12 +40,12 @@ namespace App.Forms
             // case-sensitive string "KAPALI" locks every control.
             if (AppSettings.ged == "KAPALI")
             {
-                DialogResult dialog = MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
+                MessageBoxHelper.Show("Görüntüleme Modunda Açılacak!");
                 ViewOnlyNotice.Show(this, "GARRORIX", "Görüntüleme Modunda Açılacak!");
 
-                foreach (Control ntrl in ChildFinder.GetControls(this))
+                foreach (Control control in ChildFinder.GetControls(this))
                 {
-                    ControlEnabler.SetEnabled(ntrl, false);
+                    ControlEnabler.SetEnabled(control, false);
                 }
             }
         }
