@@ -137,7 +137,7 @@ namespace App.Forms
 			/// Same shape as the other forms' callbacks. A failure is reported with this instance
 			/// and the input, then rethrown with its original stack trace.
 			/// </summary>
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{

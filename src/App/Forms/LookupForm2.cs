@@ -168,7 +168,7 @@ namespace App.Forms
 			/// Forwards to FileHelper.GetFileName. On failure it reports the exception with this instance
 			/// and the input, then rethrows with 'throw;', keeping the original stack trace.
 			/// </summary>
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{

@@ -229,7 +229,7 @@ namespace App.Forms
 			/// A failure is reported with this instance and the input. It is then rethrown with
 			/// 'throw;', so the caller gets the original exception and stack trace.
 			/// </summary>
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{

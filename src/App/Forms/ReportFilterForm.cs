@@ -78,7 +78,7 @@ namespace App.Forms
 		[Serializable]
 		internal sealed class FileCallbacks
 		{
-			public static Func<string, string> Decoder;
+			public static Func<string, string> Transformer;
 
 			public static Func<FileInfo, bool> FileFilter;
 
@@ -88,7 +88,7 @@ namespace App.Forms
 			{
 			}
 
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{
