@@ -127,7 +127,7 @@ namespace App.Forms
         private void InitializeView()
         {
             // The view takes the layout saved under the template folder, when that file exists.
-            string layoutFile = PathBuilder.Combine(this.templatePath, this.captionText);
+            string layoutFile = PathBuilder.Combine(this.templatePath, this.layoutName);
             if (FileHelper.Exists(layoutFile))
             {
                 LayoutRestorer.Restore(this.DataView, layoutFile, LayoutOptionsFactory.Create());

@@ -366,7 +366,7 @@ namespace App.Forms
 		private string thirdQuery;
 		private string fourthQuery;
 		private string templatePath;
-		private string captionText;
+		private string layoutName;
 		private MySqlDataAdapter dataAdapter;
 		private DataTable dataTable;
 		private IContainer components;
@@ -404,7 +404,7 @@ namespace App.Forms
 		private RepositoryItemComboBox repositoryItemComboBox1;
 
 		/// <summary>
-		/// The order here matters. The template path and caption are set before
+		/// The order here matters. The template path and layout name are set before
 		/// InitializeComponent. The search box and view are set up before the lockout. The grid
 		/// options and output path are applied last.
 		/// </summary>
@@ -418,7 +418,7 @@ namespace App.Forms
 			this.fourthQuery = "";
 			// The template path is resolved from configuration before any control exists.
 			this.templatePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
-			this.captionText = ResourceLookup.GetString(973243);
+			this.layoutName = ResourceLookup.GetString(973243);
 			this.components = SharedComponents.Container;
 			this.InitializeComponent();
 			// This runs after InitializeComponent, because SearchEdit is created there.
