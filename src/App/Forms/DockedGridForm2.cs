@@ -167,7 +167,7 @@ namespace App.Forms
             // SET DATA
 
             // PERMISSION
-            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)) == true)
+            if (AccessChecker.AreDifferent(AppSettings.ReadOnlyMode, ResourceLookup.GetString(65)))
             {
                 // The read-only block runs after the data is shown, so the grid is filled even
                 // when every input then gets disabled.
@@ -176,7 +176,7 @@ namespace App.Forms
                 IEnumerator _iterator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
                 try
                 {
-                    while (EnumeratorAdapter.MoveNext(_iterator) == true)
+                    while (EnumeratorAdapter.MoveNext(_iterator))
                     {
                         Control _control = ControlResolver.ToControl(EnumeratorCurrent.GetCurrent(_iterator));
                         // The same table flag is applied to every control ChildFinder returns.
