@@ -147,10 +147,10 @@ namespace App.Forms
             this.ResumeLayout(false);
         }
 
-        private void InitializeOptions()
+        private void LoadLayout()
         {
             // The main grid takes the layout saved under the data folder, when that file exists.
-            string layoutFile = PathBuilder.Combine(this.filePath, this.fileText);
+            string layoutFile = PathBuilder.Combine(this.layoutPath, this.layoutName);
             if (FileHelper.Exists(layoutFile))
             {
                 LayoutRestorer.Restore(this.MainGridView, layoutFile, LayoutOptionsFactory.Create());

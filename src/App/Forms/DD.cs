@@ -271,8 +271,8 @@ namespace App.Forms
 		/// Field initialisers run before the constructor body, so AppSettings.BaseFolder and the text
 		/// table must be ready before a ReportForm is created.
 		/// </summary>
-		private string filePath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
-		private string fileText = ResourceLookup.GetString(1080829);
+		private string layoutPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
+		private string layoutName = ResourceLookup.GetString(1080829);
 
 		private MySqlDataAdapter dataAdapter;
 
@@ -358,7 +358,7 @@ namespace App.Forms
 		public ReportForm()
 		{
 			InitializeComponent();
-			InitializeOptions();
+			LoadLayout();
 
 			// CompanyCombo gets 15 items, so the index set after the loop must be below 15. Items
 			// are added first; setting the index on the empty list would point past its end.
