@@ -69,7 +69,7 @@ namespace App.Forms
 			LoadData();
 			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
@@ -137,7 +137,7 @@ namespace App.Forms
 			/// Same shape as the other forms' callbacks. A failure is reported with this instance
 			/// and the input, then rethrown with its original stack trace.
 			/// </summary>
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{

@@ -49,7 +49,7 @@ namespace App.Forms
 			InitializeComponent();
 			if (AccessChecker.AreDifferent(AppSettings.LockState, ResourceLookup.GetString(65)))
 			{
-				DialogResult dialogResult = MessageBoxHelper.Show(ResourceLookup.GetString(623912));
+				MessageBoxHelper.Show(ResourceLookup.GetString(623912));
 				ViewOnlyNotice.Show(this, ResourceLookup.GetString(624013), ResourceLookup.GetString(624026));
 				IEnumerator enumerator = ControlEnumerator.GetEnumerator(ChildFinder.GetControls(this));
 				try
@@ -78,7 +78,7 @@ namespace App.Forms
 		[Serializable]
 		internal sealed class FileCallbacks
 		{
-			public static Func<string, string> Decoder;
+			public static Func<string, string> Transformer;
 
 			public static Func<FileInfo, bool> FileFilter;
 
@@ -88,7 +88,7 @@ namespace App.Forms
 			{
 			}
 
-			internal string Decode(string e)
+			internal string GetFileName(string e)
 			{
 				try
 				{
