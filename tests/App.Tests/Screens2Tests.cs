@@ -14,7 +14,7 @@ using static App.Tests.Screens;
 
 namespace App.Tests
 {
-    /// <summary>The screens of issue 7, opened from the main window's ribbon.</summary>
+    /// <summary>Screens opened from the main window's ribbon.</summary>
     public class Screens2Tests
     {
         [Fact]

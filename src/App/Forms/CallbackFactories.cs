@@ -1,23 +1,23 @@
 namespace App.Forms
 {
-    internal sealed class ListFormCallbackFactory
+    internal sealed class ListForm2CallbackFactory
     {
-        internal static ListForm2.TextCallbacks Create() => new ListForm2.TextCallbacks();
+        internal static ListForm2.FileNameCallbacks Create() => new ListForm2.FileNameCallbacks();
     }
 
-    internal sealed class MainFormCallbackFactory
+    internal sealed class MainForm4CallbackFactory
     {
-        internal static MainForm4.DecodeCallbacks Create() => new MainForm4.DecodeCallbacks();
+        internal static MainForm4.FileNameCallbacks Create() => new MainForm4.FileNameCallbacks();
     }
 
     internal sealed class ReportFilterCallbackFactory
     {
-        internal static ReportFilterForm.FileCallbacks Create() => new ReportFilterForm.FileCallbacks();
+        internal static ReportFilterForm.FileNameCallbacks Create() => new ReportFilterForm.FileNameCallbacks();
     }
 
-    internal sealed class LookupFormCallbackFactory
+    internal sealed class LookupForm2CallbackFactory
     {
-        internal static LookupForm2.ValueCallbacks Create() => new LookupForm2.ValueCallbacks();
+        internal static LookupForm2.FileNameCallbacks Create() => new LookupForm2.FileNameCallbacks();
     }
 
     internal sealed class TextTransformerFactory

@@ -305,8 +305,8 @@ namespace App.Forms
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
-            // The entries must exist before the selected index is
-            // set below, otherwise the index would point past the list.
+            // The entries must exist before the selected index is set below, otherwise the index
+            // would point past the list.
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615331));
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615342));
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.yearCombo)), ResourceLookup.GetString(615359));
@@ -350,8 +350,8 @@ namespace App.Forms
                 customerQueryParts[CodeTable.GetInt(406892)] = ResourceLookup.GetString(2225);
                 customerAdapter = new MySqlDataAdapter(StringJoiner.Concat(customerQueryParts), customerConnection);
                 customerTable = new DataTable();
-                // An empty result still binds an empty table, so
-                // the lookup opens with nothing to pick.
+                // An empty result still binds an empty table, so the lookup opens with nothing to
+                // pick.
                 TableFiller.Fill(customerAdapter, customerTable);
                 SearchLookupHelper.SetDataSource(SearchLookupHelper.GetProperties(this.customerLookup), customerTable);
                 // Close is reached only if every earlier step succeeded. On an exception the
@@ -504,8 +504,7 @@ namespace App.Forms
             this.components = SharedComponents.Container;
             this.InitializeComponent();
             this.InitializeForm();
-            // Both entries have to be added before the selected
-            // index is set.
+            // Both entries have to be added before the selected index is set.
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266223));
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.comboBoxEdit2)), ResourceLookup.GetString(1266472));
             // Two entries exist at this point, so the index from the code table selects one only

@@ -123,13 +123,13 @@ namespace App.Forms
 		}
 
 		[Serializable]
-		internal sealed class TextCallbacks
+		internal sealed class FileNameCallbacks
 		{
 			public static Func<string, string> Transformer;
 
-			public static readonly TextCallbacks Instance = ListFormCallbackFactory.Create();
+			public static readonly FileNameCallbacks Instance = ListForm2CallbackFactory.Create();
 
-			public TextCallbacks()
+			public FileNameCallbacks()
 			{
 			}
 

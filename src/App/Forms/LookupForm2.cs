@@ -154,13 +154,13 @@ namespace App.Forms
 		}
 
 		[Serializable]
-		internal sealed class ValueCallbacks
+		internal sealed class FileNameCallbacks
 		{
 			public static Func<string, string> Transformer;
 
-			public static readonly ValueCallbacks Instance = LookupFormCallbackFactory.Create();
+			public static readonly FileNameCallbacks Instance = LookupForm2CallbackFactory.Create();
 
-			public ValueCallbacks()
+			public FileNameCallbacks()
 			{
 			}
 

@@ -215,13 +215,13 @@ namespace App.Forms
 		/// type is first used.
 		/// </summary>
 		[Serializable]
-		internal sealed class DecodeCallbacks
+		internal sealed class FileNameCallbacks
 		{
 			public static Func<string, string> Transformer;
 
-			public static readonly DecodeCallbacks Instance = MainFormCallbackFactory.Create();
+			public static readonly FileNameCallbacks Instance = MainForm4CallbackFactory.Create();
 
-			public DecodeCallbacks()
+			public FileNameCallbacks()
 			{
 			}
 

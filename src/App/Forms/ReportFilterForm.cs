@@ -76,15 +76,15 @@ namespace App.Forms
 		/// factory.
 		/// </summary>
 		[Serializable]
-		internal sealed class FileCallbacks
+		internal sealed class FileNameCallbacks
 		{
 			public static Func<string, string> Transformer;
 
 			public static Func<FileInfo, bool> FileFilter;
 
-			public static readonly FileCallbacks Instance = ReportFilterCallbackFactory.Create();
+			public static readonly FileNameCallbacks Instance = ReportFilterCallbackFactory.Create();
 
-			public FileCallbacks()
+			public FileNameCallbacks()
 			{
 			}
 
