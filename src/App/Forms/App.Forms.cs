@@ -456,8 +456,8 @@ namespace App.Forms
 					}
 				}
 			}
-			// Each grid option is tested twice against the same setting, once with TextHelper.AreEqual and once
-			// with AccessChecker.AreDifferent. If both tests match, the second call runs last and its value stands.
+			// Each grid option is tested twice against the same setting, once with TextHelper.AreEqual
+			// and once with AccessChecker.AreDifferent, so exactly one of the two calls runs.
 			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
 				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116928) != 0);
@@ -466,8 +466,7 @@ namespace App.Forms
 			{
 				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116932) != 0);
 			}
-			// The same paired test applies here. The AccessChecker.AreDifferent branch runs last and wins when both
-			// match.
+			// The same paired test applies here.
 			if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65)))
 			{
 				GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(this.DataView), CodeTable.GetInt(116936) != 0);

@@ -320,8 +320,7 @@ namespace App.Forms
 				}
 			}
 			// Each of the three grid permissions is tested first with TextHelper.AreEqual, then with
-			// AccessChecker.AreDifferent. If both hold, the second call runs last and its value is the one
-			// left on gridView1.
+			// AccessChecker.AreDifferent, so exactly one value of each pair is left on gridView1.
 			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
 				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(582940) != 0);

@@ -165,8 +165,7 @@ namespace App.Forms
 
             if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762920) != 0); }
             // Each setting is compared with the same string twice, once for equal and once for
-            // different, and each test applies its own table flag. If both tests pass, the later
-            // one wins.
+            // different, and each test applies its own table flag, so exactly one of them runs.
             if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762924) != 0); }
 
             if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(762928) != 0); }

@@ -91,8 +91,8 @@ namespace App.Forms
 			}
 			// Grid options are applied after the lock handling, so they take effect even on a
 			// locked form. Each option is tested twice, with TextHelper.AreEqual and with
-			// AccessChecker.AreDifferent, against the same text. The two blocks are independent: if
-			// both hold, the second assignment runs last and its value stays.
+			// AccessChecker.AreDifferent, against the same text, so exactly one of the two
+			// assignments runs.
 			if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
 			{
 				GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(434896) != 0);

@@ -132,8 +132,8 @@ namespace App.Forms
 				}
 			}
 			this.LoadGrid();
-			// Combos must be filled before the category index is looked up and selected below.
-			// Otherwise the lookups search an empty item list.
+			// The other combos are filled first; then the category entries are added and one is
+			// selected.
 			this.LoadCombos();
 			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(1021656));
 			ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(this.CategoryComboBox)), ResourceLookup.GetString(60753));

@@ -17,8 +17,7 @@ namespace App.Forms
         public string ReportNotes = "";
         string currentFilter = "";
         /// <summary>
-        /// reportPath is built on AppSettings.BaseFolder, while the other forms build their paths on
-        /// ApplicationPaths.GetStartupPath().
+        /// reportPath is built on AppSettings.BaseFolder.
         /// </summary>
         string reportPath = PathBuilder.Combine(AppSettings.BaseFolder, ResourceLookup.GetString(623870));
         string baseText = ResourceLookup.GetString(936206);

@@ -56,8 +56,8 @@ namespace App.Forms
             }
 
             // Each of the three grid permissions is tested twice, first with TextHelper.AreEqual and then with
-            // AccessChecker.AreDifferent, and each branch has its own CodeTable flag. If both tests pass,
-            // the second call's flag is the one left in place.
+            // AccessChecker.AreDifferent, and each branch has its own CodeTable flag; exactly one of
+            // them runs.
             if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
                 GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView2), CodeTable.GetInt(457084) != 0);

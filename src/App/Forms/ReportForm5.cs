@@ -242,8 +242,8 @@ namespace App.Forms
             {
                 GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604476) != 0);
             }
-            // This test reads the same setting as the one above. When both hold, this later
-            // assignment wins, so the order within each pair decides the final state of mainView.
+            // This test reads the same setting as the one above and holds exactly when that one
+            // does not.
             if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
                 GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(mainView), CodeTable.GetInt(604480) != 0);

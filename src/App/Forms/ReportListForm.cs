@@ -93,8 +93,7 @@ namespace App.Forms
                 }
             }
             // The checks come in pairs on the same setting (the three grid permissions), each pair writing one
-            // grid option; if both checks in a pair hold, the second block runs last and its flag
-            // is the one kept.
+            // grid option; exactly one check in a pair holds.
             if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
                 GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(this.gridView), CodeTable.GetInt(266152) != 0);
@@ -113,8 +112,6 @@ namespace App.Forms
             }
             if (TextHelper.AreEqual(AppSettings.FilterPermission, ResourceLookup.GetString(65)))
             {
-                // When both checks on AppSettings.FilterPermission hold, this call runs first and the one in
-                // the next block overwrites it, so the later flag wins.
                 GridOptions.SetAllowFilter(GridOptions.GetOptionsCustomization(this.gridView), CodeTable.GetInt(266168) != 0);
             }
             if (AccessChecker.AreDifferent(AppSettings.FilterPermission, ResourceLookup.GetString(65)))

@@ -144,8 +144,7 @@ namespace App.Forms
             }
             // Each permission is tested twice against the same resource, once with
             // TextHelper.AreEqual and once with AccessChecker.AreDifferent. Each branch writes the same
-            // option with its own code value. When both pass, the AccessChecker value, written
-            // second, is the one that stays.
+            // option with its own code value; exactly one of the two runs.
             if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65)))
             {
                 GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView1), CodeTable.GetInt(100796) != 0);

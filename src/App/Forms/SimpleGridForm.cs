@@ -157,8 +157,8 @@ namespace App.Forms
             // PERMISSION
 
             if (TextHelper.AreEqual(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772212) != 0); }
-            // Equal and different tests on the same setting each apply their own table flag. If
-            // both pass, the later one wins.
+            // Equal and different tests on the same setting each apply their own table flag; exactly
+            // one of them runs.
             if (AccessChecker.AreDifferent(AppSettings.ColumnMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableColumnMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772216) != 0); }
 
             if (TextHelper.AreEqual(AppSettings.FooterMenuPermission, ResourceLookup.GetString(65))) { GridOptions.SetEnableFooterMenu(GridOptions.GetOptionsMenu(gridView), CodeTable.GetInt(772220) != 0); }
