@@ -260,7 +260,7 @@ namespace App.Forms
 
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(939832));
 
-            // Runs after both lookups have read comboBoxEdit1.
+            // Runs after both entries are added to comboBoxEdit1.
             ComboSelector.SetSelectedIndex(comboBoxEdit1, CodeTable.GetInt(454288));
 
             // Runs after the grid binding, so data is already loaded when the notice shows. Every

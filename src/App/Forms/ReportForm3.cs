@@ -15,7 +15,7 @@ namespace App.Forms
             LoadDefaults();
             PanelFillData();
 
-            // The twelve lookup results are not kept. The last key here, 615383, also ends the
+            // The twelve entries are added in order. The last key here, 615383, also ends the
             // lists for comboBoxEdit3 and comboBoxEdit2.
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936263));
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit1)), ResourceLookup.GetString(936282));
@@ -36,7 +36,7 @@ namespace App.Forms
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit3)), ResourceLookup.GetString(615383));
             ComboSelector.SetSelectedIndex(comboBoxEdit3, CodeTable.GetInt(457072));
 
-            // These are the same two keys RecordListForm looks up on its comboBoxEdit1, in reverse
+            // These are the same two keys RecordListForm adds to its comboBoxEdit1, in reverse
             // order.
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(939832));
             ComboItems.Add(ComboAccessor.GetItems(ComboAccessor.GetProperties(comboBoxEdit2)), ResourceLookup.GetString(952644));
